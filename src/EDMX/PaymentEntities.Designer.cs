@@ -1,0 +1,1137 @@
+#pragma warning disable 1591
+
+namespace DataLayer.EDMX
+{
+    #region Entities
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="payment_table")]
+    public class payment_table : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new payment_table object.
+        /// </summary>
+        /// <param name="payment_sno">Initial value of the payment_sno property.</param>
+        public static payment_table Createpayment_table(global::System.Int64 payment_sno)
+        {
+            payment_table payment_table = new payment_table();
+            payment_table.payment_sno = payment_sno;
+            return payment_table;
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int64 payment_sno
+        {
+            get
+            {
+                return _payment_sno;
+            }
+            set
+            {
+                if (_payment_sno != value)
+                {
+                    ReportPropertyChanging("payment_sno");
+                    _payment_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_sno");
+                    ReportPropertyChanged("payment_sno");
+                }
+            }
+        }
+        private global::System.Int64 _payment_sno;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String application_no
+        {
+            get
+            {
+                return _application_no;
+            }
+            set
+            {
+                ReportPropertyChanging("application_no");
+                _application_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "application_no");
+                ReportPropertyChanged("application_no");
+            }
+        }
+        private global::System.String _application_no;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> payment_date
+        {
+            get
+            {
+                return _payment_date;
+            }
+            set
+            {
+                ReportPropertyChanging("payment_date");
+                _payment_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_date");
+                ReportPropertyChanged("payment_date");
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _payment_date;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String payment_type
+        {
+            get
+            {
+                return _payment_type;
+            }
+            set
+            {
+                ReportPropertyChanging("payment_type");
+                _payment_type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "payment_type");
+                ReportPropertyChanged("payment_type");
+            }
+        }
+        private global::System.String _payment_type;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String currency
+        {
+            get
+            {
+                return _currency;
+            }
+            set
+            {
+                ReportPropertyChanging("currency");
+                _currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "currency");
+                ReportPropertyChanged("currency");
+            }
+        }
+        private global::System.String _currency;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int64> bill_amount
+        {
+            get
+            {
+                return _bill_amount;
+            }
+            set
+            {
+                ReportPropertyChanging("bill_amount");
+                _bill_amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "bill_amount");
+                ReportPropertyChanged("bill_amount");
+            }
+        }
+        private global::System.Nullable<global::System.Int64> _bill_amount;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int64> amount
+        {
+            get
+            {
+                return _amount;
+            }
+            set
+            {
+                ReportPropertyChanging("amount");
+                _amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "amount");
+                ReportPropertyChanged("amount");
+            }
+        }
+        private global::System.Nullable<global::System.Int64> _amount;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String pay_trans_no
+        {
+            get
+            {
+                return _pay_trans_no;
+            }
+            set
+            {
+                ReportPropertyChanging("pay_trans_no");
+                _pay_trans_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_trans_no");
+                ReportPropertyChanged("pay_trans_no");
+            }
+        }
+        private global::System.String _pay_trans_no;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String receipt_no
+        {
+            get
+            {
+                return _receipt_no;
+            }
+            set
+            {
+                ReportPropertyChanging("receipt_no");
+                _receipt_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "receipt_no");
+                ReportPropertyChanged("receipt_no");
+            }
+        }
+        private global::System.String _receipt_no;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String message
+        {
+            get
+            {
+                return _message;
+            }
+            set
+            {
+                ReportPropertyChanging("message");
+                _message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "message");
+                ReportPropertyChanged("message");
+            }
+        }
+        private global::System.String _message;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String batch_no
+        {
+            get
+            {
+                return _batch_no;
+            }
+            set
+            {
+                ReportPropertyChanging("batch_no");
+                _batch_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "batch_no");
+                ReportPropertyChanged("batch_no");
+            }
+        }
+        private global::System.String _batch_no;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String authorize_id
+        {
+            get
+            {
+                return _authorize_id;
+            }
+            set
+            {
+                ReportPropertyChanging("authorize_id");
+                _authorize_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "authorize_id");
+                ReportPropertyChanged("authorize_id");
+            }
+        }
+        private global::System.String _authorize_id;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String secure_hash
+        {
+            get
+            {
+                return _secure_hash;
+            }
+            set
+            {
+                ReportPropertyChanging("secure_hash");
+                _secure_hash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "secure_hash");
+                ReportPropertyChanged("secure_hash");
+            }
+        }
+        private global::System.String _secure_hash;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String response_code
+        {
+            get
+            {
+                return _response_code;
+            }
+            set
+            {
+                ReportPropertyChanging("response_code");
+                _response_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response_code");
+                ReportPropertyChanged("response_code");
+            }
+        }
+        private global::System.String _response_code;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String merchant
+        {
+            get
+            {
+                return _merchant;
+            }
+            set
+            {
+                ReportPropertyChanging("merchant");
+                _merchant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "merchant");
+                ReportPropertyChanged("merchant");
+            }
+        }
+        private global::System.String _merchant;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String card
+        {
+            get
+            {
+                return _card;
+            }
+            set
+            {
+                ReportPropertyChanging("card");
+                _card = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "card");
+                ReportPropertyChanged("card");
+            }
+        }
+        private global::System.String _card;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String token
+        {
+            get
+            {
+                return _token;
+            }
+            set
+            {
+                ReportPropertyChanging("token");
+                _token = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "token");
+                ReportPropertyChanged("token");
+            }
+        }
+        private global::System.String _token;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String status
+        {
+            get
+            {
+                return _status;
+            }
+            set
+            {
+                ReportPropertyChanging("status");
+                _status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
+                ReportPropertyChanged("status");
+            }
+        }
+        private global::System.String _status;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String response
+        {
+            get
+            {
+                return _response;
+            }
+            set
+            {
+                ReportPropertyChanging("response");
+                _response = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response");
+                ReportPropertyChanged("response");
+            }
+        }
+        private global::System.String _response;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int64> auditby
+        {
+            get
+            {
+                return _auditby;
+            }
+            set
+            {
+                ReportPropertyChanging("auditby");
+                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                ReportPropertyChanged("auditby");
+            }
+        }
+        private global::System.Nullable<global::System.Int64> _auditby;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> auditdate
+        {
+            get
+            {
+                return _auditdate;
+            }
+            set
+            {
+                ReportPropertyChanging("auditdate");
+                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                ReportPropertyChanged("auditdate");
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _auditdate;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Decimal> bot
+        {
+            get
+            {
+                return _bot;
+            }
+            set
+            {
+                ReportPropertyChanging("bot");
+                _bot = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "bot");
+                ReportPropertyChanged("bot");
+            }
+        }
+        private global::System.Nullable<global::System.Decimal> _bot;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String sp_code
+        {
+            get
+            {
+                return _sp_code;
+            }
+            set
+            {
+                ReportPropertyChanging("sp_code");
+                _sp_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "sp_code");
+                ReportPropertyChanged("sp_code");
+            }
+        }
+        private global::System.String _sp_code;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String pay_refid
+        {
+            get
+            {
+                return _pay_refid;
+            }
+            set
+            {
+                ReportPropertyChanging("pay_refid");
+                _pay_refid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_refid");
+                ReportPropertyChanged("pay_refid");
+            }
+        }
+        private global::System.String _pay_refid;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String control_num
+        {
+            get
+            {
+                return _control_num;
+            }
+            set
+            {
+                ReportPropertyChanging("control_num");
+                _control_num = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "control_num");
+                ReportPropertyChanged("control_num");
+            }
+        }
+        private global::System.String _control_num;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String pay_opt
+        {
+            get
+            {
+                return _pay_opt;
+            }
+            set
+            {
+                ReportPropertyChanging("pay_opt");
+                _pay_opt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_opt");
+                ReportPropertyChanged("pay_opt");
+            }
+        }
+        private global::System.String _pay_opt;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String pay_channel
+        {
+            get
+            {
+                return _pay_channel;
+            }
+            set
+            {
+                ReportPropertyChanging("pay_channel");
+                _pay_channel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_channel");
+                ReportPropertyChanged("pay_channel");
+            }
+        }
+        private global::System.String _pay_channel;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String pay_name
+        {
+            get
+            {
+                return _pay_name;
+            }
+            set
+            {
+                ReportPropertyChanging("pay_name");
+                _pay_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_name");
+                ReportPropertyChanged("pay_name");
+            }
+        }
+        private global::System.String _pay_name;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String cell_num
+        {
+            get
+            {
+                return _cell_num;
+            }
+            set
+            {
+                ReportPropertyChanging("cell_num");
+                _cell_num = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cell_num");
+                ReportPropertyChanged("cell_num");
+            }
+        }
+        private global::System.String _cell_num;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String name
+        {
+            get
+            {
+                return _name;
+            }
+            set
+            {
+                ReportPropertyChanging("name");
+                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "name");
+                ReportPropertyChanged("name");
+            }
+        }
+        private global::System.String _name;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String email
+        {
+            get
+            {
+                return _email;
+            }
+            set
+            {
+                ReportPropertyChanging("email");
+                _email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email");
+                ReportPropertyChanged("email");
+            }
+        }
+        private global::System.String _email;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int64> invoice_no
+        {
+            get
+            {
+                return _invoice_no;
+            }
+            set
+            {
+                ReportPropertyChanging("invoice_no");
+                _invoice_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "invoice_no");
+                ReportPropertyChanged("invoice_no");
+            }
+        }
+        private global::System.Nullable<global::System.Int64> _invoice_no;
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Serializable()]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="payment_table_audit")]
+    public class payment_table_audit : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new payment_table_audit object.
+        /// </summary>
+        /// <param name="auditid">Initial value of the auditid property.</param>
+        /// <param name="payment_sno">Initial value of the payment_sno property.</param>
+        public static payment_table_audit Createpayment_table_audit(global::System.Int64 auditid, global::System.Int64 payment_sno)
+        {
+            payment_table_audit payment_table_audit = new payment_table_audit();
+            payment_table_audit.auditid = auditid;
+            payment_table_audit.payment_sno = payment_sno;
+            return payment_table_audit;
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int64 auditid
+        {
+            get
+            {
+                return _auditid;
+            }
+            set
+            {
+                if (_auditid != value)
+                {
+                    ReportPropertyChanging("auditid");
+                    _auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+                    ReportPropertyChanged("auditid");
+                }
+            }
+        }
+        private global::System.Int64 _auditid;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String auditaction
+        {
+            get
+            {
+                return _auditaction;
+            }
+            set
+            {
+                ReportPropertyChanging("auditaction");
+                _auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+                ReportPropertyChanged("auditaction");
+            }
+        }
+        private global::System.String _auditaction;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int64 payment_sno
+        {
+            get
+            {
+                return _payment_sno;
+            }
+            set
+            {
+                ReportPropertyChanging("payment_sno");
+                _payment_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_sno");
+                ReportPropertyChanged("payment_sno");
+            }
+        }
+        private global::System.Int64 _payment_sno;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String application_no
+        {
+            get
+            {
+                return _application_no;
+            }
+            set
+            {
+                ReportPropertyChanging("application_no");
+                _application_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "application_no");
+                ReportPropertyChanged("application_no");
+            }
+        }
+        private global::System.String _application_no;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> payment_date
+        {
+            get
+            {
+                return _payment_date;
+            }
+            set
+            {
+                ReportPropertyChanging("payment_date");
+                _payment_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_date");
+                ReportPropertyChanged("payment_date");
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _payment_date;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String payment_type
+        {
+            get
+            {
+                return _payment_type;
+            }
+            set
+            {
+                ReportPropertyChanging("payment_type");
+                _payment_type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "payment_type");
+                ReportPropertyChanged("payment_type");
+            }
+        }
+        private global::System.String _payment_type;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String currency
+        {
+            get
+            {
+                return _currency;
+            }
+            set
+            {
+                ReportPropertyChanging("currency");
+                _currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "currency");
+                ReportPropertyChanged("currency");
+            }
+        }
+        private global::System.String _currency;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int64> amount
+        {
+            get
+            {
+                return _amount;
+            }
+            set
+            {
+                ReportPropertyChanging("amount");
+                _amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "amount");
+                ReportPropertyChanged("amount");
+            }
+        }
+        private global::System.Nullable<global::System.Int64> _amount;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String pay_trans_no
+        {
+            get
+            {
+                return _pay_trans_no;
+            }
+            set
+            {
+                ReportPropertyChanging("pay_trans_no");
+                _pay_trans_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_trans_no");
+                ReportPropertyChanged("pay_trans_no");
+            }
+        }
+        private global::System.String _pay_trans_no;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String receipt_no
+        {
+            get
+            {
+                return _receipt_no;
+            }
+            set
+            {
+                ReportPropertyChanging("receipt_no");
+                _receipt_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "receipt_no");
+                ReportPropertyChanged("receipt_no");
+            }
+        }
+        private global::System.String _receipt_no;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String message
+        {
+            get
+            {
+                return _message;
+            }
+            set
+            {
+                ReportPropertyChanging("message");
+                _message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "message");
+                ReportPropertyChanged("message");
+            }
+        }
+        private global::System.String _message;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String batch_no
+        {
+            get
+            {
+                return _batch_no;
+            }
+            set
+            {
+                ReportPropertyChanging("batch_no");
+                _batch_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "batch_no");
+                ReportPropertyChanged("batch_no");
+            }
+        }
+        private global::System.String _batch_no;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String authorize_id
+        {
+            get
+            {
+                return _authorize_id;
+            }
+            set
+            {
+                ReportPropertyChanging("authorize_id");
+                _authorize_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "authorize_id");
+                ReportPropertyChanged("authorize_id");
+            }
+        }
+        private global::System.String _authorize_id;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String secure_hash
+        {
+            get
+            {
+                return _secure_hash;
+            }
+            set
+            {
+                ReportPropertyChanging("secure_hash");
+                _secure_hash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "secure_hash");
+                ReportPropertyChanged("secure_hash");
+            }
+        }
+        private global::System.String _secure_hash;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String response_code
+        {
+            get
+            {
+                return _response_code;
+            }
+            set
+            {
+                ReportPropertyChanging("response_code");
+                _response_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response_code");
+                ReportPropertyChanged("response_code");
+            }
+        }
+        private global::System.String _response_code;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String merchant
+        {
+            get
+            {
+                return _merchant;
+            }
+            set
+            {
+                ReportPropertyChanging("merchant");
+                _merchant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "merchant");
+                ReportPropertyChanged("merchant");
+            }
+        }
+        private global::System.String _merchant;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String card
+        {
+            get
+            {
+                return _card;
+            }
+            set
+            {
+                ReportPropertyChanging("card");
+                _card = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "card");
+                ReportPropertyChanged("card");
+            }
+        }
+        private global::System.String _card;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String token
+        {
+            get
+            {
+                return _token;
+            }
+            set
+            {
+                ReportPropertyChanging("token");
+                _token = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "token");
+                ReportPropertyChanged("token");
+            }
+        }
+        private global::System.String _token;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String status
+        {
+            get
+            {
+                return _status;
+            }
+            set
+            {
+                ReportPropertyChanging("status");
+                _status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
+                ReportPropertyChanged("status");
+            }
+        }
+        private global::System.String _status;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String response
+        {
+            get
+            {
+                return _response;
+            }
+            set
+            {
+                ReportPropertyChanging("response");
+                _response = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response");
+                ReportPropertyChanged("response");
+            }
+        }
+        private global::System.String _response;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int64> auditby
+        {
+            get
+            {
+                return _auditby;
+            }
+            set
+            {
+                ReportPropertyChanging("auditby");
+                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                ReportPropertyChanged("auditby");
+            }
+        }
+        private global::System.Nullable<global::System.Int64> _auditby;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> auditdate
+        {
+            get
+            {
+                return _auditdate;
+            }
+            set
+            {
+                ReportPropertyChanging("auditdate");
+                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                ReportPropertyChanged("auditdate");
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _auditdate;
+    }
+
+    #endregion
+
+    
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Net;
+using System.Net.Mail;
+using System.Threading.Tasks;
+
+namespace DataLayer
+{
+    /// <summary>
+    /// Sends HTML e-mail through SMTP on port 587 with SSL; failures come back as (false, message)
+    /// instead of being thrown.
+    /// </summary>
+    public class EmailService
+    {
+        private readonly CreditContext _context;
+        public EmailService() { }
+
+        // Configuración SMTP
+        private const string SmtpServer = "email-smtp.us-east-1.amazonaws.com";
+        private const int SmtpPort = 587;
+        /// <summary>
+        /// Credentials are constants, so changing them means rebuilding.
+        /// </summary>
+        private const string SmtpUser = "YOUR_SMTP_USER"; // Reemplaza con tu usuario SMTP
+        private const string SmtpPass = "YOUR_SMTP_PASSWORD";
+
+       
+        public async Task<(bool Success, string Message)> SendEmailAsync(
+            string fromName,
+            string to,
+            string replyTo,
+            string subject,
+            string body,
+            string cc = "",
+            string bcc = ""
+        )
+
+        {
+            try
+            {
+                using var smtpClient = new SmtpClient(SmtpServer)
+                {
+                    Port = SmtpPort,
+                    Credentials = new NetworkCredential(SmtpUser, SmtpPass),
+                    EnableSsl = true,
+                    UseDefaultCredentials = false,
+                    DeliveryMethod = SmtpDeliveryMethod.Network
+                };
+
+                // The sender address is fixed; fromName changes only the display name. A gray
+                // consent line is always appended to the HTML body.
+                var mailMessage = new MailMessage
+                {
+                    From = new MailAddress("noreply@mailer.example", fromName),
+                    Subject = subject,
+                    Body =
+                        body + "<br /><br /><br /><p style='color: gray;'>You received this email because you agreed with our service's</p>",
+                    IsBodyHtml = true,
+                };
+
+                // Agregar destinatario, CC y CCO
+                mailMessage.To.Add(to);
+                // cc and bcc go to MailAddressCollection.Add, which accepts a comma-separated
+                // list; empty or null values are skipped.
+                if (!string.IsNullOrEmpty(cc))
+                    mailMessage.CC.Add(cc);
+                if (!string.IsNullOrEmpty(bcc))
+                    mailMessage.Bcc.Add(bcc);
+                if (!string.IsNullOrEmpty(replyTo))
+                    mailMessage.ReplyToList.Add(new MailAddress(replyTo));
+
+                await smtpClient.SendMailAsync(mailMessage);
+                return (true, "enviado");
+            }
+            catch (Exception e)
+            {
+                // Only the exception message is returned, so inner exception detail is not
+                // included.
+                return (false, e.Message);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+
+namespace DataLayer.Migrations
+{
+    [DbContext(typeof(DbContextSite))]
+    [Migration("20210827182909_V2021_08_27_2258")]
+    public partial class V2021_08_27_2258 : Migration
+    {
+        /// <summary>
+        /// EF Core creates migrations by reflection, needing a public parameterless constructor.
+        /// </summary>
+        public V2021_08_27_2258()
+        {
+
+        }
+    }
+}

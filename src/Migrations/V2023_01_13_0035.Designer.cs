@@ -1,0 +1,20 @@
+using DataLayer;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace DataLayer.Migrations
+{
+    public partial class V2023_01_13_0035:Migration
+    {
+        public V2023_01_13_0035()
+        {
+            
+        }
+        
+        
+    }
+}

@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace DataLayer.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(DbContextSite))]
+    [Migration("20240929172954_V2024_09_29_2057")]
+    public partial class V2024_09_29_2057 : Migration
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace DataLayer.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(DbContextSite))]
+    [Migration("20241101050628_V2024_11_01_0831")]
+    public partial class V2024_11_01_0831 : Migration
+    {
+    }
+}

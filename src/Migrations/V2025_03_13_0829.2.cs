@@ -1,0 +1,25 @@
+using DataLayer.Contexts;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace DataLayer.Migrations
+{
+    [DbContext(typeof(DbContextSite))]
+    [Migration("20250313050202_V2025_03_13_0829")]
+    /// <inheritdoc />
+    public partial class V2025_03_13_0829 : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+
+        }
+    }
+}

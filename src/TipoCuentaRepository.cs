@@ -1,0 +1,21 @@
+using AutoMapper;
+using AutoMapper.QueryableExtensions;
+using DataLayer.Generico;
+using Domain;
+using Domain.DTOs.TipoPago;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Storage;
+
+namespace DataLayer
+{
+    public class TipoCuentaRepository : GenericRepository<TipoCuenta>, ITipoCuentaRepository
+    {
+        private readonly CreditContext _context;
+        public readonly IMapper _mapper;
+        public TipoCuentaRepository(CreditContext creditContext, IMapper mapper) : base(creditContext, mapper)
+        {
+            _context = creditContext;
+            _mapper = mapper;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using AutoMapper;
+using AutoMapper.QueryableExtensions;
+using DataLayer.Generico;
+using Domain;
+using Domain.DTOs.EstadoSolicitud;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Storage;
+
+namespace DataLayer
+{
+    public class TipoUsuarioRepository : GenericRepository<TipoUsuario>, ITipoUsuarioRepository
+    {
+        private readonly CreditContext _context;
+        public readonly IMapper _mapper;
+        public TipoUsuarioRepository(CreditContext creditContext, IMapper mapper) : base(creditContext, mapper)
+        {
+            _context = creditContext;
+            _mapper = mapper;
+        }
+        
+    }
+}

@@ -1,0 +1,20 @@
+using AutoMapper;
+using AutoMapper.QueryableExtensions;
+using DataLayer.Generico;
+using Domain;
+using Domain.DTOs.SubEmpresa;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Storage;
+namespace DataLayer
+{
+    public class TrabajadorRepository : GenericRepository<Trabajador>, ITrabajadorRepository
+    {
+        private readonly CreditContext _context;
+        public readonly IMapper _mapper;
+        public TrabajadorRepository(CreditContext creditContext, IMapper mapper) : base(creditContext, mapper)
+        {
+            _context = creditContext;
+            _mapper = mapper;
+        }
+    }
+}
