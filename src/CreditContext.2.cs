@@ -1,54 +1,10 @@
 using Domain;
-using Domain.Mapeo;
 using Microsoft.EntityFrameworkCore;
 
 namespace DataLayer
 {
     public partial class CreditContext : DbContext
     {
-        /// <summary>
-        /// The entity sets exposed for querying and saving; the context is partial, so further
-        /// members can live in other files of the same class.
-        /// </summary>
-        public DbSet<Solicitud> Solicitudes { get; set; }
-        public DbSet<TasaInteres> TasaIntereses { get; set; }
-        public DbSet<Credito> Creditos { get; set; }
-        public DbSet<DetalleConsumo> DetalleConsumos { get; set; }
-        public DbSet<Documento> Documentos { get; set; }
-        public DbSet<CobroTrabajador> CobroTrabajadores { get; set; }
-        public DbSet<PagoTrabajador> PagoTrabajadores { get; set; }
-        public DbSet<DetallePagoTrabajador> DetallePagoTrabajadors { get; set; }
-        public DbSet<PagoAliado> PagoAliados { get; set; }
-        public DbSet<DetallePagoAliado> DetallePagoAliados { get; set; }
-        public DbSet<CobroAliado> CobroAliados { get; set; }
-        public DbSet<DetalleCobroAliado> DetalleCobroAliados { get; set; }
-        public DbSet<CobroFijo> CobroFijos { get; set; }
-        public DbSet<CorreoExcluido> CorreoExcluidos { get; set; }
-        public DbSet<Correo> Correos { get; set; }
-        public DbSet<CorreoPlantilla> CorreoPlantillas { get; set; }
-        public DbSet<CuentaBancaria> CuentaBancarias { get; set; }
-        public DbSet<Permiso> Permisos { get; set; }
-        public DbSet<RolPermiso> RolPermisos { get; set; }
-        public DbSet<EmpresaMaestra> EmpresaMaestras { get; set; }
-        public DbSet<Usuario> Usuarios { get; set; }
-        public DbSet<SubEmpresa> SubEmpresas { get; set; }
-        public DbSet<CapitalInversion> CapitalInversions { get; set; }
-        public DbSet<AbonoPago> AbonoPagos { get; set; }
-
-        //Tabla de conexion e historial de las conexiones a la base de datos
-        public DbSet<Conexion> Conexiones { get; set; }
-
-        //guardaremos las accesos del login
-        public DbSet<ConexionLog> ConexionLogs { get; set; }
-
-        //registrar los tokens que se generan en cada login
-        public DbSet<TokenRest> TokenRests { get; set; }
-
-        //Creditos de Consumo
-        public DbSet<CreditoConsumo> CreditoConsumos { get; set; }
-        public DbSet<DetalleCreditoConsumo> DetalleCreditoConsumos { get; set; }
-        public DbSet<PagoCreditoConsumo> PagoCreditoConsumos { get; set; }
-
         /// <summary>
         /// Every audited entity must be registered here; adding a DbSet without a matching call
         /// leaves that entity without the shared creation-audit mapping.
@@ -123,6 +79,17 @@ namespace DataLayer
 
             AuditoriaCreacionMapping<PagoCreditoConsumo>(modelBuilder);
 
+        }
+
+        /// <summary>
+        /// Creation audit: a row saved without its creation or modification date gets the
+        /// database's current time.
+        /// </summary>
+        private static void AuditoriaCreacionMapping<T>(ModelBuilder modelBuilder) where T : class
+        {
+            var entidad = modelBuilder.Entity<T>();
+            entidad.Property("FechaCreacion").HasDefaultValueSql("CURRENT_TIMESTAMP");
+            entidad.Property("FechaModificacion").HasDefaultValueSql("CURRENT_TIMESTAMP");
         }
     }
 }

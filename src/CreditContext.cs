@@ -71,6 +71,8 @@ namespace DataLayer
         public DbSet<CreditoConsumo> CreditoConsumos { get; set; }
         public DbSet<DetalleCreditoConsumo> DetalleCreditoConsumos { get; set; }
         public DbSet<PagoCreditoConsumo> PagoCreditoConsumos { get; set; }
+        public DbSet<Cargo> Cargos { get; set; }
+        public DbSet<Suscripcion> Suscripciones { get; set; }
 
 
         /// <summary>

@@ -22,7 +22,7 @@ public class PagoAliadoRepository : GenericRepository<PagoAliado>, IPagoAliadoRe
     /// Creates a partner payout from the listed consumption details, marking each as charged,
     /// inside one transaction so the header, details and flags commit together.
     /// </summary>
-    public async Task<(bool success, string message)> Add(PagoAliado pagoAliado)
+    public async Task<(bool Success, string? ErrorMessage)> Add(PagoAliado pagoAliado)
     {
         decimal totalPagoAliados = 0;
         var fechaInicio = DateOnly.FromDateTime(DateTime.Now);

@@ -17,7 +17,7 @@ namespace DataLayer
         /// Records a repayment on a consumer credit: restores the available limit by the paid
         /// amount and reduces the consumed amount, all in one transaction.
         /// </summary>
-        public new async Task<(bool success, string message)> Add(PagoCreditoConsumo entity)
+        public new async Task<(bool Success, string? ErrorMessage)> Add(PagoCreditoConsumo entity)
         {
             var transaction = await _context.Database.BeginTransactionAsync();
 

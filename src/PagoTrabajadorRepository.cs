@@ -33,7 +33,7 @@ namespace DataLayer
         /// header, marks each matching pending installment paid, and totals amount, interest and
         /// fixed charges onto the header.
         /// </summary>
-        public async Task<(bool Success, string Message)> Add(
+        public async Task<(bool Success, string? ErrorMessage)> Add(
             PagoTrabajador pagoTrabajador
         )
         {
@@ -186,7 +186,7 @@ namespace DataLayer
         /// Same settlement as Add but limited to one worker: installments must also match
         /// IdTrabajador, and the header carries that worker.
         /// </summary>
-        public async Task<(bool Success, string Message)> AddIndividual(
+        public async Task<(bool Success, string? ErrorMessage)> AddIndividual(
             PagoTrabajador pagoTrabajador
         )
         {
@@ -314,7 +314,7 @@ namespace DataLayer
         /// installments that are not fixed charges the principal goes back to the credit limit and
         /// to the investment capital.
         /// </summary>
-        public async Task<(bool Success, string Message)> Update(PagoTrabajador pago)
+        public async Task<(bool Success, string? ErrorMessage)> Update(PagoTrabajador pago)
         {
             using var transaction = await _context.Database.BeginTransactionAsync();
 

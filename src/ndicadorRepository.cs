@@ -4,12 +4,8 @@ using System.Threading.Tasks;
 using AutoMapper.QueryableExtensions;
 using DataLayer;
 using Domain;
-using Domain.DTOs.Cobros;
-using Domain.DTOs.Evaluacion;
 using Domain.DTOs.Indicadores;
 using Domain.DTOs.PagoTrabajador;
-using Domain.DTOs.Requerimientos;
-using Domain.DTOs.Solicitudes;
 using Domain.Utils;
 using Microsoft.EntityFrameworkCore;
 

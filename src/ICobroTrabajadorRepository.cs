@@ -1,0 +1,12 @@
+using DataLayer.Generico;
+using Domain;
+
+namespace DataLayer
+{
+    /// <summary>
+    /// CobroTrabajador rows through the generic repository.
+    /// </summary>
+    public interface ICobroTrabajadorRepository : IGenericRepository<CobroTrabajador>
+    {
+    }
+}

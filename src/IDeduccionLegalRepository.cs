@@ -1,0 +1,12 @@
+using DataLayer.Generico;
+using Domain;
+
+namespace DataLayer
+{
+    /// <summary>
+    /// DeduccionLegal rows through the generic repository.
+    /// </summary>
+    public interface IDeduccionLegalRepository : IGenericRepository<DeduccionLegal>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using DataLayer.Generico;
+using Domain;
+
+namespace DataLayer
+{
+    /// <summary>
+    /// DetallePagoTrabajador rows through the generic repository.
+    /// </summary>
+    public interface IDetallePagoTrabajadorRepository : IGenericRepository<DetallePagoTrabajador>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using DataLayer.Generico;
+using Domain;
+
+namespace DataLayer
+{
+    /// <summary>
+    /// EmpresaMaestra rows through the generic repository.
+    /// </summary>
+    public interface IEmpresaMaestraRepository : IGenericRepository<EmpresaMaestra>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using DataLayer.Generico;
+using Domain;
+
+namespace DataLayer
+{
+    /// <summary>
+    /// EstadoSolicitud rows through the generic repository.
+    /// </summary>
+    public interface IEstadoSolicitudRepository : IGenericRepository<EstadoSolicitud>
+    {
+    }
+}

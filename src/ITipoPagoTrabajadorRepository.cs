@@ -1,0 +1,12 @@
+using DataLayer.Generico;
+using Domain;
+
+namespace DataLayer
+{
+    /// <summary>
+    /// TipoPagoTrabajador rows through the generic repository.
+    /// </summary>
+    public interface ITipoPagoTrabajadorRepository : IGenericRepository<TipoPagoTrabajador>
+    {
+    }
+}
