@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 namespace DataLayer
 {
     /// <summary>
-    /// Sends HTML e-mail through SMTP on port 587 with SSL; failures come back as (false, message)
+    /// Sends HTML e-mail through SMTP (port 587 unless set) with SSL; failures come back as (false, message)
     /// instead of being thrown.
     /// </summary>
     public class EmailService
@@ -14,9 +14,9 @@ namespace DataLayer
         private readonly CreditContext _context;
         public EmailService() { }
 
-        // Configuración SMTP
-        private const string SmtpServer = "email-smtp.us-east-1.amazonaws.com";
-        private const int SmtpPort = 587;
+        // Configuración SMTP: servidor y puerto de los ajustes DATALAYER_SMTP_HOST y DATALAYER_SMTP_PORT
+        private readonly string SmtpServer = Environment.GetEnvironmentVariable("DATALAYER_SMTP_HOST") ?? "email-smtp.us-east-1.amazonaws.com";
+        private readonly int SmtpPort = int.TryParse(Environment.GetEnvironmentVariable("DATALAYER_SMTP_PORT"), out var puerto) ? puerto : 587;
         /// <summary>
         /// Credentials are constants, so changing them means rebuilding.
         /// </summary>
