@@ -1,7 +1,7 @@
 namespace DataLayer.EDMX
 {
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     public partial class ALPSEntities : ObjectContext
     {
@@ -23,7 +23,7 @@ namespace DataLayer.EDMX
             this.ContextOptions.LazyLoadingEnabled = true;
         }
     
-        public ALPSEntities(System.Data.EntityClient.EntityConnection connection)
+        public ALPSEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection)
             : base(connection, "ALPSEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;

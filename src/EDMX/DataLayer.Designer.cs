@@ -1,9 +1,9 @@
 namespace DataLayer.EDMX
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="abnormal_load_permit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="abnormal_load_permit")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class abnormal_load_permit : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class abnormal_load_permit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -23,7 +23,7 @@ namespace DataLayer.EDMX
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 permit_no
         {
@@ -37,7 +37,7 @@ namespace DataLayer.EDMX
                 {
                     Onpermit_noChanging(value);
                     ReportPropertyChanging("permit_no");
-                    _permit_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_no");
+                    _permit_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_no");
                     ReportPropertyChanged("permit_no");
                     Onpermit_noChanged();
                 }
@@ -47,7 +47,7 @@ namespace DataLayer.EDMX
         partial void Onpermit_noChanging(global::System.Int64 value);
         partial void Onpermit_noChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> permit_date
         {
@@ -59,7 +59,7 @@ namespace DataLayer.EDMX
             {
                 Onpermit_dateChanging(value);
                 ReportPropertyChanging("permit_date");
-                _permit_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_date");
+                _permit_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_date");
                 ReportPropertyChanged("permit_date");
                 Onpermit_dateChanged();
             }
@@ -68,7 +68,7 @@ namespace DataLayer.EDMX
         partial void Onpermit_dateChanging(global::System.Nullable<global::System.DateTime> value);
         partial void Onpermit_dateChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String permit_date1
         {
@@ -80,7 +80,7 @@ namespace DataLayer.EDMX
             {
                 Onpermit_date1Changing(value);
                 ReportPropertyChanging("permit_date1");
-                _permit_date1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_date1");
+                _permit_date1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_date1");
                 ReportPropertyChanged("permit_date1");
                 Onpermit_date1Changed();
             }
@@ -89,7 +89,7 @@ namespace DataLayer.EDMX
         partial void Onpermit_date1Changing(global::System.String value);
         partial void Onpermit_date1Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> posted_date
         {
@@ -101,7 +101,7 @@ namespace DataLayer.EDMX
             {
                 Onposted_dateChanging(value);
                 ReportPropertyChanging("posted_date");
-                _posted_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "posted_date");
+                _posted_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "posted_date");
                 ReportPropertyChanged("posted_date");
                 Onposted_dateChanged();
             }
@@ -110,7 +110,7 @@ namespace DataLayer.EDMX
         partial void Onposted_dateChanging(global::System.Nullable<global::System.DateTime> value);
         partial void Onposted_dateChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String posted_date1
         {
@@ -122,7 +122,7 @@ namespace DataLayer.EDMX
             {
                 Onposted_date1Changing(value);
                 ReportPropertyChanging("posted_date1");
-                _posted_date1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "posted_date1");
+                _posted_date1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "posted_date1");
                 ReportPropertyChanged("posted_date1");
                 Onposted_date1Changed();
             }
@@ -131,7 +131,7 @@ namespace DataLayer.EDMX
         partial void Onposted_date1Changing(global::System.String value);
         partial void Onposted_date1Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 transporter_id
         {
@@ -145,7 +145,7 @@ namespace DataLayer.EDMX
                 {
                     Ontransporter_idChanging(value);
                     ReportPropertyChanging("transporter_id");
-                    _transporter_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "transporter_id");
+                    _transporter_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "transporter_id");
                     ReportPropertyChanged("transporter_id");
                     Ontransporter_idChanged();
                 }
@@ -155,7 +155,7 @@ namespace DataLayer.EDMX
         partial void Ontransporter_idChanging(global::System.Int64 value);
         partial void Ontransporter_idChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String transporter_name
         {
@@ -167,7 +167,7 @@ namespace DataLayer.EDMX
             {
                 Ontransporter_nameChanging(value);
                 ReportPropertyChanging("transporter_name");
-                _transporter_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "transporter_name");
+                _transporter_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "transporter_name");
                 ReportPropertyChanged("transporter_name");
                 Ontransporter_nameChanged();
             }
@@ -176,7 +176,7 @@ namespace DataLayer.EDMX
         partial void Ontransporter_nameChanging(global::System.String value);
         partial void Ontransporter_nameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String address1
         {
@@ -190,7 +190,7 @@ namespace DataLayer.EDMX
                 {
                     Onaddress1Changing(value);
                     ReportPropertyChanging("address1");
-                    _address1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "address1");
+                    _address1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "address1");
                     ReportPropertyChanged("address1");
                     Onaddress1Changed();
                 }
@@ -200,7 +200,7 @@ namespace DataLayer.EDMX
         partial void Onaddress1Changing(global::System.String value);
         partial void Onaddress1Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String registration_no
         {
@@ -212,7 +212,7 @@ namespace DataLayer.EDMX
             {
                 Onregistration_noChanging(value);
                 ReportPropertyChanging("registration_no");
-                _registration_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "registration_no");
+                _registration_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "registration_no");
                 ReportPropertyChanged("registration_no");
                 Onregistration_noChanged();
             }
@@ -221,7 +221,7 @@ namespace DataLayer.EDMX
         partial void Onregistration_noChanging(global::System.String value);
         partial void Onregistration_noChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String axle_configuration
         {
@@ -233,7 +233,7 @@ namespace DataLayer.EDMX
             {
                 Onaxle_configurationChanging(value);
                 ReportPropertyChanging("axle_configuration");
-                _axle_configuration = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_configuration");
+                _axle_configuration = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_configuration");
                 ReportPropertyChanged("axle_configuration");
                 Onaxle_configurationChanged();
             }
@@ -242,7 +242,7 @@ namespace DataLayer.EDMX
         partial void Onaxle_configurationChanging(global::System.String value);
         partial void Onaxle_configurationChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String cargo
         {
@@ -254,7 +254,7 @@ namespace DataLayer.EDMX
             {
                 OncargoChanging(value);
                 ReportPropertyChanging("cargo");
-                _cargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo");
+                _cargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo");
                 ReportPropertyChanged("cargo");
                 OncargoChanged();
             }
@@ -263,7 +263,7 @@ namespace DataLayer.EDMX
         partial void OncargoChanging(global::System.String value);
         partial void OncargoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String cargo_details
         {
@@ -275,7 +275,7 @@ namespace DataLayer.EDMX
             {
                 Oncargo_detailsChanging(value);
                 ReportPropertyChanging("cargo_details");
-                _cargo_details = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_details");
+                _cargo_details = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_details");
                 ReportPropertyChanged("cargo_details");
                 Oncargo_detailsChanged();
             }
@@ -284,7 +284,7 @@ namespace DataLayer.EDMX
         partial void Oncargo_detailsChanging(global::System.String value);
         partial void Oncargo_detailsChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> total_length
         {
@@ -296,7 +296,7 @@ namespace DataLayer.EDMX
             {
                 Ontotal_lengthChanging(value);
                 ReportPropertyChanging("total_length");
-                _total_length = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_length");
+                _total_length = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_length");
                 ReportPropertyChanged("total_length");
                 Ontotal_lengthChanged();
             }
@@ -305,7 +305,7 @@ namespace DataLayer.EDMX
         partial void Ontotal_lengthChanging(global::System.Nullable<global::System.Decimal> value);
         partial void Ontotal_lengthChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> total_width
         {
@@ -317,7 +317,7 @@ namespace DataLayer.EDMX
             {
                 Ontotal_widthChanging(value);
                 ReportPropertyChanging("total_width");
-                _total_width = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_width");
+                _total_width = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_width");
                 ReportPropertyChanged("total_width");
                 Ontotal_widthChanged();
             }
@@ -326,7 +326,7 @@ namespace DataLayer.EDMX
         partial void Ontotal_widthChanging(global::System.Nullable<global::System.Decimal> value);
         partial void Ontotal_widthChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> total_height
         {
@@ -338,7 +338,7 @@ namespace DataLayer.EDMX
             {
                 Ontotal_heightChanging(value);
                 ReportPropertyChanging("total_height");
-                _total_height = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_height");
+                _total_height = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_height");
                 ReportPropertyChanged("total_height");
                 Ontotal_heightChanged();
             }
@@ -347,7 +347,7 @@ namespace DataLayer.EDMX
         partial void Ontotal_heightChanging(global::System.Nullable<global::System.Decimal> value);
         partial void Ontotal_heightChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> total_weight
         {
@@ -359,7 +359,7 @@ namespace DataLayer.EDMX
             {
                 Ontotal_weightChanging(value);
                 ReportPropertyChanging("total_weight");
-                _total_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_weight");
+                _total_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_weight");
                 ReportPropertyChanged("total_weight");
                 Ontotal_weightChanged();
             }
@@ -368,7 +368,7 @@ namespace DataLayer.EDMX
         partial void Ontotal_weightChanging(global::System.Nullable<global::System.Int64> value);
         partial void Ontotal_weightChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String route_from
         {
@@ -380,7 +380,7 @@ namespace DataLayer.EDMX
             {
                 Onroute_fromChanging(value);
                 ReportPropertyChanging("route_from");
-                _route_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route_from");
+                _route_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route_from");
                 ReportPropertyChanged("route_from");
                 Onroute_fromChanged();
             }
@@ -389,7 +389,7 @@ namespace DataLayer.EDMX
         partial void Onroute_fromChanging(global::System.String value);
         partial void Onroute_fromChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String route_to
         {
@@ -401,7 +401,7 @@ namespace DataLayer.EDMX
             {
                 Onroute_toChanging(value);
                 ReportPropertyChanging("route_to");
-                _route_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route_to");
+                _route_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route_to");
                 ReportPropertyChanged("route_to");
                 Onroute_toChanged();
             }
@@ -410,7 +410,7 @@ namespace DataLayer.EDMX
         partial void Onroute_toChanging(global::System.String value);
         partial void Onroute_toChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String route_via
         {
@@ -422,7 +422,7 @@ namespace DataLayer.EDMX
             {
                 Onroute_viaChanging(value);
                 ReportPropertyChanging("route_via");
-                _route_via = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route_via");
+                _route_via = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route_via");
                 ReportPropertyChanged("route_via");
                 Onroute_viaChanged();
             }
@@ -431,7 +431,7 @@ namespace DataLayer.EDMX
         partial void Onroute_viaChanging(global::System.String value);
         partial void Onroute_viaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String authorized
         {
@@ -443,7 +443,7 @@ namespace DataLayer.EDMX
             {
                 OnauthorizedChanging(value);
                 ReportPropertyChanging("authorized");
-                _authorized = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "authorized");
+                _authorized = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "authorized");
                 ReportPropertyChanged("authorized");
                 OnauthorizedChanged();
             }
@@ -461,8 +461,8 @@ namespace DataLayer.EDMX
 {
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="activity_master")]
-    public partial class activity_master : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="activity_master")]
+    public partial class activity_master : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -478,7 +478,7 @@ namespace DataLayer.EDMX
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 sno
         {
@@ -492,7 +492,7 @@ namespace DataLayer.EDMX
                 {
                     OnsnoChanging(value);
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     ReportPropertyChanged("sno");
                     OnsnoChanged();
                 }
@@ -502,7 +502,7 @@ namespace DataLayer.EDMX
         partial void OnsnoChanging(global::System.Int64 value);
         partial void OnsnoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String code
         {
@@ -514,7 +514,7 @@ namespace DataLayer.EDMX
             {
                 OncodeChanging(value);
                 ReportPropertyChanging("code");
-                _code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "code");
+                _code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "code");
                 ReportPropertyChanged("code");
                 OncodeChanged();
             }
@@ -523,7 +523,7 @@ namespace DataLayer.EDMX
         partial void OncodeChanging(global::System.String value);
         partial void OncodeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> msno
         {
@@ -535,7 +535,7 @@ namespace DataLayer.EDMX
             {
                 OnmsnoChanging(value);
                 ReportPropertyChanging("msno");
-                _msno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "msno");
+                _msno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "msno");
                 ReportPropertyChanged("msno");
                 OnmsnoChanged();
             }
@@ -544,7 +544,7 @@ namespace DataLayer.EDMX
         partial void OnmsnoChanging(global::System.Nullable<global::System.Int64> value);
         partial void OnmsnoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String mname
         {
@@ -556,7 +556,7 @@ namespace DataLayer.EDMX
             {
                 OnmnameChanging(value);
                 ReportPropertyChanging("mname");
-                _mname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "mname");
+                _mname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "mname");
                 ReportPropertyChanged("mname");
                 OnmnameChanged();
             }
@@ -565,7 +565,7 @@ namespace DataLayer.EDMX
         partial void OnmnameChanging(global::System.String value);
         partial void OnmnameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String descript
         {
@@ -577,7 +577,7 @@ namespace DataLayer.EDMX
             {
                 OndescriptChanging(value);
                 ReportPropertyChanging("descript");
-                _descript = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "descript");
+                _descript = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "descript");
                 ReportPropertyChanged("descript");
                 OndescriptChanged();
             }
@@ -586,7 +586,7 @@ namespace DataLayer.EDMX
         partial void OndescriptChanging(global::System.String value);
         partial void OndescriptChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String activity_status
         {
@@ -598,7 +598,7 @@ namespace DataLayer.EDMX
             {
                 Onactivity_statusChanging(value);
                 ReportPropertyChanging("activity_status");
-                _activity_status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "activity_status");
+                _activity_status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "activity_status");
                 ReportPropertyChanged("activity_status");
                 Onactivity_statusChanged();
             }
@@ -607,7 +607,7 @@ namespace DataLayer.EDMX
         partial void Onactivity_statusChanging(global::System.String value);
         partial void Onactivity_statusChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> auditby
         {
@@ -619,7 +619,7 @@ namespace DataLayer.EDMX
             {
                 OnauditbyChanging(value);
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 OnauditbyChanged();
             }
@@ -628,7 +628,7 @@ namespace DataLayer.EDMX
         partial void OnauditbyChanging(global::System.Nullable<global::System.Int64> value);
         partial void OnauditbyChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -640,7 +640,7 @@ namespace DataLayer.EDMX
             {
                 OnauditdateChanging(value);
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
                 OnauditdateChanged();
             }
@@ -657,16 +657,16 @@ namespace DataLayer.EDMX
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "moudule_sno_rk", "modules_master")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "moudule_sno_rk", "modules_master")]
         public modules_master modules_master
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<modules_master>("epsModel1.moudule_sno_rk", "modules_master").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<modules_master>("epsModel1.moudule_sno_rk", "modules_master").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<modules_master>("epsModel1.moudule_sno_rk", "modules_master").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<modules_master>("epsModel1.moudule_sno_rk", "modules_master").Value = value;
             }
         }
 
@@ -675,17 +675,17 @@ namespace DataLayer.EDMX
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<modules_master> modules_masterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<modules_master> modules_masterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<modules_master>("epsModel1.moudule_sno_rk", "modules_master");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<modules_master>("epsModel1.moudule_sno_rk", "modules_master");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<modules_master>("epsModel1.moudule_sno_rk", "modules_master", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<modules_master>("epsModel1.moudule_sno_rk", "modules_master", value);
                 }
             }
         }
@@ -699,8 +699,8 @@ namespace DataLayer.EDMX
 {
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="application_request_schedule")]
-    public partial class application_request_schedule : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="application_request_schedule")]
+    public partial class application_request_schedule : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -718,7 +718,7 @@ namespace DataLayer.EDMX
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 sno
         {
@@ -732,7 +732,7 @@ namespace DataLayer.EDMX
                 {
                     OnsnoChanging(value);
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     ReportPropertyChanged("sno");
                     OnsnoChanged();
                 }
@@ -742,7 +742,7 @@ namespace DataLayer.EDMX
         partial void OnsnoChanging(global::System.Int64 value);
         partial void OnsnoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String application_no
         {
@@ -756,7 +756,7 @@ namespace DataLayer.EDMX
                 {
                     Onapplication_noChanging(value);
                     ReportPropertyChanging("application_no");
-                    _application_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "application_no");
+                    _application_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "application_no");
                     ReportPropertyChanged("application_no");
                     Onapplication_noChanged();
                 }
@@ -766,7 +766,7 @@ namespace DataLayer.EDMX
         partial void Onapplication_noChanging(global::System.String value);
         partial void Onapplication_noChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> travel_date
         {
@@ -778,7 +778,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_dateChanging(value);
                 ReportPropertyChanging("travel_date");
-                _travel_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "travel_date");
+                _travel_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "travel_date");
                 ReportPropertyChanged("travel_date");
                 Ontravel_dateChanged();
             }
@@ -787,7 +787,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_dateChanging(global::System.Nullable<global::System.DateTime> value);
         partial void Ontravel_dateChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_from
         {
@@ -799,7 +799,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_fromChanging(value);
                 ReportPropertyChanging("travel_from");
-                _travel_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_from");
+                _travel_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_from");
                 ReportPropertyChanged("travel_from");
                 Ontravel_fromChanged();
             }
@@ -808,7 +808,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_fromChanging(global::System.String value);
         partial void Ontravel_fromChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_to
         {
@@ -820,7 +820,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_toChanging(value);
                 ReportPropertyChanging("travel_to");
-                _travel_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_to");
+                _travel_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_to");
                 ReportPropertyChanged("travel_to");
                 Ontravel_toChanged();
             }
@@ -829,7 +829,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_toChanging(global::System.String value);
         partial void Ontravel_toChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_time_from
         {
@@ -841,7 +841,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_time_fromChanging(value);
                 ReportPropertyChanging("travel_time_from");
-                _travel_time_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_from");
+                _travel_time_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_from");
                 ReportPropertyChanged("travel_time_from");
                 Ontravel_time_fromChanged();
             }
@@ -850,7 +850,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_time_fromChanging(global::System.String value);
         partial void Ontravel_time_fromChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_time_to
         {
@@ -862,7 +862,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_time_toChanging(value);
                 ReportPropertyChanging("travel_time_to");
-                _travel_time_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_to");
+                _travel_time_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_to");
                 ReportPropertyChanged("travel_time_to");
                 Ontravel_time_toChanged();
             }
@@ -871,7 +871,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_time_toChanging(global::System.String value);
         partial void Ontravel_time_toChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> distance
         {
@@ -883,7 +883,7 @@ namespace DataLayer.EDMX
             {
                 OndistanceChanging(value);
                 ReportPropertyChanging("distance");
-                _distance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "distance");
+                _distance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "distance");
                 ReportPropertyChanged("distance");
                 OndistanceChanged();
             }
@@ -892,7 +892,7 @@ namespace DataLayer.EDMX
         partial void OndistanceChanging(global::System.Nullable<global::System.Int64> value);
         partial void OndistanceChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String parking_place
         {
@@ -904,7 +904,7 @@ namespace DataLayer.EDMX
             {
                 Onparking_placeChanging(value);
                 ReportPropertyChanging("parking_place");
-                _parking_place = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "parking_place");
+                _parking_place = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "parking_place");
                 ReportPropertyChanged("parking_place");
                 Onparking_placeChanged();
             }
@@ -913,7 +913,7 @@ namespace DataLayer.EDMX
         partial void Onparking_placeChanging(global::System.String value);
         partial void Onparking_placeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> auditby
         {
@@ -925,7 +925,7 @@ namespace DataLayer.EDMX
             {
                 OnauditbyChanging(value);
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 OnauditbyChanged();
             }
@@ -934,7 +934,7 @@ namespace DataLayer.EDMX
         partial void OnauditbyChanging(global::System.Nullable<global::System.Int64> value);
         partial void OnauditbyChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -946,7 +946,7 @@ namespace DataLayer.EDMX
             {
                 OnauditdateChanging(value);
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
                 OnauditdateChanged();
             }
@@ -964,8 +964,8 @@ namespace DataLayer.EDMX
 {
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="application_request_schedule_audit")]
-    public partial class application_request_schedule_audit : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="application_request_schedule_audit")]
+    public partial class application_request_schedule_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -985,7 +985,7 @@ namespace DataLayer.EDMX
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 auditid
         {
@@ -999,7 +999,7 @@ namespace DataLayer.EDMX
                 {
                     OnauditidChanging(value);
                     ReportPropertyChanging("auditid");
-                    _auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+                    _auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
                     ReportPropertyChanged("auditid");
                     OnauditidChanged();
                 }
@@ -1009,7 +1009,7 @@ namespace DataLayer.EDMX
         partial void OnauditidChanging(global::System.Int64 value);
         partial void OnauditidChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String auditaction
         {
@@ -1021,7 +1021,7 @@ namespace DataLayer.EDMX
             {
                 OnauditactionChanging(value);
                 ReportPropertyChanging("auditaction");
-                _auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+                _auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
                 ReportPropertyChanged("auditaction");
                 OnauditactionChanged();
             }
@@ -1030,7 +1030,7 @@ namespace DataLayer.EDMX
         partial void OnauditactionChanging(global::System.String value);
         partial void OnauditactionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 sno
         {
@@ -1042,7 +1042,7 @@ namespace DataLayer.EDMX
             {
                 OnsnoChanging(value);
                 ReportPropertyChanging("sno");
-                _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                 ReportPropertyChanged("sno");
                 OnsnoChanged();
             }
@@ -1051,7 +1051,7 @@ namespace DataLayer.EDMX
         partial void OnsnoChanging(global::System.Int64 value);
         partial void OnsnoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String application_no
         {
@@ -1063,7 +1063,7 @@ namespace DataLayer.EDMX
             {
                 Onapplication_noChanging(value);
                 ReportPropertyChanging("application_no");
-                _application_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "application_no");
+                _application_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "application_no");
                 ReportPropertyChanged("application_no");
                 Onapplication_noChanged();
             }
@@ -1072,7 +1072,7 @@ namespace DataLayer.EDMX
         partial void Onapplication_noChanging(global::System.String value);
         partial void Onapplication_noChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> travel_date
         {
@@ -1084,7 +1084,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_dateChanging(value);
                 ReportPropertyChanging("travel_date");
-                _travel_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "travel_date");
+                _travel_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "travel_date");
                 ReportPropertyChanged("travel_date");
                 Ontravel_dateChanged();
             }
@@ -1093,7 +1093,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_dateChanging(global::System.Nullable<global::System.DateTime> value);
         partial void Ontravel_dateChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_from
         {
@@ -1105,7 +1105,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_fromChanging(value);
                 ReportPropertyChanging("travel_from");
-                _travel_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_from");
+                _travel_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_from");
                 ReportPropertyChanged("travel_from");
                 Ontravel_fromChanged();
             }
@@ -1114,7 +1114,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_fromChanging(global::System.String value);
         partial void Ontravel_fromChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_to
         {
@@ -1126,7 +1126,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_toChanging(value);
                 ReportPropertyChanging("travel_to");
-                _travel_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_to");
+                _travel_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_to");
                 ReportPropertyChanged("travel_to");
                 Ontravel_toChanged();
             }
@@ -1135,7 +1135,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_toChanging(global::System.String value);
         partial void Ontravel_toChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_time_from
         {
@@ -1147,7 +1147,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_time_fromChanging(value);
                 ReportPropertyChanging("travel_time_from");
-                _travel_time_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_from");
+                _travel_time_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_from");
                 ReportPropertyChanged("travel_time_from");
                 Ontravel_time_fromChanged();
             }
@@ -1156,7 +1156,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_time_fromChanging(global::System.String value);
         partial void Ontravel_time_fromChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_time_to
         {
@@ -1168,7 +1168,7 @@ namespace DataLayer.EDMX
             {
                 Ontravel_time_toChanging(value);
                 ReportPropertyChanging("travel_time_to");
-                _travel_time_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_to");
+                _travel_time_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_to");
                 ReportPropertyChanged("travel_time_to");
                 Ontravel_time_toChanged();
             }
@@ -1177,7 +1177,7 @@ namespace DataLayer.EDMX
         partial void Ontravel_time_toChanging(global::System.String value);
         partial void Ontravel_time_toChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> distance
         {
@@ -1189,7 +1189,7 @@ namespace DataLayer.EDMX
             {
                 OndistanceChanging(value);
                 ReportPropertyChanging("distance");
-                _distance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "distance");
+                _distance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "distance");
                 ReportPropertyChanged("distance");
                 OndistanceChanged();
             }
@@ -1198,7 +1198,7 @@ namespace DataLayer.EDMX
         partial void OndistanceChanging(global::System.Nullable<global::System.Int64> value);
         partial void OndistanceChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String parking_place
         {
@@ -1210,7 +1210,7 @@ namespace DataLayer.EDMX
             {
                 Onparking_placeChanging(value);
                 ReportPropertyChanging("parking_place");
-                _parking_place = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "parking_place");
+                _parking_place = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "parking_place");
                 ReportPropertyChanged("parking_place");
                 Onparking_placeChanged();
             }
@@ -1219,7 +1219,7 @@ namespace DataLayer.EDMX
         partial void Onparking_placeChanging(global::System.String value);
         partial void Onparking_placeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> auditby
         {
@@ -1231,7 +1231,7 @@ namespace DataLayer.EDMX
             {
                 OnauditbyChanging(value);
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 OnauditbyChanged();
             }
@@ -1240,7 +1240,7 @@ namespace DataLayer.EDMX
         partial void OnauditbyChanging(global::System.Nullable<global::System.Int64> value);
         partial void OnauditbyChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -1252,7 +1252,7 @@ namespace DataLayer.EDMX
             {
                 OnauditdateChanging(value);
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
                 OnauditdateChanged();
             }

@@ -7,10 +7,10 @@ namespace DataLayer.EDMX
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="permit_invoice")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="permit_invoice")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class permit_invoice : global::System.Data.Objects.DataClasses.EntityObject
+    public class permit_invoice : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -31,7 +31,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 sno
         {
@@ -44,7 +44,7 @@ namespace DataLayer.EDMX
                 if (_sno != value)
                 {
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     ReportPropertyChanged("sno");
                 }
             }
@@ -54,7 +54,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String permit_app_no
         {
@@ -65,7 +65,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("permit_app_no");
-                _permit_app_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_app_no");
+                _permit_app_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_app_no");
                 ReportPropertyChanged("permit_app_no");
             }
         }
@@ -74,7 +74,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String control_num
         {
@@ -85,7 +85,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("control_num");
-                _control_num = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "control_num");
+                _control_num = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "control_num");
                 ReportPropertyChanged("control_num");
             }
         }
@@ -94,7 +94,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> permit_fee
         {
@@ -105,7 +105,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("permit_fee");
-                _permit_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_fee");
+                _permit_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_fee");
                 ReportPropertyChanged("permit_fee");
             }
         }
@@ -114,7 +114,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> surcharge_fee
         {
@@ -125,7 +125,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("surcharge_fee");
-                _surcharge_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "surcharge_fee");
+                _surcharge_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "surcharge_fee");
                 ReportPropertyChanged("surcharge_fee");
             }
         }
@@ -134,7 +134,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> paid_fee
         {
@@ -145,7 +145,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("paid_fee");
-                _paid_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "paid_fee");
+                _paid_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "paid_fee");
                 ReportPropertyChanged("paid_fee");
             }
         }
@@ -154,7 +154,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> total_fee
         {
@@ -165,7 +165,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("total_fee");
-                _total_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_fee");
+                _total_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_fee");
                 ReportPropertyChanged("total_fee");
             }
         }
@@ -174,7 +174,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> submit_date
         {
@@ -185,7 +185,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("submit_date");
-                _submit_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "submit_date");
+                _submit_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "submit_date");
                 ReportPropertyChanged("submit_date");
             }
         }
@@ -194,7 +194,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> auditby
         {
@@ -205,7 +205,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -214,7 +214,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> auditdate
         {
@@ -225,7 +225,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }
@@ -234,7 +234,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> expired_date
         {
@@ -245,7 +245,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("expired_date");
-                _expired_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "expired_date");
+                _expired_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "expired_date");
                 ReportPropertyChanged("expired_date");
             }
         }
@@ -254,7 +254,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String status
         {
@@ -265,7 +265,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("status");
-                _status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
+                _status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
                 ReportPropertyChanged("status");
             }
         }
@@ -274,7 +274,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> current_date
         {
@@ -285,7 +285,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("current_date");
-                _current_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "current_date");
+                _current_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "current_date");
                 ReportPropertyChanged("current_date");
             }
         }
@@ -294,7 +294,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> total_fee_local
         {
@@ -305,7 +305,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("total_fee_local");
-                _total_fee_local = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_fee_local");
+                _total_fee_local = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_fee_local");
                 ReportPropertyChanged("total_fee_local");
             }
         }
@@ -314,7 +314,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> bot
         {
@@ -325,7 +325,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("bot");
-                _bot = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "bot");
+                _bot = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "bot");
                 ReportPropertyChanged("bot");
             }
         }
@@ -334,7 +334,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> exchange_date
         {
@@ -345,7 +345,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("exchange_date");
-                _exchange_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "exchange_date");
+                _exchange_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "exchange_date");
                 ReportPropertyChanged("exchange_date");
             }
         }
@@ -357,10 +357,10 @@ namespace DataLayer.EDMX
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="permit_invoice_audit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="permit_invoice_audit")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class permit_invoice_audit : global::System.Data.Objects.DataClasses.EntityObject
+    public class permit_invoice_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -383,7 +383,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 auditid
         {
@@ -396,7 +396,7 @@ namespace DataLayer.EDMX
                 if (_auditid != value)
                 {
                     ReportPropertyChanging("auditid");
-                    _auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+                    _auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
                     ReportPropertyChanged("auditid");
                 }
             }
@@ -406,7 +406,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String auditaction
         {
@@ -417,7 +417,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditaction");
-                _auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+                _auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
                 ReportPropertyChanged("auditaction");
             }
         }
@@ -426,7 +426,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 sno
         {
@@ -437,7 +437,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("sno");
-                _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                 ReportPropertyChanged("sno");
             }
         }
@@ -446,7 +446,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String permit_app_no
         {
@@ -457,7 +457,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("permit_app_no");
-                _permit_app_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_app_no");
+                _permit_app_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_app_no");
                 ReportPropertyChanged("permit_app_no");
             }
         }
@@ -466,7 +466,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> permit_fee
         {
@@ -477,7 +477,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("permit_fee");
-                _permit_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_fee");
+                _permit_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_fee");
                 ReportPropertyChanged("permit_fee");
             }
         }
@@ -486,7 +486,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> surcharge_fee
         {
@@ -497,7 +497,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("surcharge_fee");
-                _surcharge_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "surcharge_fee");
+                _surcharge_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "surcharge_fee");
                 ReportPropertyChanged("surcharge_fee");
             }
         }
@@ -506,7 +506,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> paid_fee
         {
@@ -517,7 +517,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("paid_fee");
-                _paid_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "paid_fee");
+                _paid_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "paid_fee");
                 ReportPropertyChanged("paid_fee");
             }
         }
@@ -526,7 +526,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> total_fee
         {
@@ -537,7 +537,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("total_fee");
-                _total_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_fee");
+                _total_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "total_fee");
                 ReportPropertyChanged("total_fee");
             }
         }
@@ -546,7 +546,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> submit_date
         {
@@ -557,7 +557,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("submit_date");
-                _submit_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "submit_date");
+                _submit_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "submit_date");
                 ReportPropertyChanged("submit_date");
             }
         }
@@ -566,7 +566,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> auditby
         {
@@ -577,7 +577,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -586,7 +586,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> auditdate
         {
@@ -597,7 +597,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }
@@ -609,10 +609,10 @@ namespace DataLayer.EDMX
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="permit_schedule")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="permit_schedule")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class permit_schedule : global::System.Data.Objects.DataClasses.EntityObject
+    public class permit_schedule : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -633,7 +633,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 permit_no
         {
@@ -646,7 +646,7 @@ namespace DataLayer.EDMX
                 if (_permit_no != value)
                 {
                     ReportPropertyChanging("permit_no");
-                    _permit_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_no");
+                    _permit_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_no");
                     ReportPropertyChanged("permit_no");
                 }
             }
@@ -656,7 +656,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String application_no
         {
@@ -667,7 +667,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("application_no");
-                _application_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "application_no");
+                _application_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "application_no");
                 ReportPropertyChanged("application_no");
             }
         }
@@ -676,7 +676,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> travel_date
         {
@@ -687,7 +687,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_date");
-                _travel_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "travel_date");
+                _travel_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "travel_date");
                 ReportPropertyChanged("travel_date");
             }
         }
@@ -696,7 +696,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_from
         {
@@ -707,7 +707,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_from");
-                _travel_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_from");
+                _travel_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_from");
                 ReportPropertyChanged("travel_from");
             }
         }
@@ -716,7 +716,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_to
         {
@@ -727,7 +727,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_to");
-                _travel_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_to");
+                _travel_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_to");
                 ReportPropertyChanged("travel_to");
             }
         }
@@ -736,7 +736,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_time_from
         {
@@ -747,7 +747,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_time_from");
-                _travel_time_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_from");
+                _travel_time_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_from");
                 ReportPropertyChanged("travel_time_from");
             }
         }
@@ -756,7 +756,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_time_to
         {
@@ -767,7 +767,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_time_to");
-                _travel_time_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_to");
+                _travel_time_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_to");
                 ReportPropertyChanged("travel_time_to");
             }
         }
@@ -776,7 +776,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> distance
         {
@@ -787,7 +787,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("distance");
-                _distance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "distance");
+                _distance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "distance");
                 ReportPropertyChanged("distance");
             }
         }
@@ -796,7 +796,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String parking_place
         {
@@ -807,7 +807,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("parking_place");
-                _parking_place = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "parking_place");
+                _parking_place = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "parking_place");
                 ReportPropertyChanged("parking_place");
             }
         }
@@ -816,7 +816,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> auditby
         {
@@ -827,7 +827,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -836,7 +836,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> auditdate
         {
@@ -847,7 +847,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }
@@ -859,10 +859,10 @@ namespace DataLayer.EDMX
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="permit_schedule_audit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="permit_schedule_audit")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class permit_schedule_audit : global::System.Data.Objects.DataClasses.EntityObject
+    public class permit_schedule_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -885,7 +885,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 auditid
         {
@@ -898,7 +898,7 @@ namespace DataLayer.EDMX
                 if (_auditid != value)
                 {
                     ReportPropertyChanging("auditid");
-                    _auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+                    _auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
                     ReportPropertyChanged("auditid");
                 }
             }
@@ -908,7 +908,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String auditaction
         {
@@ -919,7 +919,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditaction");
-                _auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+                _auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
                 ReportPropertyChanged("auditaction");
             }
         }
@@ -928,7 +928,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 permit_no
         {
@@ -939,7 +939,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("permit_no");
-                _permit_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_no");
+                _permit_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "permit_no");
                 ReportPropertyChanged("permit_no");
             }
         }
@@ -948,7 +948,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> travel_date
         {
@@ -959,7 +959,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_date");
-                _travel_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "travel_date");
+                _travel_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "travel_date");
                 ReportPropertyChanged("travel_date");
             }
         }
@@ -968,7 +968,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_from
         {
@@ -979,7 +979,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_from");
-                _travel_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_from");
+                _travel_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_from");
                 ReportPropertyChanged("travel_from");
             }
         }
@@ -988,7 +988,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_to
         {
@@ -999,7 +999,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_to");
-                _travel_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_to");
+                _travel_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_to");
                 ReportPropertyChanged("travel_to");
             }
         }
@@ -1008,7 +1008,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_time_from
         {
@@ -1019,7 +1019,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_time_from");
-                _travel_time_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_from");
+                _travel_time_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_from");
                 ReportPropertyChanged("travel_time_from");
             }
         }
@@ -1028,7 +1028,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String travel_time_to
         {
@@ -1039,7 +1039,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("travel_time_to");
-                _travel_time_to = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_to");
+                _travel_time_to = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "travel_time_to");
                 ReportPropertyChanged("travel_time_to");
             }
         }
@@ -1048,7 +1048,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> distance
         {
@@ -1059,7 +1059,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("distance");
-                _distance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "distance");
+                _distance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "distance");
                 ReportPropertyChanged("distance");
             }
         }
@@ -1068,7 +1068,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String parking_place
         {
@@ -1079,7 +1079,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("parking_place");
-                _parking_place = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "parking_place");
+                _parking_place = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "parking_place");
                 ReportPropertyChanged("parking_place");
             }
         }
@@ -1088,7 +1088,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> auditby
         {
@@ -1099,7 +1099,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -1108,7 +1108,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> auditdate
         {
@@ -1119,7 +1119,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }

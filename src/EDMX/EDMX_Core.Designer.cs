@@ -10,8 +10,8 @@ namespace DataLayer.EDMX
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="emp_detail_audit")]
-	public partial class emp_detail_audit : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="emp_detail_audit")]
+	public partial class emp_detail_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		/// <summary>
 		/// Create a new emp_detail_audit object.
@@ -41,7 +41,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int64 auditid
 		{
 			get
@@ -54,7 +54,7 @@ namespace DataLayer.EDMX
 				{
 					auditidChanging(value);
 					ReportPropertyChanging("auditid");
-					_auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+					_auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
 					ReportPropertyChanged("auditid");
 					auditidChanged();
 				}
@@ -68,7 +68,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String auditaction
 		{
 			get
@@ -79,7 +79,7 @@ namespace DataLayer.EDMX
 			{
 				auditactionChanging(value);
 				ReportPropertyChanging("auditaction");
-				_auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+				_auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
 				ReportPropertyChanged("auditaction");
 				auditactionChanged();
 			}
@@ -92,7 +92,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.Int64 emp_detail_ID
 		{
 			get
@@ -103,7 +103,7 @@ namespace DataLayer.EDMX
 			{
 				emp_detail_IDChanging(value);
 				ReportPropertyChanging("emp_detail_ID");
-				_emp_detail_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "emp_detail_ID");
+				_emp_detail_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "emp_detail_ID");
 				ReportPropertyChanged("emp_detail_ID");
 				emp_detail_IDChanged();
 			}
@@ -116,7 +116,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String emp_no
 		{
 			get
@@ -127,7 +127,7 @@ namespace DataLayer.EDMX
 			{
 				emp_noChanging(value);
 				ReportPropertyChanging("emp_no");
-				_emp_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "emp_no");
+				_emp_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "emp_no");
 				ReportPropertyChanged("emp_no");
 				emp_noChanged();
 			}
@@ -140,7 +140,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String full_name
 		{
 			get
@@ -151,7 +151,7 @@ namespace DataLayer.EDMX
 			{
 				full_nameChanging(value);
 				ReportPropertyChanging("full_name");
-				_full_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "full_name");
+				_full_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "full_name");
 				ReportPropertyChanged("full_name");
 				full_nameChanged();
 			}
@@ -164,7 +164,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String designation
 		{
 			get
@@ -175,7 +175,7 @@ namespace DataLayer.EDMX
 			{
 				designationChanging(value);
 				ReportPropertyChanging("designation");
-				_designation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "designation");
+				_designation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "designation");
 				ReportPropertyChanged("designation");
 				designationChanged();
 			}
@@ -188,7 +188,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String department
 		{
 			get
@@ -199,7 +199,7 @@ namespace DataLayer.EDMX
 			{
 				departmentChanging(value);
 				ReportPropertyChanging("department");
-				_department = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "department");
+				_department = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "department");
 				ReportPropertyChanged("department");
 				departmentChanged();
 			}
@@ -212,7 +212,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.String email_id
 		{
 			get
@@ -223,7 +223,7 @@ namespace DataLayer.EDMX
 			{
 				email_idChanging(value);
 				ReportPropertyChanging("email_id");
-				_email_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "email_id");
+				_email_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "email_id");
 				ReportPropertyChanged("email_id");
 				email_idChanged();
 			}
@@ -236,7 +236,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String pwd
 		{
 			get
@@ -247,7 +247,7 @@ namespace DataLayer.EDMX
 			{
 				pwdChanging(value);
 				ReportPropertyChanging("pwd");
-				_pwd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pwd");
+				_pwd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pwd");
 				ReportPropertyChanged("pwd");
 				pwdChanged();
 			}
@@ -260,7 +260,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.DateTime created_date
 		{
 			get
@@ -271,7 +271,7 @@ namespace DataLayer.EDMX
 			{
 				created_dateChanging(value);
 				ReportPropertyChanging("created_date");
-				_created_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "created_date");
+				_created_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "created_date");
 				ReportPropertyChanged("created_date");
 				created_dateChanged();
 			}
@@ -284,7 +284,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.DateTime expiry_date
 		{
 			get
@@ -295,7 +295,7 @@ namespace DataLayer.EDMX
 			{
 				expiry_dateChanging(value);
 				ReportPropertyChanging("expiry_date");
-				_expiry_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "expiry_date");
+				_expiry_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "expiry_date");
 				ReportPropertyChanged("expiry_date");
 				expiry_dateChanged();
 			}
@@ -308,7 +308,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int64> status_code
 		{
 			get
@@ -319,7 +319,7 @@ namespace DataLayer.EDMX
 			{
 				status_codeChanging(value);
 				ReportPropertyChanging("status_code");
-				_status_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "status_code");
+				_status_code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "status_code");
 				ReportPropertyChanged("status_code");
 				status_codeChanged();
 			}
@@ -332,7 +332,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String emp_status
 		{
 			get
@@ -343,7 +343,7 @@ namespace DataLayer.EDMX
 			{
 				emp_statusChanging(value);
 				ReportPropertyChanging("emp_status");
-				_emp_status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "emp_status");
+				_emp_status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "emp_status");
 				ReportPropertyChanged("emp_status");
 				emp_statusChanged();
 			}
@@ -356,7 +356,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String assign_designation
 		{
 			get
@@ -367,7 +367,7 @@ namespace DataLayer.EDMX
 			{
 				assign_designationChanging(value);
 				ReportPropertyChanging("assign_designation");
-				_assign_designation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "assign_designation");
+				_assign_designation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "assign_designation");
 				ReportPropertyChanged("assign_designation");
 				assign_designationChanged();
 			}
@@ -380,7 +380,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String workstation
 		{
 			get
@@ -391,7 +391,7 @@ namespace DataLayer.EDMX
 			{
 				workstationChanging(value);
 				ReportPropertyChanging("workstation");
-				_workstation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "workstation");
+				_workstation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "workstation");
 				ReportPropertyChanged("workstation");
 				workstationChanged();
 			}
@@ -404,7 +404,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> c_time
 		{
 			get
@@ -415,7 +415,7 @@ namespace DataLayer.EDMX
 			{
 				c_timeChanging(value);
 				ReportPropertyChanging("c_time");
-				_c_time = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "c_time");
+				_c_time = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "c_time");
 				ReportPropertyChanged("c_time");
 				c_timeChanged();
 			}
@@ -428,7 +428,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String flag
 		{
 			get
@@ -439,7 +439,7 @@ namespace DataLayer.EDMX
 			{
 				flagChanging(value);
 				ReportPropertyChanging("flag");
-				_flag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "flag");
+				_flag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "flag");
 				ReportPropertyChanged("flag");
 				flagChanged();
 			}
@@ -452,7 +452,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int64> deptid
 		{
 			get
@@ -463,7 +463,7 @@ namespace DataLayer.EDMX
 			{
 				deptidChanging(value);
 				ReportPropertyChanging("deptid");
-				_deptid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "deptid");
+				_deptid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "deptid");
 				ReportPropertyChanged("deptid");
 				deptidChanged();
 			}
@@ -476,7 +476,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int64> auditby
 		{
 			get
@@ -487,7 +487,7 @@ namespace DataLayer.EDMX
 			{
 				auditbyChanging(value);
 				ReportPropertyChanging("auditby");
-				_auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+				_auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
 				ReportPropertyChanged("auditby");
 				auditbyChanged();
 			}
@@ -500,7 +500,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> auditdate
 		{
 			get
@@ -511,7 +511,7 @@ namespace DataLayer.EDMX
 			{
 				auditdateChanging(value);
 				ReportPropertyChanging("auditdate");
-				_auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+				_auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
 				ReportPropertyChanged("auditdate");
 				auditdateChanged();
 			}
@@ -530,8 +530,8 @@ namespace DataLayer.EDMX
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="emp_track")]
-	public partial class emp_track : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="emp_track")]
+	public partial class emp_track : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		/// <summary>
 		/// Create a new emp_track object.
@@ -547,7 +547,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int64 sno
 		{
 			get
@@ -560,7 +560,7 @@ namespace DataLayer.EDMX
 				{
 					snoChanging(value);
 					ReportPropertyChanging("sno");
-					_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+					_sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
 					ReportPropertyChanged("sno");
 					snoChanged();
 				}
@@ -574,7 +574,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int64> eid
 		{
 			get
@@ -585,7 +585,7 @@ namespace DataLayer.EDMX
 			{
 				eidChanging(value);
 				ReportPropertyChanging("eid");
-				_eid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "eid");
+				_eid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "eid");
 				ReportPropertyChanged("eid");
 				eidChanged();
 			}
@@ -598,7 +598,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String full_name
 		{
 			get
@@ -609,7 +609,7 @@ namespace DataLayer.EDMX
 			{
 				full_nameChanging(value);
 				ReportPropertyChanging("full_name");
-				_full_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "full_name");
+				_full_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "full_name");
 				ReportPropertyChanged("full_name");
 				full_nameChanged();
 			}
@@ -622,7 +622,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String email_id
 		{
 			get
@@ -633,7 +633,7 @@ namespace DataLayer.EDMX
 			{
 				email_idChanging(value);
 				ReportPropertyChanging("email_id");
-				_email_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email_id");
+				_email_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email_id");
 				ReportPropertyChanged("email_id");
 				email_idChanged();
 			}
@@ -646,7 +646,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> login_time
 		{
 			get
@@ -657,7 +657,7 @@ namespace DataLayer.EDMX
 			{
 				login_timeChanging(value);
 				ReportPropertyChanging("login_time");
-				_login_time = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "login_time");
+				_login_time = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "login_time");
 				ReportPropertyChanged("login_time");
 				login_timeChanged();
 			}
@@ -670,7 +670,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> logout_time
 		{
 			get
@@ -681,7 +681,7 @@ namespace DataLayer.EDMX
 			{
 				logout_timeChanging(value);
 				ReportPropertyChanging("logout_time");
-				_logout_time = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "logout_time");
+				_logout_time = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "logout_time");
 				ReportPropertyChanged("logout_time");
 				logout_timeChanged();
 			}
@@ -694,7 +694,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String ip_address
 		{
 			get
@@ -705,7 +705,7 @@ namespace DataLayer.EDMX
 			{
 				ip_addressChanging(value);
 				ReportPropertyChanging("ip_address");
-				_ip_address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ip_address");
+				_ip_address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ip_address");
 				ReportPropertyChanged("ip_address");
 				ip_addressChanged();
 			}
@@ -724,8 +724,8 @@ namespace DataLayer.EDMX
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="escort_vehicle_details")]
-	public partial class escort_vehicle_details : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="escort_vehicle_details")]
+	public partial class escort_vehicle_details : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		/// <summary>
 		/// Create a new escort_vehicle_details object.
@@ -741,7 +741,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int64 sno
 		{
 			get
@@ -754,7 +754,7 @@ namespace DataLayer.EDMX
 				{
 					snoChanging(value);
 					ReportPropertyChanging("sno");
-					_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+					_sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
 					ReportPropertyChanged("sno");
 					snoChanged();
 				}
@@ -768,7 +768,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int64> vehicle_sno
 		{
 			get
@@ -779,7 +779,7 @@ namespace DataLayer.EDMX
 			{
 				vehicle_snoChanging(value);
 				ReportPropertyChanging("vehicle_sno");
-				_vehicle_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "vehicle_sno");
+				_vehicle_sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "vehicle_sno");
 				ReportPropertyChanged("vehicle_sno");
 				vehicle_snoChanged();
 			}
@@ -792,7 +792,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String permit_app_no
 		{
 			get
@@ -803,7 +803,7 @@ namespace DataLayer.EDMX
 			{
 				permit_app_noChanging(value);
 				ReportPropertyChanging("permit_app_no");
-				_permit_app_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_app_no");
+				_permit_app_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_app_no");
 				ReportPropertyChanged("permit_app_no");
 				permit_app_noChanged();
 			}
@@ -816,7 +816,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String registration_no
 		{
 			get
@@ -827,7 +827,7 @@ namespace DataLayer.EDMX
 			{
 				registration_noChanging(value);
 				ReportPropertyChanging("registration_no");
-				_registration_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "registration_no");
+				_registration_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "registration_no");
 				ReportPropertyChanged("registration_no");
 				registration_noChanged();
 			}
@@ -840,7 +840,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> effective_date
 		{
 			get
@@ -851,7 +851,7 @@ namespace DataLayer.EDMX
 			{
 				effective_dateChanging(value);
 				ReportPropertyChanging("effective_date");
-				_effective_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
+				_effective_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
 				ReportPropertyChanged("effective_date");
 				effective_dateChanged();
 			}
@@ -864,7 +864,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int64> auditby
 		{
 			get
@@ -875,7 +875,7 @@ namespace DataLayer.EDMX
 			{
 				auditbyChanging(value);
 				ReportPropertyChanging("auditby");
-				_auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+				_auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
 				ReportPropertyChanged("auditby");
 				auditbyChanged();
 			}
@@ -888,7 +888,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> auditdate
 		{
 			get
@@ -899,7 +899,7 @@ namespace DataLayer.EDMX
 			{
 				auditdateChanging(value);
 				ReportPropertyChanging("auditdate");
-				_auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+				_auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
 				ReportPropertyChanged("auditdate");
 				auditdateChanged();
 			}
@@ -913,17 +913,17 @@ namespace DataLayer.EDMX
 		/// </summary>
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "escort_vdetails_vno_fk", "vehicle_list")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "escort_vdetails_vno_fk", "vehicle_list")]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public vehicle_list vehicle_list
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<vehicle_list>("epsModel1.escort_vdetails_vno_fk", "vehicle_list").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<vehicle_list>("epsModel1.escort_vdetails_vno_fk", "vehicle_list").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<vehicle_list>("epsModel1.escort_vdetails_vno_fk", "vehicle_list").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<vehicle_list>("epsModel1.escort_vdetails_vno_fk", "vehicle_list").Value = value;
 			}
 		}
 		/// <summary>
@@ -931,17 +931,17 @@ namespace DataLayer.EDMX
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<vehicle_list> vehicle_listReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<vehicle_list> vehicle_listReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<vehicle_list>("epsModel1.escort_vdetails_vno_fk", "vehicle_list");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<vehicle_list>("epsModel1.escort_vdetails_vno_fk", "vehicle_list");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<vehicle_list>("epsModel1.escort_vdetails_vno_fk", "vehicle_list", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<vehicle_list>("epsModel1.escort_vdetails_vno_fk", "vehicle_list", value);
 				}
 			}
 		}
@@ -956,8 +956,8 @@ namespace DataLayer.EDMX
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="escort_vehicle_details_audit")]
-	public partial class escort_vehicle_details_audit : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="escort_vehicle_details_audit")]
+	public partial class escort_vehicle_details_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		/// <summary>
 		/// Create a new escort_vehicle_details_audit object.
@@ -975,7 +975,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		public global::System.Int64 auditid
 		{
 			get
@@ -988,7 +988,7 @@ namespace DataLayer.EDMX
 				{
 					auditidChanging(value);
 					ReportPropertyChanging("auditid");
-					_auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+					_auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
 					ReportPropertyChanged("auditid");
 					auditidChanged();
 				}
@@ -1002,7 +1002,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String auditaction
 		{
 			get
@@ -1013,7 +1013,7 @@ namespace DataLayer.EDMX
 			{
 				auditactionChanging(value);
 				ReportPropertyChanging("auditaction");
-				_auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+				_auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
 				ReportPropertyChanged("auditaction");
 				auditactionChanged();
 			}
@@ -1026,7 +1026,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		public global::System.Int64 sno
 		{
 			get
@@ -1037,7 +1037,7 @@ namespace DataLayer.EDMX
 			{
 				snoChanging(value);
 				ReportPropertyChanging("sno");
-				_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+				_sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
 				ReportPropertyChanged("sno");
 				snoChanged();
 			}
@@ -1050,7 +1050,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int64> vehicle_sno
 		{
 			get
@@ -1061,7 +1061,7 @@ namespace DataLayer.EDMX
 			{
 				vehicle_snoChanging(value);
 				ReportPropertyChanging("vehicle_sno");
-				_vehicle_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "vehicle_sno");
+				_vehicle_sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "vehicle_sno");
 				ReportPropertyChanged("vehicle_sno");
 				vehicle_snoChanged();
 			}
@@ -1074,7 +1074,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String permit_app_no
 		{
 			get
@@ -1085,7 +1085,7 @@ namespace DataLayer.EDMX
 			{
 				permit_app_noChanging(value);
 				ReportPropertyChanging("permit_app_no");
-				_permit_app_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_app_no");
+				_permit_app_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_app_no");
 				ReportPropertyChanged("permit_app_no");
 				permit_app_noChanged();
 			}
@@ -1098,7 +1098,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.String registration_no
 		{
 			get
@@ -1109,7 +1109,7 @@ namespace DataLayer.EDMX
 			{
 				registration_noChanging(value);
 				ReportPropertyChanging("registration_no");
-				_registration_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "registration_no");
+				_registration_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "registration_no");
 				ReportPropertyChanged("registration_no");
 				registration_noChanged();
 			}
@@ -1122,7 +1122,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> effective_date
 		{
 			get
@@ -1133,7 +1133,7 @@ namespace DataLayer.EDMX
 			{
 				effective_dateChanging(value);
 				ReportPropertyChanging("effective_date");
-				_effective_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
+				_effective_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
 				ReportPropertyChanged("effective_date");
 				effective_dateChanged();
 			}
@@ -1146,7 +1146,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.Int64> auditby
 		{
 			get
@@ -1157,7 +1157,7 @@ namespace DataLayer.EDMX
 			{
 				auditbyChanging(value);
 				ReportPropertyChanging("auditby");
-				_auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+				_auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
 				ReportPropertyChanged("auditby");
 				auditbyChanged();
 			}
@@ -1170,7 +1170,7 @@ namespace DataLayer.EDMX
 		/// No Metadata Documentation available.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		public global::System.Nullable<global::System.DateTime> auditdate
 		{
 			get
@@ -1181,7 +1181,7 @@ namespace DataLayer.EDMX
 			{
 				auditdateChanging(value);
 				ReportPropertyChanging("auditdate");
-				_auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+				_auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
 				ReportPropertyChanged("auditdate");
 				auditdateChanged();
 			}

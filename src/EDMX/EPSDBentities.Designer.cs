@@ -5,17 +5,17 @@ namespace DataLayer.EDMX
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="divis_types")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="divis_types")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class divis_types : global::System.Data.Objects.DataClasses.EntityObject
+    public class divis_types : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long sno
         {
@@ -28,7 +28,7 @@ namespace DataLayer.EDMX
                 if (_sno != value)
                 {
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     ReportPropertyChanged("sno");
                 }
             }
@@ -38,7 +38,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string divi
         {
@@ -49,7 +49,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("divi");
-                _divi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "divi");
+                _divi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "divi");
                 ReportPropertyChanged("divi");
             }
         }
@@ -58,7 +58,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string desc
         {
@@ -69,7 +69,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("desc");
-                _desc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "desc");
+                _desc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "desc");
                 ReportPropertyChanged("desc");
             }
         }
@@ -78,7 +78,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> submit_date
         {
@@ -89,7 +89,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("submit_date");
-                _submit_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "submit_date");
+                _submit_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "submit_date");
                 ReportPropertyChanged("submit_date");
             }
         }
@@ -98,7 +98,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> auditby
         {
@@ -109,7 +109,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -118,7 +118,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -129,7 +129,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }
@@ -138,7 +138,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string history
         {
@@ -149,7 +149,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("history");
-                _history = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "history");
+                _history = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "history");
                 ReportPropertyChanged("history");
             }
         }
@@ -176,17 +176,17 @@ namespace DataLayer.EDMX
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="email_text")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="email_text")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class email_text : global::System.Data.Objects.DataClasses.EntityObject
+    public class email_text : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long sno
         {
@@ -199,7 +199,7 @@ namespace DataLayer.EDMX
                 if (_sno != value)
                 {
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     ReportPropertyChanged("sno");
                 }
             }
@@ -209,7 +209,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string flow_id
         {
@@ -220,7 +220,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("flow_id");
-                _flow_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "flow_id");
+                _flow_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "flow_id");
                 ReportPropertyChanged("flow_id");
             }
         }
@@ -229,7 +229,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string text
         {
@@ -240,7 +240,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("text");
-                _text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "text");
+                _text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "text");
                 ReportPropertyChanged("text");
             }
         }
@@ -249,7 +249,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> effective_date
         {
@@ -260,7 +260,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("effective_date");
-                _effective_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
+                _effective_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
                 ReportPropertyChanged("effective_date");
             }
         }
@@ -269,7 +269,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string history
         {
@@ -280,7 +280,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("history");
-                _history = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "history");
+                _history = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "history");
                 ReportPropertyChanged("history");
             }
         }
@@ -289,7 +289,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> auditby
         {
@@ -300,7 +300,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -309,7 +309,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -320,7 +320,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }
@@ -347,17 +347,17 @@ namespace DataLayer.EDMX
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="email_text_audit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="email_text_audit")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class email_text_audit : global::System.Data.Objects.DataClasses.EntityObject
+    public class email_text_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long auditid
         {
@@ -370,7 +370,7 @@ namespace DataLayer.EDMX
                 if (_auditid != value)
                 {
                     ReportPropertyChanging("auditid");
-                    _auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+                    _auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
                     ReportPropertyChanged("auditid");
                 }
             }
@@ -380,7 +380,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string auditaction
         {
@@ -391,7 +391,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditaction");
-                _auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+                _auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
                 ReportPropertyChanged("auditaction");
             }
         }
@@ -400,7 +400,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long sno
         {
@@ -411,7 +411,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("sno");
-                _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                 ReportPropertyChanged("sno");
             }
         }
@@ -420,7 +420,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string flow_id
         {
@@ -431,7 +431,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("flow_id");
-                _flow_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "flow_id");
+                _flow_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "flow_id");
                 ReportPropertyChanged("flow_id");
             }
         }
@@ -440,7 +440,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string text
         {
@@ -451,7 +451,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("text");
-                _text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "text");
+                _text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "text");
                 ReportPropertyChanged("text");
             }
         }
@@ -460,7 +460,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> effective_date
         {
@@ -471,7 +471,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("effective_date");
-                _effective_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
+                _effective_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
                 ReportPropertyChanged("effective_date");
             }
         }
@@ -480,7 +480,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string history
         {
@@ -491,7 +491,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("history");
-                _history = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "history");
+                _history = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "history");
                 ReportPropertyChanged("history");
             }
         }
@@ -500,7 +500,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> auditby
         {
@@ -511,7 +511,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -520,7 +520,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -531,7 +531,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }
@@ -560,17 +560,17 @@ namespace DataLayer.EDMX
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="emp_comments")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="emp_comments")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class emp_comments : global::System.Data.Objects.DataClasses.EntityObject
+    public class emp_comments : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long comments_id
         {
@@ -583,7 +583,7 @@ namespace DataLayer.EDMX
                 if (_comments_id != value)
                 {
                     ReportPropertyChanging("comments_id");
-                    _comments_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "comments_id");
+                    _comments_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "comments_id");
                     ReportPropertyChanged("comments_id");
                 }
             }
@@ -593,7 +593,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long emp_detail_ID
         {
@@ -604,7 +604,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("emp_detail_ID");
-                _emp_detail_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "emp_detail_ID");
+                _emp_detail_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "emp_detail_ID");
                 ReportPropertyChanged("emp_detail_ID");
             }
         }
@@ -613,7 +613,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long transporter_id
         {
@@ -624,7 +624,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("transporter_id");
-                _transporter_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "transporter_id");
+                _transporter_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "transporter_id");
                 ReportPropertyChanged("transporter_id");
             }
         }
@@ -633,7 +633,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long application_no
         {
@@ -644,7 +644,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("application_no");
-                _application_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "application_no");
+                _application_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "application_no");
                 ReportPropertyChanged("application_no");
             }
         }
@@ -653,7 +653,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Comments
         {
@@ -664,7 +664,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("Comments");
-                _Comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
+                _Comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Comments");
                 ReportPropertyChanged("Comments");
             }
         }
@@ -673,7 +673,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> comments_date
         {
@@ -684,7 +684,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("comments_date");
-                _comments_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "comments_date");
+                _comments_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "comments_date");
                 ReportPropertyChanged("comments_date");
             }
         }
@@ -693,7 +693,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string full_name
         {
@@ -704,7 +704,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("full_name");
-                _full_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "full_name");
+                _full_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "full_name");
                 ReportPropertyChanged("full_name");
             }
         }
@@ -713,7 +713,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string designation
         {
@@ -724,7 +724,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("designation");
-                _designation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "designation");
+                _designation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "designation");
                 ReportPropertyChanged("designation");
             }
         }
@@ -733,7 +733,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string status
         {
@@ -744,7 +744,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("status");
-                _status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
+                _status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
                 ReportPropertyChanged("status");
             }
         }
@@ -753,7 +753,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> status_id
         {
@@ -764,7 +764,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("status_id");
-                _status_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "status_id");
+                _status_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "status_id");
                 ReportPropertyChanged("status_id");
             }
         }
@@ -773,7 +773,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string comments_from
         {
@@ -784,7 +784,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("comments_from");
-                _comments_from = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "comments_from");
+                _comments_from = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "comments_from");
                 ReportPropertyChanged("comments_from");
             }
         }
@@ -793,7 +793,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string comments_given
         {
@@ -804,7 +804,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("comments_given");
-                _comments_given = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "comments_given");
+                _comments_given = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "comments_given");
                 ReportPropertyChanged("comments_given");
             }
         }
@@ -813,7 +813,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> auditby
         {
@@ -824,7 +824,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -833,7 +833,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -844,7 +844,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }
@@ -860,16 +860,16 @@ namespace DataLayer.EDMX
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "emp_comments_appno_fk", "permit_apply")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "emp_comments_appno_fk", "permit_apply")]
         public permit_apply permit_apply
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<permit_apply>("epsModel1.emp_comments_appno_fk", "permit_apply").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<permit_apply>("epsModel1.emp_comments_appno_fk", "permit_apply").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<permit_apply>("epsModel1.emp_comments_appno_fk", "permit_apply").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<permit_apply>("epsModel1.emp_comments_appno_fk", "permit_apply").Value = value;
             }
         }
         /// <summary>
@@ -877,17 +877,17 @@ namespace DataLayer.EDMX
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<permit_apply> permit_applyReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<permit_apply> permit_applyReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<permit_apply>("epsModel1.emp_comments_appno_fk", "permit_apply");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<permit_apply>("epsModel1.emp_comments_appno_fk", "permit_apply");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<permit_apply>("epsModel1.emp_comments_appno_fk", "permit_apply", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<permit_apply>("epsModel1.emp_comments_appno_fk", "permit_apply", value);
                 }
             }
         }
@@ -898,16 +898,16 @@ namespace DataLayer.EDMX
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "emp_comments_tid_fk", "transporter_reg")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "emp_comments_tid_fk", "transporter_reg")]
         public transporter_reg transporter_reg
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transporter_reg>("epsModel1.emp_comments_tid_fk", "transporter_reg").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transporter_reg>("epsModel1.emp_comments_tid_fk", "transporter_reg").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transporter_reg>("epsModel1.emp_comments_tid_fk", "transporter_reg").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transporter_reg>("epsModel1.emp_comments_tid_fk", "transporter_reg").Value = value;
             }
         }
         /// <summary>
@@ -915,17 +915,17 @@ namespace DataLayer.EDMX
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<transporter_reg> transporter_regReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<transporter_reg> transporter_regReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transporter_reg>("epsModel1.emp_comments_tid_fk", "transporter_reg");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transporter_reg>("epsModel1.emp_comments_tid_fk", "transporter_reg");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<transporter_reg>("epsModel1.emp_comments_tid_fk", "transporter_reg", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<transporter_reg>("epsModel1.emp_comments_tid_fk", "transporter_reg", value);
                 }
             }
         }

@@ -8,8 +8,8 @@ namespace DataLayer.EDMX
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="payment_table")]
-    public class payment_table : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="payment_table")]
+    public class payment_table : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new payment_table object.
@@ -25,7 +25,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 payment_sno
         {
@@ -38,7 +38,7 @@ namespace DataLayer.EDMX
                 if (_payment_sno != value)
                 {
                     ReportPropertyChanging("payment_sno");
-                    _payment_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_sno");
+                    _payment_sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_sno");
                     ReportPropertyChanged("payment_sno");
                 }
             }
@@ -48,7 +48,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String application_no
         {
@@ -59,7 +59,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("application_no");
-                _application_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "application_no");
+                _application_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "application_no");
                 ReportPropertyChanged("application_no");
             }
         }
@@ -68,7 +68,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> payment_date
         {
@@ -79,7 +79,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("payment_date");
-                _payment_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_date");
+                _payment_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_date");
                 ReportPropertyChanged("payment_date");
             }
         }
@@ -88,7 +88,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String payment_type
         {
@@ -99,7 +99,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("payment_type");
-                _payment_type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "payment_type");
+                _payment_type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "payment_type");
                 ReportPropertyChanged("payment_type");
             }
         }
@@ -108,7 +108,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String currency
         {
@@ -119,7 +119,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("currency");
-                _currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "currency");
+                _currency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "currency");
                 ReportPropertyChanged("currency");
             }
         }
@@ -128,7 +128,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> bill_amount
         {
@@ -139,7 +139,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("bill_amount");
-                _bill_amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "bill_amount");
+                _bill_amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "bill_amount");
                 ReportPropertyChanged("bill_amount");
             }
         }
@@ -148,7 +148,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> amount
         {
@@ -159,7 +159,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("amount");
-                _amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "amount");
+                _amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "amount");
                 ReportPropertyChanged("amount");
             }
         }
@@ -168,7 +168,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pay_trans_no
         {
@@ -179,7 +179,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("pay_trans_no");
-                _pay_trans_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_trans_no");
+                _pay_trans_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_trans_no");
                 ReportPropertyChanged("pay_trans_no");
             }
         }
@@ -188,7 +188,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String receipt_no
         {
@@ -199,7 +199,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("receipt_no");
-                _receipt_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "receipt_no");
+                _receipt_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "receipt_no");
                 ReportPropertyChanged("receipt_no");
             }
         }
@@ -208,7 +208,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String message
         {
@@ -219,7 +219,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("message");
-                _message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "message");
+                _message = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "message");
                 ReportPropertyChanged("message");
             }
         }
@@ -228,7 +228,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String batch_no
         {
@@ -239,7 +239,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("batch_no");
-                _batch_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "batch_no");
+                _batch_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "batch_no");
                 ReportPropertyChanged("batch_no");
             }
         }
@@ -248,7 +248,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String authorize_id
         {
@@ -259,7 +259,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("authorize_id");
-                _authorize_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "authorize_id");
+                _authorize_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "authorize_id");
                 ReportPropertyChanged("authorize_id");
             }
         }
@@ -268,7 +268,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String secure_hash
         {
@@ -279,7 +279,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("secure_hash");
-                _secure_hash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "secure_hash");
+                _secure_hash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "secure_hash");
                 ReportPropertyChanged("secure_hash");
             }
         }
@@ -288,7 +288,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String response_code
         {
@@ -299,7 +299,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("response_code");
-                _response_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response_code");
+                _response_code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response_code");
                 ReportPropertyChanged("response_code");
             }
         }
@@ -308,7 +308,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String merchant
         {
@@ -319,7 +319,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("merchant");
-                _merchant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "merchant");
+                _merchant = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "merchant");
                 ReportPropertyChanged("merchant");
             }
         }
@@ -328,7 +328,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String card
         {
@@ -339,7 +339,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("card");
-                _card = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "card");
+                _card = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "card");
                 ReportPropertyChanged("card");
             }
         }
@@ -348,7 +348,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String token
         {
@@ -359,7 +359,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("token");
-                _token = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "token");
+                _token = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "token");
                 ReportPropertyChanged("token");
             }
         }
@@ -368,7 +368,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String status
         {
@@ -379,7 +379,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("status");
-                _status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
+                _status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
                 ReportPropertyChanged("status");
             }
         }
@@ -388,7 +388,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String response
         {
@@ -399,7 +399,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("response");
-                _response = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response");
+                _response = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response");
                 ReportPropertyChanged("response");
             }
         }
@@ -408,7 +408,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> auditby
         {
@@ -419,7 +419,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -428,7 +428,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -439,7 +439,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }
@@ -448,7 +448,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> bot
         {
@@ -459,7 +459,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("bot");
-                _bot = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "bot");
+                _bot = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "bot");
                 ReportPropertyChanged("bot");
             }
         }
@@ -468,7 +468,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String sp_code
         {
@@ -479,7 +479,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("sp_code");
-                _sp_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "sp_code");
+                _sp_code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "sp_code");
                 ReportPropertyChanged("sp_code");
             }
         }
@@ -488,7 +488,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pay_refid
         {
@@ -499,7 +499,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("pay_refid");
-                _pay_refid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_refid");
+                _pay_refid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_refid");
                 ReportPropertyChanged("pay_refid");
             }
         }
@@ -508,7 +508,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String control_num
         {
@@ -519,7 +519,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("control_num");
-                _control_num = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "control_num");
+                _control_num = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "control_num");
                 ReportPropertyChanged("control_num");
             }
         }
@@ -528,7 +528,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pay_opt
         {
@@ -539,7 +539,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("pay_opt");
-                _pay_opt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_opt");
+                _pay_opt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_opt");
                 ReportPropertyChanged("pay_opt");
             }
         }
@@ -548,7 +548,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pay_channel
         {
@@ -559,7 +559,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("pay_channel");
-                _pay_channel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_channel");
+                _pay_channel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_channel");
                 ReportPropertyChanged("pay_channel");
             }
         }
@@ -568,7 +568,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pay_name
         {
@@ -579,7 +579,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("pay_name");
-                _pay_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_name");
+                _pay_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_name");
                 ReportPropertyChanged("pay_name");
             }
         }
@@ -588,7 +588,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String cell_num
         {
@@ -599,7 +599,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("cell_num");
-                _cell_num = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cell_num");
+                _cell_num = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cell_num");
                 ReportPropertyChanged("cell_num");
             }
         }
@@ -608,7 +608,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String name
         {
@@ -619,7 +619,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("name");
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "name");
+                _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "name");
                 ReportPropertyChanged("name");
             }
         }
@@ -628,7 +628,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String email
         {
@@ -639,7 +639,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("email");
-                _email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email");
+                _email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email");
                 ReportPropertyChanged("email");
             }
         }
@@ -648,7 +648,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> invoice_no
         {
@@ -659,7 +659,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("invoice_no");
-                _invoice_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "invoice_no");
+                _invoice_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "invoice_no");
                 ReportPropertyChanged("invoice_no");
             }
         }
@@ -671,8 +671,8 @@ namespace DataLayer.EDMX
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="payment_table_audit")]
-    public class payment_table_audit : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="payment_table_audit")]
+    public class payment_table_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new payment_table_audit object.
@@ -690,7 +690,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 auditid
         {
@@ -703,7 +703,7 @@ namespace DataLayer.EDMX
                 if (_auditid != value)
                 {
                     ReportPropertyChanging("auditid");
-                    _auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+                    _auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
                     ReportPropertyChanged("auditid");
                 }
             }
@@ -713,7 +713,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String auditaction
         {
@@ -724,7 +724,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditaction");
-                _auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+                _auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
                 ReportPropertyChanged("auditaction");
             }
         }
@@ -733,7 +733,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 payment_sno
         {
@@ -744,7 +744,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("payment_sno");
-                _payment_sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_sno");
+                _payment_sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_sno");
                 ReportPropertyChanged("payment_sno");
             }
         }
@@ -753,7 +753,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String application_no
         {
@@ -764,7 +764,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("application_no");
-                _application_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "application_no");
+                _application_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "application_no");
                 ReportPropertyChanged("application_no");
             }
         }
@@ -773,7 +773,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> payment_date
         {
@@ -784,7 +784,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("payment_date");
-                _payment_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_date");
+                _payment_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "payment_date");
                 ReportPropertyChanged("payment_date");
             }
         }
@@ -793,7 +793,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String payment_type
         {
@@ -804,7 +804,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("payment_type");
-                _payment_type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "payment_type");
+                _payment_type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "payment_type");
                 ReportPropertyChanged("payment_type");
             }
         }
@@ -813,7 +813,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String currency
         {
@@ -824,7 +824,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("currency");
-                _currency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "currency");
+                _currency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "currency");
                 ReportPropertyChanged("currency");
             }
         }
@@ -833,7 +833,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> amount
         {
@@ -844,7 +844,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("amount");
-                _amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "amount");
+                _amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "amount");
                 ReportPropertyChanged("amount");
             }
         }
@@ -853,7 +853,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pay_trans_no
         {
@@ -864,7 +864,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("pay_trans_no");
-                _pay_trans_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_trans_no");
+                _pay_trans_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pay_trans_no");
                 ReportPropertyChanged("pay_trans_no");
             }
         }
@@ -873,7 +873,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String receipt_no
         {
@@ -884,7 +884,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("receipt_no");
-                _receipt_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "receipt_no");
+                _receipt_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "receipt_no");
                 ReportPropertyChanged("receipt_no");
             }
         }
@@ -893,7 +893,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String message
         {
@@ -904,7 +904,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("message");
-                _message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "message");
+                _message = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "message");
                 ReportPropertyChanged("message");
             }
         }
@@ -913,7 +913,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String batch_no
         {
@@ -924,7 +924,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("batch_no");
-                _batch_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "batch_no");
+                _batch_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "batch_no");
                 ReportPropertyChanged("batch_no");
             }
         }
@@ -933,7 +933,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String authorize_id
         {
@@ -944,7 +944,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("authorize_id");
-                _authorize_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "authorize_id");
+                _authorize_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "authorize_id");
                 ReportPropertyChanged("authorize_id");
             }
         }
@@ -953,7 +953,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String secure_hash
         {
@@ -964,7 +964,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("secure_hash");
-                _secure_hash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "secure_hash");
+                _secure_hash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "secure_hash");
                 ReportPropertyChanged("secure_hash");
             }
         }
@@ -973,7 +973,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String response_code
         {
@@ -984,7 +984,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("response_code");
-                _response_code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response_code");
+                _response_code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response_code");
                 ReportPropertyChanged("response_code");
             }
         }
@@ -993,7 +993,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String merchant
         {
@@ -1004,7 +1004,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("merchant");
-                _merchant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "merchant");
+                _merchant = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "merchant");
                 ReportPropertyChanged("merchant");
             }
         }
@@ -1013,7 +1013,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String card
         {
@@ -1024,7 +1024,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("card");
-                _card = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "card");
+                _card = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "card");
                 ReportPropertyChanged("card");
             }
         }
@@ -1033,7 +1033,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String token
         {
@@ -1044,7 +1044,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("token");
-                _token = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "token");
+                _token = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "token");
                 ReportPropertyChanged("token");
             }
         }
@@ -1053,7 +1053,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String status
         {
@@ -1064,7 +1064,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("status");
-                _status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
+                _status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
                 ReportPropertyChanged("status");
             }
         }
@@ -1073,7 +1073,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String response
         {
@@ -1084,7 +1084,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("response");
-                _response = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response");
+                _response = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "response");
                 ReportPropertyChanged("response");
             }
         }
@@ -1093,7 +1093,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> auditby
         {
@@ -1104,7 +1104,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
             }
         }
@@ -1113,7 +1113,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -1124,7 +1124,7 @@ namespace DataLayer.EDMX
             set
             {
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
             }
         }

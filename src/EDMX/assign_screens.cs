@@ -7,9 +7,9 @@ namespace DataLayer.EDMX
     /// Clients reading the serialized form must handle the reference ids.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="assign_screens")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="assign_screens")]
     [global::System.Serializable()]
-    public class assign_screens : global::System.Data.Objects.DataClasses.EntityObject
+    public class assign_screens : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new assign_screens object.
@@ -29,7 +29,7 @@ namespace DataLayer.EDMX
         /// Entity Framework throw, because key members of a tracked entity cannot be modified. Set
         /// it only on a new, detached instance.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 sno
         {
@@ -50,7 +50,7 @@ namespace DataLayer.EDMX
                     this.ReportPropertyChanging("sno");
                     // SetValidValue for a non-nullable Int64 takes no nullability flag. There is
                     // nothing to reject, because a long can never be null.
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     // ReportPropertyChanged comes after the assignment. Listeners and the state
                     // manager then read the new value. Each Changing call must be paired with a
                     // Changed call for the same name, or the entity is left in a pending-change
@@ -61,7 +61,7 @@ namespace DataLayer.EDMX
         }
         private global::System.Int64 _sno;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> status_id
         {
@@ -74,13 +74,13 @@ namespace DataLayer.EDMX
                 this.ReportPropertyChanging("status_id");
                 // The status_id setter has no equality check, unlike the sno setter, so assigning
                 // the value it already holds still reports the property as changed.
-                _status_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "status_id");
+                _status_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "status_id");
                 this.ReportPropertyChanged("status_id");
             }
         }
         private global::System.Nullable<global::System.Int64> _status_id;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String designation
         {
@@ -94,13 +94,13 @@ namespace DataLayer.EDMX
                 // Passing true as the second argument lets designation be null. Passing false
                 // would make SetValidValue throw a ConstraintException on null, which would
                 // conflict with IsNullable=true on the attribute above.
-                _designation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "designation");
+                _designation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "designation");
                 this.ReportPropertyChanged("designation");
             }
         }
         private global::System.String _designation;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_ale_alc
         {
@@ -114,13 +114,13 @@ namespace DataLayer.EDMX
                 // Each right is stored as free text, with null allowed. Nothing here limits what
                 // the string may hold. Code that checks a right must therefore decide for itself
                 // how it treats a null, an empty string, or any other value.
-                _fwd_ale_alc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_ale_alc");
+                _fwd_ale_alc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_ale_alc");
                 this.ReportPropertyChanged("fwd_ale_alc");
             }
         }
         private global::System.String _fwd_ale_alc;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_ads_ale
         {
@@ -131,13 +131,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("fwd_ads_ale");
-                _fwd_ads_ale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_ads_ale");
+                _fwd_ads_ale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_ads_ale");
                 this.ReportPropertyChanged("fwd_ads_ale");
             }
         }
         private global::System.String _fwd_ads_ale;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_alc_ale
         {
@@ -148,13 +148,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_alc_ale");
-                _r_alc_ale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_alc_ale");
+                _r_alc_ale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_alc_ale");
                 this.ReportPropertyChanged("r_alc_ale");
             }
         }
         private global::System.String _r_alc_ale;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_dse_ads
         {
@@ -165,13 +165,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("fwd_dse_ads");
-                _fwd_dse_ads = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_dse_ads");
+                _fwd_dse_ads = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_dse_ads");
                 this.ReportPropertyChanged("fwd_dse_ads");
             }
         }
         private global::System.String _fwd_dse_ads;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_ale_ads
         {
@@ -182,13 +182,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_ale_ads");
-                _r_ale_ads = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_ale_ads");
+                _r_ale_ads = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_ale_ads");
                 this.ReportPropertyChanged("r_ale_ads");
             }
         }
         private global::System.String _r_ale_ads;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String a_payment_dse
         {
@@ -199,13 +199,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("a_payment_dse");
-                _a_payment_dse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "a_payment_dse");
+                _a_payment_dse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "a_payment_dse");
                 this.ReportPropertyChanged("a_payment_dse");
             }
         }
         private global::System.String _a_payment_dse;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String a_permit_dse
         {
@@ -216,13 +216,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("a_permit_dse");
-                _a_permit_dse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "a_permit_dse");
+                _a_permit_dse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "a_permit_dse");
                 this.ReportPropertyChanged("a_permit_dse");
             }
         }
         private global::System.String _a_permit_dse;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_dps_dse
         {
@@ -233,13 +233,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("fwd_dps_dse");
-                _fwd_dps_dse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_dps_dse");
+                _fwd_dps_dse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_dps_dse");
                 this.ReportPropertyChanged("fwd_dps_dse");
             }
         }
         private global::System.String _fwd_dps_dse;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_ps_dse
         {
@@ -250,13 +250,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("fwd_ps_dse");
-                _fwd_ps_dse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_ps_dse");
+                _fwd_ps_dse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_ps_dse");
                 this.ReportPropertyChanged("fwd_ps_dse");
             }
         }
         private global::System.String _fwd_ps_dse;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_ads_dse
         {
@@ -267,13 +267,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_ads_dse");
-                _r_ads_dse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_ads_dse");
+                _r_ads_dse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_ads_dse");
                 this.ReportPropertyChanged("r_ads_dse");
             }
         }
         private global::System.String _r_ads_dse;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_transporter_dse
         {
@@ -284,13 +284,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_transporter_dse");
-                _r_transporter_dse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_transporter_dse");
+                _r_transporter_dse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_transporter_dse");
                 this.ReportPropertyChanged("r_transporter_dse");
             }
         }
         private global::System.String _r_transporter_dse;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_ps_dps
         {
@@ -301,13 +301,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("fwd_ps_dps");
-                _fwd_ps_dps = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_ps_dps");
+                _fwd_ps_dps = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_ps_dps");
                 this.ReportPropertyChanged("fwd_ps_dps");
             }
         }
         private global::System.String _fwd_ps_dps;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_dse_dps
         {
@@ -318,13 +318,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_dse_dps");
-                _r_dse_dps = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_dse_dps");
+                _r_dse_dps = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_dse_dps");
                 this.ReportPropertyChanged("r_dse_dps");
             }
         }
         private global::System.String _r_dse_dps;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_dm_ps
         {
@@ -335,13 +335,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("fwd_dm_ps");
-                _fwd_dm_ps = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_dm_ps");
+                _fwd_dm_ps = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_dm_ps");
                 this.ReportPropertyChanged("fwd_dm_ps");
             }
         }
         private global::System.String _fwd_dm_ps;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_minister_ps
         {
@@ -352,13 +352,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("fwd_minister_ps");
-                _fwd_minister_ps = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_minister_ps");
+                _fwd_minister_ps = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_minister_ps");
                 this.ReportPropertyChanged("fwd_minister_ps");
             }
         }
         private global::System.String _fwd_minister_ps;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_dse_ps
         {
@@ -369,13 +369,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_dse_ps");
-                _r_dse_ps = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_dse_ps");
+                _r_dse_ps = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_dse_ps");
                 this.ReportPropertyChanged("r_dse_ps");
             }
         }
         private global::System.String _r_dse_ps;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String fwd_minister_dm
         {
@@ -386,13 +386,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("fwd_minister_dm");
-                _fwd_minister_dm = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_minister_dm");
+                _fwd_minister_dm = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fwd_minister_dm");
                 this.ReportPropertyChanged("fwd_minister_dm");
             }
         }
         private global::System.String _fwd_minister_dm;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_ps_dm
         {
@@ -403,13 +403,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_ps_dm");
-                _r_ps_dm = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_ps_dm");
+                _r_ps_dm = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_ps_dm");
                 this.ReportPropertyChanged("r_ps_dm");
             }
         }
         private global::System.String _r_ps_dm;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_ps_m
         {
@@ -420,13 +420,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_ps_m");
-                _r_ps_m = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_ps_m");
+                _r_ps_m = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_ps_m");
                 this.ReportPropertyChanged("r_ps_m");
             }
         }
         private global::System.String _r_ps_m;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r_dm_m
         {
@@ -437,13 +437,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("r_dm_m");
-                _r_dm_m = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_dm_m");
+                _r_dm_m = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "r_dm_m");
                 this.ReportPropertyChanged("r_dm_m");
             }
         }
         private global::System.String _r_dm_m;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> creative_date
         {
@@ -456,13 +456,13 @@ namespace DataLayer.EDMX
                 this.ReportPropertyChanging("creative_date");
                 // SetValidValue for a nullable DateTime also accepts null. Non-null values are
                 // stored as given, with no conversion of their DateTimeKind.
-                _creative_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "creative_date");
+                _creative_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "creative_date");
                 this.ReportPropertyChanged("creative_date");
             }
         }
         private global::System.Nullable<global::System.DateTime> _creative_date;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> auditby
         {
@@ -475,13 +475,13 @@ namespace DataLayer.EDMX
                 this.ReportPropertyChanging("auditby");
                 // auditby is a nullable Int64, so null must be allowed for rows that carry no
                 // auditing user.
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 this.ReportPropertyChanged("auditby");
             }
         }
         private global::System.Nullable<global::System.Int64> _auditby;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> auditdate
         {
@@ -494,13 +494,13 @@ namespace DataLayer.EDMX
                 this.ReportPropertyChanging("auditdate");
                 // auditdate is nullable in the same way as creative_date, so readers must allow
                 // for a missing value.
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 this.ReportPropertyChanged("auditdate");
             }
         }
         private global::System.Nullable<global::System.DateTime> _auditdate;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String search_permit_po_wb
         {
@@ -511,13 +511,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("search_permit_po_wb");
-                _search_permit_po_wb = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "search_permit_po_wb");
+                _search_permit_po_wb = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "search_permit_po_wb");
                 this.ReportPropertyChanged("search_permit_po_wb");
             }
         }
         private global::System.String _search_permit_po_wb;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String outbox
         {
@@ -528,13 +528,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("outbox");
-                _outbox = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "outbox");
+                _outbox = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "outbox");
                 this.ReportPropertyChanged("outbox");
             }
         }
         private global::System.String _outbox;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String assign_user
         {
@@ -545,13 +545,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("assign_user");
-                _assign_user = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "assign_user");
+                _assign_user = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "assign_user");
                 this.ReportPropertyChanged("assign_user");
             }
         }
         private global::System.String _assign_user;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String transport_details
         {
@@ -562,13 +562,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("transport_details");
-                _transport_details = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "transport_details");
+                _transport_details = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "transport_details");
                 this.ReportPropertyChanged("transport_details");
             }
         }
         private global::System.String _transport_details;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String change_password
         {
@@ -579,13 +579,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("change_password");
-                _change_password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "change_password");
+                _change_password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "change_password");
                 this.ReportPropertyChanged("change_password");
             }
         }
         private global::System.String _change_password;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_categories
         {
@@ -596,13 +596,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_categories");
-                _s_categories = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_categories");
+                _s_categories = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_categories");
                 this.ReportPropertyChanged("s_categories");
             }
         }
         private global::System.String _s_categories;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_depts
         {
@@ -613,13 +613,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_depts");
-                _s_depts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_depts");
+                _s_depts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_depts");
                 this.ReportPropertyChanged("s_depts");
             }
         }
         private global::System.String _s_depts;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_axles
         {
@@ -630,13 +630,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_axles");
-                _s_axles = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_axles");
+                _s_axles = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_axles");
                 this.ReportPropertyChanged("s_axles");
             }
         }
         private global::System.String _s_axles;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_axle_overload
         {
@@ -647,13 +647,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_axle_overload");
-                _s_axle_overload = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_axle_overload");
+                _s_axle_overload = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_axle_overload");
                 this.ReportPropertyChanged("s_axle_overload");
             }
         }
         private global::System.String _s_axle_overload;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_gvm_overload
         {
@@ -664,13 +664,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_gvm_overload");
-                _s_gvm_overload = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_gvm_overload");
+                _s_gvm_overload = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_gvm_overload");
                 this.ReportPropertyChanged("s_gvm_overload");
             }
         }
         private global::System.String _s_gvm_overload;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_p_vehicles
         {
@@ -681,13 +681,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_p_vehicles");
-                _s_p_vehicles = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_p_vehicles");
+                _s_p_vehicles = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_p_vehicles");
                 this.ReportPropertyChanged("s_p_vehicles");
             }
         }
         private global::System.String _s_p_vehicles;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_s_vehicles
         {
@@ -698,13 +698,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_s_vehicles");
-                _s_s_vehicles = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_s_vehicles");
+                _s_s_vehicles = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_s_vehicles");
                 this.ReportPropertyChanged("s_s_vehicles");
             }
         }
         private global::System.String _s_s_vehicles;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_employees
         {
@@ -715,13 +715,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_employees");
-                _s_employees = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_employees");
+                _s_employees = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_employees");
                 this.ReportPropertyChanged("s_employees");
             }
         }
         private global::System.String _s_employees;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_p_fees
         {
@@ -732,13 +732,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_p_fees");
-                _s_p_fees = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_p_fees");
+                _s_p_fees = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_p_fees");
                 this.ReportPropertyChanged("s_p_fees");
             }
         }
         private global::System.String _s_p_fees;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_p_surcharge
         {
@@ -749,13 +749,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_p_surcharge");
-                _s_p_surcharge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_p_surcharge");
+                _s_p_surcharge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_p_surcharge");
                 this.ReportPropertyChanged("s_p_surcharge");
             }
         }
         private global::System.String _s_p_surcharge;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_p_days
         {
@@ -766,13 +766,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_p_days");
-                _s_p_days = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_p_days");
+                _s_p_days = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_p_days");
                 this.ReportPropertyChanged("s_p_days");
             }
         }
         private global::System.String _s_p_days;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String s_zallalin_height
         {
@@ -783,13 +783,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("s_zallalin_height");
-                _s_zallalin_height = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_zallalin_height");
+                _s_zallalin_height = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "s_zallalin_height");
                 this.ReportPropertyChanged("s_zallalin_height");
             }
         }
         private global::System.String _s_zallalin_height;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String audit_trail
         {
@@ -800,13 +800,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("audit_trail");
-                _audit_trail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "audit_trail");
+                _audit_trail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "audit_trail");
                 this.ReportPropertyChanged("audit_trail");
             }
         }
         private global::System.String _audit_trail;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String reports
         {
@@ -817,13 +817,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("reports");
-                _reports = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "reports");
+                _reports = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "reports");
                 this.ReportPropertyChanged("reports");
             }
         }
         private global::System.String _reports;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String dynamic_reports
         {
@@ -834,13 +834,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("dynamic_reports");
-                _dynamic_reports = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "dynamic_reports");
+                _dynamic_reports = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "dynamic_reports");
                 this.ReportPropertyChanged("dynamic_reports");
             }
         }
         private global::System.String _dynamic_reports;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String assign_screens1
         {
@@ -854,13 +854,13 @@ namespace DataLayer.EDMX
                 // assign_screens1 is a column on this entity and is separate from the class name.
                 // The suffix keeps the property name distinct from the enclosing type's name,
                 // which C# does not allow a member to share.
-                _assign_screens1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "assign_screens1");
+                _assign_screens1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "assign_screens1");
                 this.ReportPropertyChanged("assign_screens1");
             }
         }
         private global::System.String _assign_screens1;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String archive
         {
@@ -871,13 +871,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("archive");
-                _archive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "archive");
+                _archive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "archive");
                 this.ReportPropertyChanged("archive");
             }
         }
         private global::System.String _archive;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String cargo_name
         {
@@ -888,13 +888,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("cargo_name");
-                _cargo_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_name");
+                _cargo_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_name");
                 this.ReportPropertyChanged("cargo_name");
             }
         }
         private global::System.String _cargo_name;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String invoice_validity
         {
@@ -905,13 +905,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("invoice_validity");
-                _invoice_validity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "invoice_validity");
+                _invoice_validity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "invoice_validity");
                 this.ReportPropertyChanged("invoice_validity");
             }
         }
         private global::System.String _invoice_validity;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String desig
         {
@@ -924,13 +924,13 @@ namespace DataLayer.EDMX
                 this.ReportPropertyChanging("desig");
                 // desig is its own column, independent of designation. Setting one never updates
                 // the other.
-                _desig = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "desig");
+                _desig = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "desig");
                 this.ReportPropertyChanged("desig");
             }
         }
         private global::System.String _desig;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String email_text
         {
@@ -941,13 +941,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("email_text");
-                _email_text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email_text");
+                _email_text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email_text");
                 this.ReportPropertyChanged("email_text");
             }
         }
         private global::System.String _email_text;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String sms_text
         {
@@ -958,13 +958,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("sms_text");
-                _sms_text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "sms_text");
+                _sms_text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "sms_text");
                 this.ReportPropertyChanged("sms_text");
             }
         }
         private global::System.String _sms_text;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String smtp_set
         {
@@ -975,13 +975,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("smtp_set");
-                _smtp_set = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "smtp_set");
+                _smtp_set = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "smtp_set");
                 this.ReportPropertyChanged("smtp_set");
             }
         }
         private global::System.String _smtp_set;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String sms_set
         {
@@ -992,13 +992,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("sms_set");
-                _sms_set = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "sms_set");
+                _sms_set = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "sms_set");
                 this.ReportPropertyChanged("sms_set");
             }
         }
         private global::System.String _sms_set;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String t_use
         {
@@ -1009,13 +1009,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("t_use");
-                _t_use = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "t_use");
+                _t_use = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "t_use");
                 this.ReportPropertyChanged("t_use");
             }
         }
         private global::System.String _t_use;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String a_users
         {
@@ -1026,13 +1026,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("a_users");
-                _a_users = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "a_users");
+                _a_users = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "a_users");
                 this.ReportPropertyChanged("a_users");
             }
         }
         private global::System.String _a_users;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String language
         {
@@ -1043,13 +1043,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("language");
-                _language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "language");
+                _language = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "language");
                 this.ReportPropertyChanged("language");
             }
         }
         private global::System.String _language;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc1
         {
@@ -1062,13 +1062,13 @@ namespace DataLayer.EDMX
                 this.ReportPropertyChanging("misc1");
                 // misc1 through misc10 are nullable text columns that behave exactly like the
                 // named rights. No meaning is attached to them in this class.
-                _misc1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc1");
+                _misc1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc1");
                 this.ReportPropertyChanged("misc1");
             }
         }
         private global::System.String _misc1;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc2
         {
@@ -1079,13 +1079,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("misc2");
-                _misc2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc2");
+                _misc2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc2");
                 this.ReportPropertyChanged("misc2");
             }
         }
         private global::System.String _misc2;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc3
         {
@@ -1096,13 +1096,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("misc3");
-                _misc3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc3");
+                _misc3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc3");
                 this.ReportPropertyChanged("misc3");
             }
         }
         private global::System.String _misc3;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc4
         {
@@ -1113,13 +1113,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("misc4");
-                _misc4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc4");
+                _misc4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc4");
                 this.ReportPropertyChanged("misc4");
             }
         }
         private global::System.String _misc4;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc5
         {
@@ -1130,13 +1130,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("misc5");
-                _misc5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc5");
+                _misc5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc5");
                 this.ReportPropertyChanged("misc5");
             }
         }
         private global::System.String _misc5;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc6
         {
@@ -1147,13 +1147,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("misc6");
-                _misc6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc6");
+                _misc6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc6");
                 this.ReportPropertyChanged("misc6");
             }
         }
         private global::System.String _misc6;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc7
         {
@@ -1164,13 +1164,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("misc7");
-                _misc7 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc7");
+                _misc7 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc7");
                 this.ReportPropertyChanged("misc7");
             }
         }
         private global::System.String _misc7;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc8
         {
@@ -1181,13 +1181,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("misc8");
-                _misc8 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc8");
+                _misc8 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc8");
                 this.ReportPropertyChanged("misc8");
             }
         }
         private global::System.String _misc8;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc9
         {
@@ -1198,13 +1198,13 @@ namespace DataLayer.EDMX
             set
             {
                 this.ReportPropertyChanging("misc9");
-                _misc9 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc9");
+                _misc9 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc9");
                 this.ReportPropertyChanged("misc9");
             }
         }
         private global::System.String _misc9;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String misc10
         {
@@ -1218,7 +1218,7 @@ namespace DataLayer.EDMX
                 // misc10 is the last scalar property. Adding a column means adding a matching
                 // EdmScalarProperty and DataMember pair, or the new column is neither mapped nor
                 // serialized.
-                _misc10 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc10");
+                _misc10 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "misc10");
                 this.ReportPropertyChanged("misc10");
             }
         }

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
 namespace DataLayer.EDMX

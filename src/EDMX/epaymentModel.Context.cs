@@ -1,7 +1,7 @@
 namespace DataLayer.EDMX
 {
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     public partial class epaymentEntities : ObjectContext
     {
@@ -25,7 +25,7 @@ namespace DataLayer.EDMX
         /// The context uses the given connection, which the caller must keep open or valid for the
         /// context's lifetime.
         /// </summary>
-        public epaymentEntities(System.Data.EntityClient.EntityConnection connection)
+        public epaymentEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection)
             : base(connection, "epaymentEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;

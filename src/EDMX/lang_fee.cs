@@ -5,8 +5,8 @@ namespace DataLayer.EDMX
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable(), global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="epsModel1", Name="lang_fee")]
-    public partial class lang_fee : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="epsModel1", Name="lang_fee")]
+    public partial class lang_fee : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -34,7 +34,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 sno
         {
             // A plain read with no side effects. It returns zero until a value is assigned or the
@@ -62,7 +62,7 @@ namespace DataLayer.EDMX
                     ReportPropertyChanging("sno");
                     // A non-nullable Int64 needs no null check, so this returns the value
                     // unchanged. It is kept for uniformity with the other setters.
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     // This comes after the write, so the entity is marked Modified for this
                     // property and PropertyChanged listeners read the new value.
                     ReportPropertyChanged("sno");
@@ -82,7 +82,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String axle
         {
             // Returns null when the column is NULL in the store or the value has never been set.
@@ -102,7 +102,7 @@ namespace DataLayer.EDMX
                 ReportPropertyChanging("axle");
                 // The true argument permits null because the column is nullable. Passing false
                 // would make a null assignment throw a ConstraintException.
-                _axle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle");
+                _axle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle");
                 // Raised after storing, so PropertyChanged subscribers such as bound UI see the
                 // new text.
                 ReportPropertyChanged("axle");
@@ -115,7 +115,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String axle_actual
         {
             get
@@ -129,7 +129,7 @@ namespace DataLayer.EDMX
                 ReportPropertyChanging("axle_actual");
                 // Null is allowed here, so clearing a label stores NULL instead of raising an
                 // error.
-                _axle_actual = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_actual");
+                _axle_actual = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_actual");
                 ReportPropertyChanged("axle_actual");
                 Onaxle_actualChanged();
             }
@@ -140,7 +140,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String axle_allowed
         {
             get
@@ -155,7 +155,7 @@ namespace DataLayer.EDMX
                 ReportPropertyChanging("axle_allowed");
                 // The true argument accepts null. Length is not checked at this point, so text
                 // that is too long is only rejected by the store on save.
-                _axle_allowed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_allowed");
+                _axle_allowed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_allowed");
                 ReportPropertyChanged("axle_allowed");
                 Onaxle_allowedChanged();
             }
@@ -166,7 +166,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String over_weight
         {
             get
@@ -180,7 +180,7 @@ namespace DataLayer.EDMX
                 Onover_weightChanging(value);
                 ReportPropertyChanging("over_weight");
                 // Nullable column, so null passes through.
-                _over_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "over_weight");
+                _over_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "over_weight");
                 ReportPropertyChanged("over_weight");
                 Onover_weightChanged();
             }
@@ -191,7 +191,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String fees
         {
             get
@@ -204,7 +204,7 @@ namespace DataLayer.EDMX
                 OnfeesChanging(value);
                 ReportPropertyChanging("fees");
                 // The true argument allows null for this nullable column.
-                _fees = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fees");
+                _fees = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fees");
                 ReportPropertyChanged("fees");
                 OnfeesChanged();
             }
@@ -215,7 +215,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String axle_surcharge
         {
             get
@@ -229,7 +229,7 @@ namespace DataLayer.EDMX
                 Onaxle_surchargeChanging(value);
                 ReportPropertyChanging("axle_surcharge");
                 // Null is accepted because of the true argument.
-                _axle_surcharge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_surcharge");
+                _axle_surcharge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_surcharge");
                 ReportPropertyChanged("axle_surcharge");
                 Onaxle_surchargeChanged();
             }
@@ -240,7 +240,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String axle_config
         {
             get
@@ -253,7 +253,7 @@ namespace DataLayer.EDMX
                 Onaxle_configChanging(value);
                 ReportPropertyChanging("axle_config");
                 // The true argument allows null for this nullable column.
-                _axle_config = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_config");
+                _axle_config = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_config");
                 ReportPropertyChanged("axle_config");
                 Onaxle_configChanged();
             }
@@ -264,7 +264,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String gvm_actual
         {
             get
@@ -277,7 +277,7 @@ namespace DataLayer.EDMX
                 Ongvm_actualChanging(value);
                 ReportPropertyChanging("gvm_actual");
                 // Null passes the check because the column is declared nullable.
-                _gvm_actual = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "gvm_actual");
+                _gvm_actual = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "gvm_actual");
                 ReportPropertyChanged("gvm_actual");
                 Ongvm_actualChanged();
             }
@@ -288,7 +288,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String gvm_allowed
         {
             get
@@ -302,7 +302,7 @@ namespace DataLayer.EDMX
                 Ongvm_allowedChanging(value);
                 ReportPropertyChanging("gvm_allowed");
                 // The true argument keeps null legal.
-                _gvm_allowed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "gvm_allowed");
+                _gvm_allowed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "gvm_allowed");
                 ReportPropertyChanged("gvm_allowed");
                 Ongvm_allowedChanged();
             }
@@ -313,7 +313,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String gvm_surcharge
         {
             get
@@ -326,7 +326,7 @@ namespace DataLayer.EDMX
                 Ongvm_surchargeChanging(value);
                 ReportPropertyChanging("gvm_surcharge");
                 // Null is allowed here.
-                _gvm_surcharge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "gvm_surcharge");
+                _gvm_surcharge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "gvm_surcharge");
                 ReportPropertyChanged("gvm_surcharge");
                 Ongvm_surchargeChanged();
             }
@@ -337,7 +337,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String permit_fee
         {
             get
@@ -350,7 +350,7 @@ namespace DataLayer.EDMX
                 Onpermit_feeChanging(value);
                 ReportPropertyChanging("permit_fee");
                 // The true argument allows null for this nullable column.
-                _permit_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_fee");
+                _permit_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "permit_fee");
                 ReportPropertyChanged("permit_fee");
                 Onpermit_feeChanged();
             }
@@ -361,7 +361,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String surcharge_fee
         {
             get
@@ -374,7 +374,7 @@ namespace DataLayer.EDMX
                 Onsurcharge_feeChanging(value);
                 ReportPropertyChanging("surcharge_fee");
                 // Null is accepted here.
-                _surcharge_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "surcharge_fee");
+                _surcharge_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "surcharge_fee");
                 ReportPropertyChanged("surcharge_fee");
                 Onsurcharge_feeChanged();
             }
@@ -385,7 +385,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String total_per_fee
         {
             get
@@ -398,7 +398,7 @@ namespace DataLayer.EDMX
                 Ontotal_per_feeChanging(value);
                 ReportPropertyChanging("total_per_fee");
                 // The true argument allows null.
-                _total_per_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "total_per_fee");
+                _total_per_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "total_per_fee");
                 ReportPropertyChanged("total_per_fee");
                 Ontotal_per_feeChanged();
             }
@@ -409,7 +409,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String total_fee
         {
             get
@@ -422,7 +422,7 @@ namespace DataLayer.EDMX
                 Ontotal_feeChanging(value);
                 ReportPropertyChanging("total_fee");
                 // The true argument allows null for this nullable column.
-                _total_fee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "total_fee");
+                _total_fee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "total_fee");
                 ReportPropertyChanged("total_fee");
                 Ontotal_feeChanged();
             }
@@ -433,7 +433,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String surcharges
         {
             get
@@ -446,7 +446,7 @@ namespace DataLayer.EDMX
                 OnsurchargesChanging(value);
                 ReportPropertyChanging("surcharges");
                 // Null is accepted here.
-                _surcharges = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "surcharges");
+                _surcharges = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "surcharges");
                 ReportPropertyChanged("surcharges");
                 OnsurchargesChanged();
             }
@@ -457,7 +457,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String mean
         {
             get
@@ -470,7 +470,7 @@ namespace DataLayer.EDMX
                 OnmeanChanging(value);
                 ReportPropertyChanging("mean");
                 // The true argument allows null.
-                _mean = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "mean");
+                _mean = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "mean");
                 ReportPropertyChanged("mean");
                 OnmeanChanged();
             }
@@ -481,7 +481,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String spot_buying
         {
             get
@@ -494,7 +494,7 @@ namespace DataLayer.EDMX
                 Onspot_buyingChanging(value);
                 ReportPropertyChanging("spot_buying");
                 // Null passes the check because the column is nullable.
-                _spot_buying = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "spot_buying");
+                _spot_buying = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "spot_buying");
                 ReportPropertyChanged("spot_buying");
                 Onspot_buyingChanged();
             }
@@ -505,7 +505,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String spot_selling
         {
             get
@@ -518,7 +518,7 @@ namespace DataLayer.EDMX
                 Onspot_sellingChanging(value);
                 ReportPropertyChanging("spot_selling");
                 // The true argument allows null.
-                _spot_selling = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "spot_selling");
+                _spot_selling = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "spot_selling");
                 ReportPropertyChanged("spot_selling");
                 Onspot_sellingChanged();
             }
@@ -529,7 +529,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ref_no
         {
             get
@@ -542,7 +542,7 @@ namespace DataLayer.EDMX
                 Onref_noChanging(value);
                 ReportPropertyChanging("ref_no");
                 // Null is accepted for this nullable column.
-                _ref_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ref_no");
+                _ref_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ref_no");
                 ReportPropertyChanged("ref_no");
                 Onref_noChanged();
             }
@@ -553,7 +553,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String one
         {
             get
@@ -566,7 +566,7 @@ namespace DataLayer.EDMX
                 OnoneChanging(value);
                 ReportPropertyChanging("one");
                 // The true argument allows null.
-                _one = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "one");
+                _one = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "one");
                 ReportPropertyChanged("one");
                 OnoneChanged();
             }
@@ -577,7 +577,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String as_on
         {
             get
@@ -590,7 +590,7 @@ namespace DataLayer.EDMX
                 Onas_onChanging(value);
                 ReportPropertyChanging("as_on");
                 // Null is accepted here.
-                _as_on = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "as_on");
+                _as_on = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "as_on");
                 ReportPropertyChanged("as_on");
                 Onas_onChanged();
             }
@@ -601,7 +601,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String other1
         {
             get
@@ -614,7 +614,7 @@ namespace DataLayer.EDMX
                 Onother1Changing(value);
                 ReportPropertyChanging("other1");
                 // The true argument allows null.
-                _other1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other1");
+                _other1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other1");
                 ReportPropertyChanged("other1");
                 Onother1Changed();
             }
@@ -625,7 +625,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String other2
         {
             get
@@ -638,7 +638,7 @@ namespace DataLayer.EDMX
                 Onother2Changing(value);
                 ReportPropertyChanging("other2");
                 // Null is accepted for this nullable column.
-                _other2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other2");
+                _other2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other2");
                 ReportPropertyChanged("other2");
                 Onother2Changed();
             }
@@ -649,7 +649,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> effective_date
         {
             get
@@ -663,7 +663,7 @@ namespace DataLayer.EDMX
                 Oneffective_dateChanging(value);
                 ReportPropertyChanging("effective_date");
                 // The Nullable overload returns the value as given, null included.
-                _effective_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
+                _effective_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
                 ReportPropertyChanged("effective_date");
                 Oneffective_dateChanged();
             }
@@ -674,7 +674,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> audit_date
         {
             get
@@ -687,7 +687,7 @@ namespace DataLayer.EDMX
                 Onaudit_dateChanging(value);
                 ReportPropertyChanging("audit_date");
                 // The Nullable overload passes null through unchanged.
-                _audit_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "audit_date");
+                _audit_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "audit_date");
                 ReportPropertyChanged("audit_date");
                 Onaudit_dateChanged();
             }
@@ -698,7 +698,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> auditby
         {
             get
@@ -712,7 +712,7 @@ namespace DataLayer.EDMX
                 OnauditbyChanging(value);
                 ReportPropertyChanging("auditby");
                 // No validation beyond nullability takes place at this step.
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 OnauditbyChanged();
             }
@@ -723,7 +723,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String other3
         {
             get
@@ -736,7 +736,7 @@ namespace DataLayer.EDMX
                 Onother3Changing(value);
                 ReportPropertyChanging("other3");
                 // The true argument allows null.
-                _other3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other3");
+                _other3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other3");
                 ReportPropertyChanged("other3");
                 Onother3Changed();
             }
@@ -747,7 +747,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String other4
         {
             get
@@ -760,7 +760,7 @@ namespace DataLayer.EDMX
                 Onother4Changing(value);
                 ReportPropertyChanging("other4");
                 // Null is accepted here.
-                _other4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other4");
+                _other4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other4");
                 ReportPropertyChanged("other4");
                 Onother4Changed();
             }
@@ -771,7 +771,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String other5
         {
             get
@@ -784,7 +784,7 @@ namespace DataLayer.EDMX
                 Onother5Changing(value);
                 ReportPropertyChanging("other5");
                 // The true argument allows null for this nullable column.
-                _other5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other5");
+                _other5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "other5");
                 ReportPropertyChanged("other5");
                 Onother5Changed();
             }

@@ -6,8 +6,8 @@ namespace DataLayer.EDMX
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable(), global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="epsModel1", Name="lang_inbox")]
-    public partial class lang_inbox : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="epsModel1", Name="lang_inbox")]
+    public partial class lang_inbox : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -34,7 +34,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 sno
         {
             // Returns zero if the key has never been assigned.
@@ -53,7 +53,7 @@ namespace DataLayer.EDMX
                     OnsnoChanging(value);
                     // Records the original key, so this call must precede the write.
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     // Marks the key changed only after the field is updated.
                     ReportPropertyChanged("sno");
                     OnsnoChanged();
@@ -69,7 +69,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String inbox
         {
             get
@@ -84,7 +84,7 @@ namespace DataLayer.EDMX
                 ReportPropertyChanging("inbox");
                 // The true argument allows null because the column is nullable. With false, null
                 // would throw a ConstraintException.
-                _inbox = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "inbox");
+                _inbox = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "inbox");
                 ReportPropertyChanged("inbox");
                 OninboxChanged();
             }
@@ -95,7 +95,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String view
         {
             get
@@ -109,7 +109,7 @@ namespace DataLayer.EDMX
                 OnviewChanging(value);
                 ReportPropertyChanging("view");
                 // Null is accepted here.
-                _view = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "view");
+                _view = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "view");
                 ReportPropertyChanged("view");
                 OnviewChanged();
             }
@@ -120,7 +120,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String appno
         {
             get
@@ -133,7 +133,7 @@ namespace DataLayer.EDMX
                 OnappnoChanging(value);
                 ReportPropertyChanging("appno");
                 // The true argument allows null.
-                _appno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "appno");
+                _appno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "appno");
                 ReportPropertyChanged("appno");
                 OnappnoChanged();
             }
@@ -144,7 +144,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String cname
         {
             get
@@ -157,7 +157,7 @@ namespace DataLayer.EDMX
                 OncnameChanging(value);
                 ReportPropertyChanging("cname");
                 // Null is accepted for this nullable column.
-                _cname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cname");
+                _cname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cname");
                 ReportPropertyChanged("cname");
                 OncnameChanged();
             }
@@ -168,7 +168,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String rfrom
         {
             get
@@ -181,7 +181,7 @@ namespace DataLayer.EDMX
                 OnrfromChanging(value);
                 ReportPropertyChanging("rfrom");
                 // The true argument allows null.
-                _rfrom = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "rfrom");
+                _rfrom = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "rfrom");
                 ReportPropertyChanged("rfrom");
                 OnrfromChanged();
             }
@@ -192,7 +192,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String rto
         {
             get
@@ -205,7 +205,7 @@ namespace DataLayer.EDMX
                 OnrtoChanging(value);
                 ReportPropertyChanging("rto");
                 // Null is accepted here.
-                _rto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "rto");
+                _rto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "rto");
                 ReportPropertyChanged("rto");
                 OnrtoChanged();
             }
@@ -216,7 +216,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String appdate
         {
             get
@@ -229,7 +229,7 @@ namespace DataLayer.EDMX
                 OnappdateChanging(value);
                 ReportPropertyChanging("appdate");
                 // The true argument allows null.
-                _appdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "appdate");
+                _appdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "appdate");
                 ReportPropertyChanged("appdate");
                 OnappdateChanged();
             }
@@ -240,7 +240,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String status
         {
             get
@@ -253,7 +253,7 @@ namespace DataLayer.EDMX
                 OnstatusChanging(value);
                 ReportPropertyChanging("status");
                 // Null is accepted for this nullable column.
-                _status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
+                _status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "status");
                 ReportPropertyChanged("status");
                 OnstatusChanged();
             }
@@ -264,7 +264,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String acolumn
         {
             get
@@ -277,7 +277,7 @@ namespace DataLayer.EDMX
                 OnacolumnChanging(value);
                 ReportPropertyChanging("acolumn");
                 // The true argument allows null.
-                _acolumn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "acolumn");
+                _acolumn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "acolumn");
                 ReportPropertyChanged("acolumn");
                 OnacolumnChanged();
             }
@@ -288,7 +288,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> effective_date
         {
             get
@@ -302,7 +302,7 @@ namespace DataLayer.EDMX
                 Oneffective_dateChanging(value);
                 ReportPropertyChanging("effective_date");
                 // The Nullable overload returns the value unchanged.
-                _effective_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
+                _effective_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
                 ReportPropertyChanged("effective_date");
                 Oneffective_dateChanged();
             }
@@ -313,7 +313,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> audit_date
         {
             get
@@ -326,7 +326,7 @@ namespace DataLayer.EDMX
                 Onaudit_dateChanging(value);
                 ReportPropertyChanging("audit_date");
                 // Null passes through unchanged.
-                _audit_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "audit_date");
+                _audit_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "audit_date");
                 ReportPropertyChanged("audit_date");
                 Onaudit_dateChanged();
             }
@@ -337,7 +337,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> auditby
         {
             get
@@ -350,7 +350,7 @@ namespace DataLayer.EDMX
                 OnauditbyChanging(value);
                 ReportPropertyChanging("auditby");
                 // Only nullability applies here. No other validation is done.
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 OnauditbyChanged();
             }

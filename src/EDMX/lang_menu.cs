@@ -5,8 +5,8 @@ namespace DataLayer.EDMX
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable(), global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="epsModel1", Name="lang_menu")]
-    public partial class lang_menu : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="epsModel1", Name="lang_menu")]
+    public partial class lang_menu : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -32,7 +32,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 sno
         {
             // Reads zero until the key has been assigned.
@@ -50,7 +50,7 @@ namespace DataLayer.EDMX
                     OnsnoChanging(value);
                     // Snapshots the original key, so it must precede the assignment.
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     // Reported only after the field holds the new key.
                     ReportPropertyChanged("sno");
                     OnsnoChanged();
@@ -66,7 +66,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String dashboard
         {
             get
@@ -81,7 +81,7 @@ namespace DataLayer.EDMX
                 ReportPropertyChanging("dashboard");
                 // The true argument allows null for this nullable column. With false, null would
                 // throw a ConstraintException.
-                _dashboard = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "dashboard");
+                _dashboard = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "dashboard");
                 ReportPropertyChanged("dashboard");
                 OndashboardChanged();
             }
@@ -92,7 +92,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String inbox
         {
             get
@@ -105,7 +105,7 @@ namespace DataLayer.EDMX
                 OninboxChanging(value);
                 ReportPropertyChanging("inbox");
                 // Null is accepted here.
-                _inbox = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "inbox");
+                _inbox = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "inbox");
                 ReportPropertyChanged("inbox");
                 OninboxChanged();
             }
@@ -116,7 +116,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String apermit
         {
             get
@@ -129,7 +129,7 @@ namespace DataLayer.EDMX
                 OnapermitChanging(value);
                 ReportPropertyChanging("apermit");
                 // The true argument allows null.
-                _apermit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "apermit");
+                _apermit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "apermit");
                 ReportPropertyChanged("apermit");
                 OnapermitChanged();
             }
@@ -140,7 +140,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String uapplications
         {
             get
@@ -153,7 +153,7 @@ namespace DataLayer.EDMX
                 OnuapplicationsChanging(value);
                 ReportPropertyChanging("uapplications");
                 // Null is accepted for this nullable column.
-                _uapplications = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "uapplications");
+                _uapplications = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "uapplications");
                 ReportPropertyChanged("uapplications");
                 OnuapplicationsChanged();
             }
@@ -164,7 +164,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String vpdata
         {
             get
@@ -177,7 +177,7 @@ namespace DataLayer.EDMX
                 OnvpdataChanging(value);
                 ReportPropertyChanging("vpdata");
                 // The true argument allows null.
-                _vpdata = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vpdata");
+                _vpdata = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vpdata");
                 ReportPropertyChanged("vpdata");
                 OnvpdataChanged();
             }
@@ -188,7 +188,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String archive
         {
             get
@@ -201,7 +201,7 @@ namespace DataLayer.EDMX
                 OnarchiveChanging(value);
                 ReportPropertyChanging("archive");
                 // Null is accepted here.
-                _archive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "archive");
+                _archive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "archive");
                 ReportPropertyChanged("archive");
                 OnarchiveChanged();
             }
@@ -212,7 +212,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String templates
         {
             get
@@ -225,7 +225,7 @@ namespace DataLayer.EDMX
                 OntemplatesChanging(value);
                 ReportPropertyChanging("templates");
                 // The true argument allows null.
-                _templates = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "templates");
+                _templates = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "templates");
                 ReportPropertyChanged("templates");
                 OntemplatesChanged();
             }
@@ -236,7 +236,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String cpassword
         {
             get
@@ -249,7 +249,7 @@ namespace DataLayer.EDMX
                 OncpasswordChanging(value);
                 ReportPropertyChanging("cpassword");
                 // Null is accepted for this nullable column.
-                _cpassword = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cpassword");
+                _cpassword = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cpassword");
                 ReportPropertyChanged("cpassword");
                 OncpasswordChanged();
             }
@@ -260,7 +260,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String menu1
         {
             get
@@ -273,7 +273,7 @@ namespace DataLayer.EDMX
                 Onmenu1Changing(value);
                 ReportPropertyChanging("menu1");
                 // The true argument allows null.
-                _menu1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "menu1");
+                _menu1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "menu1");
                 ReportPropertyChanged("menu1");
                 Onmenu1Changed();
             }
@@ -284,7 +284,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String menu2
         {
             get
@@ -297,7 +297,7 @@ namespace DataLayer.EDMX
                 Onmenu2Changing(value);
                 ReportPropertyChanging("menu2");
                 // Null is accepted here.
-                _menu2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "menu2");
+                _menu2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "menu2");
                 ReportPropertyChanged("menu2");
                 Onmenu2Changed();
             }
@@ -308,7 +308,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> effective_date
         {
             get
@@ -321,7 +321,7 @@ namespace DataLayer.EDMX
                 Oneffective_dateChanging(value);
                 ReportPropertyChanging("effective_date");
                 // The Nullable overload passes the value through.
-                _effective_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
+                _effective_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
                 ReportPropertyChanged("effective_date");
                 Oneffective_dateChanged();
             }
@@ -332,7 +332,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> audit_date
         {
             get
@@ -345,7 +345,7 @@ namespace DataLayer.EDMX
                 Onaudit_dateChanging(value);
                 ReportPropertyChanging("audit_date");
                 // Null passes through unchanged.
-                _audit_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "audit_date");
+                _audit_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "audit_date");
                 ReportPropertyChanged("audit_date");
                 Onaudit_dateChanged();
             }
@@ -356,7 +356,7 @@ namespace DataLayer.EDMX
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> auditby
         {
             get
@@ -369,7 +369,7 @@ namespace DataLayer.EDMX
                 OnauditbyChanging(value);
                 ReportPropertyChanging("auditby");
                 // Only nullability is checked at this step.
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 OnauditbyChanged();
             }

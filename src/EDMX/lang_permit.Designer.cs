@@ -4,9 +4,9 @@ namespace DataLayer.EDMX
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="lang_permit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="lang_permit")]
     [global::System.Serializable()]
-    public partial class lang_permit : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class lang_permit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new lang_permit object.
@@ -23,7 +23,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long sno
         {
@@ -37,7 +37,7 @@ namespace DataLayer.EDMX
                 {
                     OnsnoChanging(value);
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     ReportPropertyChanged("sno");
                     OnsnoChanged();
                 }
@@ -50,7 +50,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string add_application
         {
@@ -62,7 +62,7 @@ namespace DataLayer.EDMX
             {
                 Onadd_applicationChanging(value);
                 ReportPropertyChanging("add_application");
-                _add_application = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add_application");
+                _add_application = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add_application");
                 ReportPropertyChanged("add_application");
                 Onadd_applicationChanged();
             }
@@ -74,7 +74,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string eidt_application
         {
@@ -86,7 +86,7 @@ namespace DataLayer.EDMX
             {
                 Oneidt_applicationChanging(value);
                 ReportPropertyChanging("eidt_application");
-                _eidt_application = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "eidt_application");
+                _eidt_application = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "eidt_application");
                 ReportPropertyChanged("eidt_application");
                 Oneidt_applicationChanged();
             }
@@ -98,7 +98,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string view_application
         {
@@ -110,7 +110,7 @@ namespace DataLayer.EDMX
             {
                 Onview_applicationChanging(value);
                 ReportPropertyChanging("view_application");
-                _view_application = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "view_application");
+                _view_application = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "view_application");
                 ReportPropertyChanged("view_application");
                 Onview_applicationChanged();
             }
@@ -122,7 +122,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string v_cargo_details
         {
@@ -134,7 +134,7 @@ namespace DataLayer.EDMX
             {
                 Onv_cargo_detailsChanging(value);
                 ReportPropertyChanging("v_cargo_details");
-                _v_cargo_details = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "v_cargo_details");
+                _v_cargo_details = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "v_cargo_details");
                 ReportPropertyChanged("v_cargo_details");
                 Onv_cargo_detailsChanged();
             }
@@ -146,7 +146,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string type_vehicle
         {
@@ -158,7 +158,7 @@ namespace DataLayer.EDMX
             {
                 Ontype_vehicleChanging(value);
                 ReportPropertyChanging("type_vehicle");
-                _type_vehicle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "type_vehicle");
+                _type_vehicle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "type_vehicle");
                 ReportPropertyChanged("type_vehicle");
                 Ontype_vehicleChanged();
             }
@@ -170,7 +170,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string type_cnames
         {
@@ -182,7 +182,7 @@ namespace DataLayer.EDMX
             {
                 Ontype_cnamesChanging(value);
                 ReportPropertyChanging("type_cnames");
-                _type_cnames = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "type_cnames");
+                _type_cnames = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "type_cnames");
                 ReportPropertyChanged("type_cnames");
                 Ontype_cnamesChanged();
             }
@@ -194,7 +194,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string cargo_name
         {
@@ -206,7 +206,7 @@ namespace DataLayer.EDMX
             {
                 Oncargo_nameChanging(value);
                 ReportPropertyChanging("cargo_name");
-                _cargo_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_name");
+                _cargo_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_name");
                 ReportPropertyChanged("cargo_name");
                 Oncargo_nameChanged();
             }
@@ -218,7 +218,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string cargo_details
         {
@@ -230,7 +230,7 @@ namespace DataLayer.EDMX
             {
                 Oncargo_detailsChanging(value);
                 ReportPropertyChanging("cargo_details");
-                _cargo_details = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_details");
+                _cargo_details = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_details");
                 ReportPropertyChanged("cargo_details");
                 Oncargo_detailsChanged();
             }
@@ -242,7 +242,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string v_registration
         {
@@ -254,7 +254,7 @@ namespace DataLayer.EDMX
             {
                 Onv_registrationChanging(value);
                 ReportPropertyChanging("v_registration");
-                _v_registration = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "v_registration");
+                _v_registration = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "v_registration");
                 ReportPropertyChanged("v_registration");
                 Onv_registrationChanged();
             }
@@ -266,7 +266,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string t_registration
         {
@@ -278,7 +278,7 @@ namespace DataLayer.EDMX
             {
                 Ont_registrationChanging(value);
                 ReportPropertyChanging("t_registration");
-                _t_registration = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "t_registration");
+                _t_registration = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "t_registration");
                 ReportPropertyChanged("t_registration");
                 Ont_registrationChanged();
             }
@@ -290,7 +290,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string axle_config
         {
@@ -302,7 +302,7 @@ namespace DataLayer.EDMX
             {
                 Onaxle_configChanging(value);
                 ReportPropertyChanging("axle_config");
-                _axle_config = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_config");
+                _axle_config = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_config");
                 ReportPropertyChanged("axle_config");
                 Onaxle_configChanged();
             }
@@ -314,7 +314,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string axle_weight
         {
@@ -326,7 +326,7 @@ namespace DataLayer.EDMX
             {
                 Onaxle_weightChanging(value);
                 ReportPropertyChanging("axle_weight");
-                _axle_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_weight");
+                _axle_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_weight");
                 ReportPropertyChanged("axle_weight");
                 Onaxle_weightChanged();
             }
@@ -338,7 +338,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string total_weight
         {
@@ -350,7 +350,7 @@ namespace DataLayer.EDMX
             {
                 Ontotal_weightChanging(value);
                 ReportPropertyChanging("total_weight");
-                _total_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "total_weight");
+                _total_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "total_weight");
                 ReportPropertyChanged("total_weight");
                 Ontotal_weightChanged();
             }
@@ -362,7 +362,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string app_date_time
         {
@@ -374,7 +374,7 @@ namespace DataLayer.EDMX
             {
                 Onapp_date_timeChanging(value);
                 ReportPropertyChanging("app_date_time");
-                _app_date_time = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "app_date_time");
+                _app_date_time = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "app_date_time");
                 ReportPropertyChanged("app_date_time");
                 Onapp_date_timeChanged();
             }
@@ -386,7 +386,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string journey_date
         {
@@ -398,7 +398,7 @@ namespace DataLayer.EDMX
             {
                 Onjourney_dateChanging(value);
                 ReportPropertyChanging("journey_date");
-                _journey_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "journey_date");
+                _journey_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "journey_date");
                 ReportPropertyChanged("journey_date");
                 Onjourney_dateChanged();
             }
@@ -410,7 +410,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string height
         {
@@ -422,7 +422,7 @@ namespace DataLayer.EDMX
             {
                 OnheightChanging(value);
                 ReportPropertyChanging("height");
-                _height = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "height");
+                _height = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "height");
                 ReportPropertyChanged("height");
                 OnheightChanged();
             }
@@ -434,7 +434,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string width
         {
@@ -446,7 +446,7 @@ namespace DataLayer.EDMX
             {
                 OnwidthChanging(value);
                 ReportPropertyChanging("width");
-                _width = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "width");
+                _width = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "width");
                 ReportPropertyChanged("width");
                 OnwidthChanged();
             }
@@ -458,7 +458,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string length
         {
@@ -470,7 +470,7 @@ namespace DataLayer.EDMX
             {
                 OnlengthChanging(value);
                 ReportPropertyChanging("length");
-                _length = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "length");
+                _length = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "length");
                 ReportPropertyChanged("length");
                 OnlengthChanged();
             }
@@ -482,7 +482,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string no_police
         {
@@ -494,7 +494,7 @@ namespace DataLayer.EDMX
             {
                 Onno_policeChanging(value);
                 ReportPropertyChanging("no_police");
-                _no_police = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "no_police");
+                _no_police = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "no_police");
                 ReportPropertyChanged("no_police");
                 Onno_policeChanged();
             }
@@ -506,7 +506,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string no_vehicle
         {
@@ -518,7 +518,7 @@ namespace DataLayer.EDMX
             {
                 Onno_vehicleChanging(value);
                 ReportPropertyChanging("no_vehicle");
-                _no_vehicle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "no_vehicle");
+                _no_vehicle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "no_vehicle");
                 ReportPropertyChanged("no_vehicle");
                 Onno_vehicleChanged();
             }
@@ -530,7 +530,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string captch
         {
@@ -542,7 +542,7 @@ namespace DataLayer.EDMX
             {
                 OncaptchChanging(value);
                 ReportPropertyChanging("captch");
-                _captch = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "captch");
+                _captch = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "captch");
                 ReportPropertyChanged("captch");
                 OncaptchChanged();
             }
@@ -554,7 +554,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string route
         {
@@ -566,7 +566,7 @@ namespace DataLayer.EDMX
             {
                 OnrouteChanging(value);
                 ReportPropertyChanging("route");
-                _route = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route");
+                _route = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route");
                 ReportPropertyChanged("route");
                 OnrouteChanged();
             }
@@ -578,7 +578,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string fromr
         {
@@ -590,7 +590,7 @@ namespace DataLayer.EDMX
             {
                 OnfromrChanging(value);
                 ReportPropertyChanging("fromr");
-                _fromr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fromr");
+                _fromr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fromr");
                 ReportPropertyChanged("fromr");
                 OnfromrChanged();
             }
@@ -602,7 +602,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string tor
         {
@@ -614,7 +614,7 @@ namespace DataLayer.EDMX
             {
                 OntorChanging(value);
                 ReportPropertyChanging("tor");
-                _tor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "tor");
+                _tor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "tor");
                 ReportPropertyChanged("tor");
                 OntorChanged();
             }
@@ -626,7 +626,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string via
         {
@@ -638,7 +638,7 @@ namespace DataLayer.EDMX
             {
                 OnviaChanging(value);
                 ReportPropertyChanging("via");
-                _via = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "via");
+                _via = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "via");
                 ReportPropertyChanged("via");
                 OnviaChanged();
             }
@@ -650,7 +650,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string escort
         {
@@ -662,7 +662,7 @@ namespace DataLayer.EDMX
             {
                 OnescortChanging(value);
                 ReportPropertyChanging("escort");
-                _escort = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "escort");
+                _escort = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "escort");
                 ReportPropertyChanged("escort");
                 OnescortChanged();
             }
@@ -674,7 +674,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ev_type
         {
@@ -686,7 +686,7 @@ namespace DataLayer.EDMX
             {
                 Onev_typeChanging(value);
                 ReportPropertyChanging("ev_type");
-                _ev_type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ev_type");
+                _ev_type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ev_type");
                 ReportPropertyChanged("ev_type");
                 Onev_typeChanged();
             }
@@ -698,7 +698,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ev_reg
         {
@@ -710,7 +710,7 @@ namespace DataLayer.EDMX
             {
                 Onev_regChanging(value);
                 ReportPropertyChanging("ev_reg");
-                _ev_reg = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ev_reg");
+                _ev_reg = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ev_reg");
                 ReportPropertyChanged("ev_reg");
                 Onev_regChanged();
             }
@@ -722,7 +722,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string attach
         {
@@ -734,7 +734,7 @@ namespace DataLayer.EDMX
             {
                 OnattachChanging(value);
                 ReportPropertyChanging("attach");
-                _attach = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "attach");
+                _attach = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "attach");
                 ReportPropertyChanged("attach");
                 OnattachChanged();
             }
@@ -746,7 +746,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string cargo_image
         {
@@ -758,7 +758,7 @@ namespace DataLayer.EDMX
             {
                 Oncargo_imageChanging(value);
                 ReportPropertyChanging("cargo_image");
-                _cargo_image = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_image");
+                _cargo_image = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cargo_image");
                 ReportPropertyChanged("cargo_image");
                 Oncargo_imageChanged();
             }
@@ -770,7 +770,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string belnolio
         {
@@ -782,7 +782,7 @@ namespace DataLayer.EDMX
             {
                 OnbelnolioChanging(value);
                 ReportPropertyChanging("belnolio");
-                _belnolio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "belnolio");
+                _belnolio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "belnolio");
                 ReportPropertyChanged("belnolio");
                 OnbelnolioChanged();
             }
@@ -794,7 +794,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string police
         {
@@ -806,7 +806,7 @@ namespace DataLayer.EDMX
             {
                 OnpoliceChanging(value);
                 ReportPropertyChanging("police");
-                _police = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "police");
+                _police = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "police");
                 ReportPropertyChanged("police");
                 OnpoliceChanged();
             }
@@ -818,7 +818,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string zallalin
         {
@@ -830,7 +830,7 @@ namespace DataLayer.EDMX
             {
                 OnzallalinChanging(value);
                 ReportPropertyChanging("zallalin");
-                _zallalin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "zallalin");
+                _zallalin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "zallalin");
                 ReportPropertyChanged("zallalin");
                 OnzallalinChanged();
             }
@@ -842,7 +842,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string route_survey
         {
@@ -854,7 +854,7 @@ namespace DataLayer.EDMX
             {
                 Onroute_surveyChanging(value);
                 ReportPropertyChanging("route_survey");
-                _route_survey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route_survey");
+                _route_survey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "route_survey");
                 ReportPropertyChanged("route_survey");
                 Onroute_surveyChanged();
             }
@@ -866,7 +866,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string advg
         {
@@ -878,7 +878,7 @@ namespace DataLayer.EDMX
             {
                 OnadvgChanging(value);
                 ReportPropertyChanging("advg");
-                _advg = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "advg");
+                _advg = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "advg");
                 ReportPropertyChanged("advg");
                 OnadvgChanged();
             }
@@ -890,7 +890,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string mowtc
         {
@@ -902,7 +902,7 @@ namespace DataLayer.EDMX
             {
                 OnmowtcChanging(value);
                 ReportPropertyChanging("mowtc");
-                _mowtc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "mowtc");
+                _mowtc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "mowtc");
                 ReportPropertyChanged("mowtc");
                 OnmowtcChanged();
             }
@@ -914,7 +914,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string t_schedule
         {
@@ -926,7 +926,7 @@ namespace DataLayer.EDMX
             {
                 Ont_scheduleChanging(value);
                 ReportPropertyChanging("t_schedule");
-                _t_schedule = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "t_schedule");
+                _t_schedule = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "t_schedule");
                 ReportPropertyChanged("t_schedule");
                 Ont_scheduleChanged();
             }
@@ -938,7 +938,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string fee_sur
         {
@@ -950,7 +950,7 @@ namespace DataLayer.EDMX
             {
                 Onfee_surChanging(value);
                 ReportPropertyChanging("fee_sur");
-                _fee_sur = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fee_sur");
+                _fee_sur = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fee_sur");
                 ReportPropertyChanged("fee_sur");
                 Onfee_surChanged();
             }
@@ -962,7 +962,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string comments
         {
@@ -974,7 +974,7 @@ namespace DataLayer.EDMX
             {
                 OncommentsChanging(value);
                 ReportPropertyChanging("comments");
-                _comments = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "comments");
+                _comments = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "comments");
                 ReportPropertyChanged("comments");
                 OncommentsChanged();
             }
@@ -986,7 +986,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string submit
         {
@@ -998,7 +998,7 @@ namespace DataLayer.EDMX
             {
                 OnsubmitChanging(value);
                 ReportPropertyChanging("submit");
-                _submit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "submit");
+                _submit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "submit");
                 ReportPropertyChanged("submit");
                 OnsubmitChanged();
             }
@@ -1010,7 +1010,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string cancel
         {
@@ -1022,7 +1022,7 @@ namespace DataLayer.EDMX
             {
                 OncancelChanging(value);
                 ReportPropertyChanging("cancel");
-                _cancel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cancel");
+                _cancel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "cancel");
                 ReportPropertyChanged("cancel");
                 OncancelChanged();
             }
@@ -1034,7 +1034,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string add1
         {
@@ -1046,7 +1046,7 @@ namespace DataLayer.EDMX
             {
                 Onadd1Changing(value);
                 ReportPropertyChanging("add1");
-                _add1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add1");
+                _add1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add1");
                 ReportPropertyChanged("add1");
                 Onadd1Changed();
             }
@@ -1058,7 +1058,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string add2
         {
@@ -1070,7 +1070,7 @@ namespace DataLayer.EDMX
             {
                 Onadd2Changing(value);
                 ReportPropertyChanging("add2");
-                _add2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add2");
+                _add2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add2");
                 ReportPropertyChanged("add2");
                 Onadd2Changed();
             }
@@ -1082,7 +1082,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string add3
         {
@@ -1094,7 +1094,7 @@ namespace DataLayer.EDMX
             {
                 Onadd3Changing(value);
                 ReportPropertyChanging("add3");
-                _add3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add3");
+                _add3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add3");
                 ReportPropertyChanged("add3");
                 Onadd3Changed();
             }
@@ -1106,7 +1106,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string add4
         {
@@ -1118,7 +1118,7 @@ namespace DataLayer.EDMX
             {
                 Onadd4Changing(value);
                 ReportPropertyChanging("add4");
-                _add4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add4");
+                _add4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add4");
                 ReportPropertyChanged("add4");
                 Onadd4Changed();
             }
@@ -1130,7 +1130,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string add5
         {
@@ -1142,7 +1142,7 @@ namespace DataLayer.EDMX
             {
                 Onadd5Changing(value);
                 ReportPropertyChanging("add5");
-                _add5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add5");
+                _add5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "add5");
                 ReportPropertyChanged("add5");
                 Onadd5Changed();
             }
@@ -1154,7 +1154,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> effective_date
         {
@@ -1166,7 +1166,7 @@ namespace DataLayer.EDMX
             {
                 Oneffective_dateChanging(value);
                 ReportPropertyChanging("effective_date");
-                _effective_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
+                _effective_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "effective_date");
                 ReportPropertyChanged("effective_date");
                 Oneffective_dateChanged();
             }
@@ -1178,7 +1178,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> audit_date
         {
@@ -1190,7 +1190,7 @@ namespace DataLayer.EDMX
             {
                 Onaudit_dateChanging(value);
                 ReportPropertyChanging("audit_date");
-                _audit_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "audit_date");
+                _audit_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "audit_date");
                 ReportPropertyChanged("audit_date");
                 Onaudit_dateChanged();
             }
@@ -1202,7 +1202,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> auditby
         {
@@ -1214,7 +1214,7 @@ namespace DataLayer.EDMX
             {
                 OnauditbyChanging(value);
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 OnauditbyChanged();
             }
@@ -1226,7 +1226,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string vlease
         {
@@ -1238,7 +1238,7 @@ namespace DataLayer.EDMX
             {
                 OnvleaseChanging(value);
                 ReportPropertyChanging("vlease");
-                _vlease = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vlease");
+                _vlease = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vlease");
                 ReportPropertyChanged("vlease");
                 OnvleaseChanged();
             }
@@ -1250,7 +1250,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string apdetails
         {
@@ -1262,7 +1262,7 @@ namespace DataLayer.EDMX
             {
                 OnapdetailsChanging(value);
                 ReportPropertyChanging("apdetails");
-                _apdetails = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "apdetails");
+                _apdetails = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "apdetails");
                 ReportPropertyChanged("apdetails");
                 OnapdetailsChanged();
             }
@@ -1274,7 +1274,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string napplicant
         {
@@ -1286,7 +1286,7 @@ namespace DataLayer.EDMX
             {
                 OnnapplicantChanging(value);
                 ReportPropertyChanging("napplicant");
-                _napplicant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "napplicant");
+                _napplicant = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "napplicant");
                 ReportPropertyChanged("napplicant");
                 OnnapplicantChanged();
             }
@@ -1298,7 +1298,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string nhauler
         {
@@ -1310,7 +1310,7 @@ namespace DataLayer.EDMX
             {
                 OnnhaulerChanging(value);
                 ReportPropertyChanging("nhauler");
-                _nhauler = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "nhauler");
+                _nhauler = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "nhauler");
                 ReportPropertyChanged("nhauler");
                 OnnhaulerChanged();
             }
@@ -1322,7 +1322,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string street
         {
@@ -1334,7 +1334,7 @@ namespace DataLayer.EDMX
             {
                 OnstreetChanging(value);
                 ReportPropertyChanging("street");
-                _street = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "street");
+                _street = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "street");
                 ReportPropertyChanged("street");
                 OnstreetChanged();
             }
@@ -1346,7 +1346,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string city
         {
@@ -1358,7 +1358,7 @@ namespace DataLayer.EDMX
             {
                 OncityChanging(value);
                 ReportPropertyChanging("city");
-                _city = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "city");
+                _city = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "city");
                 ReportPropertyChanged("city");
                 OncityChanged();
             }
@@ -1370,7 +1370,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string zip
         {
@@ -1382,7 +1382,7 @@ namespace DataLayer.EDMX
             {
                 OnzipChanging(value);
                 ReportPropertyChanging("zip");
-                _zip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "zip");
+                _zip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "zip");
                 ReportPropertyChanged("zip");
                 OnzipChanged();
             }
@@ -1394,7 +1394,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string country
         {
@@ -1406,7 +1406,7 @@ namespace DataLayer.EDMX
             {
                 OncountryChanging(value);
                 ReportPropertyChanging("country");
-                _country = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "country");
+                _country = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "country");
                 ReportPropertyChanged("country");
                 OncountryChanged();
             }
@@ -1418,7 +1418,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string telephone
         {
@@ -1430,7 +1430,7 @@ namespace DataLayer.EDMX
             {
                 OntelephoneChanging(value);
                 ReportPropertyChanging("telephone");
-                _telephone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "telephone");
+                _telephone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "telephone");
                 ReportPropertyChanged("telephone");
                 OntelephoneChanged();
             }
@@ -1442,7 +1442,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string fax
         {
@@ -1454,7 +1454,7 @@ namespace DataLayer.EDMX
             {
                 OnfaxChanging(value);
                 ReportPropertyChanging("fax");
-                _fax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fax");
+                _fax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "fax");
                 ReportPropertyChanged("fax");
                 OnfaxChanged();
             }
@@ -1466,7 +1466,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string email
         {
@@ -1478,7 +1478,7 @@ namespace DataLayer.EDMX
             {
                 OnemailChanging(value);
                 ReportPropertyChanging("email");
-                _email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email");
+                _email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "email");
                 ReportPropertyChanged("email");
                 OnemailChanged();
             }
@@ -1490,7 +1490,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string pexpireddate
         {
@@ -1502,7 +1502,7 @@ namespace DataLayer.EDMX
             {
                 OnpexpireddateChanging(value);
                 ReportPropertyChanging("pexpireddate");
-                _pexpireddate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pexpireddate");
+                _pexpireddate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "pexpireddate");
                 ReportPropertyChanged("pexpireddate");
                 OnpexpireddateChanged();
             }
@@ -1514,7 +1514,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string mass
         {
@@ -1526,7 +1526,7 @@ namespace DataLayer.EDMX
             {
                 OnmassChanging(value);
                 ReportPropertyChanging("mass");
-                _mass = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "mass");
+                _mass = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "mass");
                 ReportPropertyChanged("mass");
                 OnmassChanged();
             }
@@ -1538,7 +1538,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string orear
         {
@@ -1550,7 +1550,7 @@ namespace DataLayer.EDMX
             {
                 OnorearChanging(value);
                 ReportPropertyChanging("orear");
-                _orear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "orear");
+                _orear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "orear");
                 ReportPropertyChanged("orear");
                 OnorearChanged();
             }
@@ -1562,7 +1562,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ofront
         {
@@ -1574,7 +1574,7 @@ namespace DataLayer.EDMX
             {
                 OnofrontChanging(value);
                 ReportPropertyChanging("ofront");
-                _ofront = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ofront");
+                _ofront = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ofront");
                 ReportPropertyChanged("ofront");
                 OnofrontChanged();
             }
@@ -1586,7 +1586,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string oright
         {
@@ -1598,7 +1598,7 @@ namespace DataLayer.EDMX
             {
                 OnorightChanging(value);
                 ReportPropertyChanging("oright");
-                _oright = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "oright");
+                _oright = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "oright");
                 ReportPropertyChanged("oright");
                 OnorightChanged();
             }
@@ -1610,7 +1610,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string oleft
         {
@@ -1622,7 +1622,7 @@ namespace DataLayer.EDMX
             {
                 OnoleftChanging(value);
                 ReportPropertyChanging("oleft");
-                _oleft = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "oleft");
+                _oleft = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "oleft");
                 ReportPropertyChanged("oleft");
                 OnoleftChanged();
             }
@@ -1634,7 +1634,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string odrawbar
         {
@@ -1646,7 +1646,7 @@ namespace DataLayer.EDMX
             {
                 OndrawbarChanging(value);
                 ReportPropertyChanging("odrawbar");
-                _odrawbar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "odrawbar");
+                _odrawbar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "odrawbar");
                 ReportPropertyChanged("odrawbar");
                 OndrawbarChanged();
             }
@@ -1658,7 +1658,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string vrdetails
         {
@@ -1670,7 +1670,7 @@ namespace DataLayer.EDMX
             {
                 OnvrdetailsChanging(value);
                 ReportPropertyChanging("vrdetails");
-                _vrdetails = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vrdetails");
+                _vrdetails = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vrdetails");
                 ReportPropertyChanged("vrdetails");
                 OnvrdetailsChanged();
             }
@@ -1682,7 +1682,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string certificate
         {
@@ -1694,7 +1694,7 @@ namespace DataLayer.EDMX
             {
                 OncertificateChanging(value);
                 ReportPropertyChanging("certificate");
-                _certificate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "certificate");
+                _certificate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "certificate");
                 ReportPropertyChanged("certificate");
                 OncertificateChanged();
             }
@@ -1706,7 +1706,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string axleno
         {
@@ -1718,7 +1718,7 @@ namespace DataLayer.EDMX
             {
                 OnaxlenoChanging(value);
                 ReportPropertyChanging("axleno");
-                _axleno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axleno");
+                _axleno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axleno");
                 ReportPropertyChanged("axleno");
                 OnaxlenoChanged();
             }
@@ -1730,7 +1730,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string axlespace
         {
@@ -1742,7 +1742,7 @@ namespace DataLayer.EDMX
             {
                 OnaxlespaceChanging(value);
                 ReportPropertyChanging("axlespace");
-                _axlespace = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axlespace");
+                _axlespace = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axlespace");
                 ReportPropertyChanged("axlespace");
                 OnaxlespaceChanged();
             }
@@ -1754,7 +1754,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string raxleload
         {
@@ -1766,7 +1766,7 @@ namespace DataLayer.EDMX
             {
                 OnraxleloadChanging(value);
                 ReportPropertyChanging("raxleload");
-                _raxleload = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "raxleload");
+                _raxleload = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "raxleload");
                 ReportPropertyChanged("raxleload");
                 OnraxleloadChanged();
             }
@@ -1778,7 +1778,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string aaxleload
         {
@@ -1790,7 +1790,7 @@ namespace DataLayer.EDMX
             {
                 OnaaxleloadChanging(value);
                 ReportPropertyChanging("aaxleload");
-                _aaxleload = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "aaxleload");
+                _aaxleload = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "aaxleload");
                 ReportPropertyChanged("aaxleload");
                 OnaaxleloadChanged();
             }
@@ -1802,7 +1802,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ainformation
         {
@@ -1814,7 +1814,7 @@ namespace DataLayer.EDMX
             {
                 OnainformationChanging(value);
                 ReportPropertyChanging("ainformation");
-                _ainformation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ainformation");
+                _ainformation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ainformation");
                 ReportPropertyChanged("ainformation");
                 OnainformationChanged();
             }
@@ -1826,7 +1826,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string loadinfo
         {
@@ -1838,7 +1838,7 @@ namespace DataLayer.EDMX
             {
                 OnloadinfoChanging(value);
                 ReportPropertyChanging("loadinfo");
-                _loadinfo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "loadinfo");
+                _loadinfo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "loadinfo");
                 ReportPropertyChanged("loadinfo");
                 OnloadinfoChanged();
             }
@@ -1850,7 +1850,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string loadtype
         {
@@ -1862,7 +1862,7 @@ namespace DataLayer.EDMX
             {
                 OnloadtypeChanging(value);
                 ReportPropertyChanging("loadtype");
-                _loadtype = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "loadtype");
+                _loadtype = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "loadtype");
                 ReportPropertyChanged("loadtype");
                 OnloadtypeChanged();
             }
@@ -1874,7 +1874,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string loadcat
         {
@@ -1886,7 +1886,7 @@ namespace DataLayer.EDMX
             {
                 OnloadcatChanging(value);
                 ReportPropertyChanging("loadcat");
-                _loadcat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "loadcat");
+                _loadcat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "loadcat");
                 ReportPropertyChanged("loadcat");
                 OnloadcatChanged();
             }
@@ -1898,7 +1898,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string phone1
         {
@@ -1910,7 +1910,7 @@ namespace DataLayer.EDMX
             {
                 Onphone1Changing(value);
                 ReportPropertyChanging("phone1");
-                _phone1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "phone1");
+                _phone1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "phone1");
                 ReportPropertyChanged("phone1");
                 Onphone1Changed();
             }
@@ -1922,7 +1922,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string udocument
         {
@@ -1934,7 +1934,7 @@ namespace DataLayer.EDMX
             {
                 OnudocumentChanging(value);
                 ReportPropertyChanging("udocument");
-                _udocument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "udocument");
+                _udocument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "udocument");
                 ReportPropertyChanged("udocument");
                 OnudocumentChanged();
             }
@@ -1946,7 +1946,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ainfo
         {
@@ -1958,7 +1958,7 @@ namespace DataLayer.EDMX
             {
                 OnainfoChanging(value);
                 ReportPropertyChanging("ainfo");
-                _ainfo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ainfo");
+                _ainfo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ainfo");
                 ReportPropertyChanged("ainfo");
                 OnainfoChanged();
             }
@@ -1970,7 +1970,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string uladen
         {
@@ -1982,7 +1982,7 @@ namespace DataLayer.EDMX
             {
                 OnuladenChanging(value);
                 ReportPropertyChanging("uladen");
-                _uladen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "uladen");
+                _uladen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "uladen");
                 ReportPropertyChanged("uladen");
                 OnuladenChanged();
             }
@@ -1994,7 +1994,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string laden
         {
@@ -2006,7 +2006,7 @@ namespace DataLayer.EDMX
             {
                 OnladenChanging(value);
                 ReportPropertyChanging("laden");
-                _laden = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "laden");
+                _laden = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "laden");
                 ReportPropertyChanged("laden");
                 OnladenChanged();
             }
@@ -2018,7 +2018,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string load
         {
@@ -2030,7 +2030,7 @@ namespace DataLayer.EDMX
             {
                 OnloadChanging(value);
                 ReportPropertyChanging("load");
-                _load = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "load");
+                _load = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "load");
                 ReportPropertyChanged("load");
                 OnloadChanged();
             }
@@ -2042,7 +2042,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string tinfo
         {
@@ -2054,7 +2054,7 @@ namespace DataLayer.EDMX
             {
                 OntinfoChanging(value);
                 ReportPropertyChanging("tinfo");
-                _tinfo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "tinfo");
+                _tinfo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "tinfo");
                 ReportPropertyChanged("tinfo");
                 OntinfoChanged();
             }
@@ -2066,7 +2066,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string journey
         {
@@ -2078,7 +2078,7 @@ namespace DataLayer.EDMX
             {
                 OnjourneyChanging(value);
                 ReportPropertyChanging("journey");
-                _journey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "journey");
+                _journey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "journey");
                 ReportPropertyChanged("journey");
                 OnjourneyChanged();
             }
@@ -2090,7 +2090,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string vconfig
         {
@@ -2102,7 +2102,7 @@ namespace DataLayer.EDMX
             {
                 OnvconfigChanging(value);
                 ReportPropertyChanging("vconfig");
-                _vconfig = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vconfig");
+                _vconfig = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vconfig");
                 ReportPropertyChanged("vconfig");
                 OnvconfigChanged();
             }
@@ -2114,7 +2114,7 @@ namespace DataLayer.EDMX
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string vrdet
         {
@@ -2126,7 +2126,7 @@ namespace DataLayer.EDMX
             {
                 OnvrdetChanging(value);
                 ReportPropertyChanging("vrdet");
-                _vrdet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vrdet");
+                _vrdet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "vrdet");
                 ReportPropertyChanged("vrdet");
                 OnvrdetChanged();
             }

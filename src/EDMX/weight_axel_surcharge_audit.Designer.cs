@@ -8,8 +8,8 @@ namespace DataLayer.EDMX {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="weight_axel_surcharge_audit")]
-    public partial class weight_axel_surcharge_audit : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="weight_axel_surcharge_audit")]
+    public partial class weight_axel_surcharge_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new weight_axel_surcharge_audit object.
         /// </summary>
@@ -27,7 +27,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 auditid {
             get {
                 return _auditid;
@@ -36,7 +36,7 @@ namespace DataLayer.EDMX {
                 if (_auditid != value) {
                     auditidChanging(value);
                     ReportPropertyChanging("auditid");
-                    _auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+                    _auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
                     ReportPropertyChanged("auditid");
                     auditidChanged();
                 }
@@ -50,7 +50,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String auditaction {
             get {
                 return _auditaction;
@@ -58,7 +58,7 @@ namespace DataLayer.EDMX {
             set {
                 auditactionChanging(value);
                 ReportPropertyChanging("auditaction");
-                _auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+                _auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
                 ReportPropertyChanged("auditaction");
                 auditactionChanged();
             }
@@ -71,7 +71,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 sno {
             get {
                 return _sno;
@@ -79,7 +79,7 @@ namespace DataLayer.EDMX {
             set {
                 snoChanging(value);
                 ReportPropertyChanging("sno");
-                _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                 ReportPropertyChanged("sno");
                 snoChanged();
             }
@@ -92,7 +92,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 weight_ticket_no {
             get {
                 return _weight_ticket_no;
@@ -100,7 +100,7 @@ namespace DataLayer.EDMX {
             set {
                 weight_ticket_noChanging(value);
                 ReportPropertyChanging("weight_ticket_no");
-                _weight_ticket_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "weight_ticket_no");
+                _weight_ticket_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "weight_ticket_no");
                 ReportPropertyChanged("weight_ticket_no");
                 weight_ticket_noChanged();
             }
@@ -113,7 +113,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> surcharge {
             get {
                 return _surcharge;
@@ -121,7 +121,7 @@ namespace DataLayer.EDMX {
             set {
                 surchargeChanging(value);
                 ReportPropertyChanging("surcharge");
-                _surcharge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "surcharge");
+                _surcharge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "surcharge");
                 ReportPropertyChanged("surcharge");
                 surchargeChanged();
             }
@@ -134,7 +134,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> axel_gvm_surcharge {
             get {
                 return _axel_gvm_surcharge;
@@ -142,7 +142,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_gvm_surchargeChanging(value);
                 ReportPropertyChanging("axel_gvm_surcharge");
-                _axel_gvm_surcharge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_gvm_surcharge");
+                _axel_gvm_surcharge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_gvm_surcharge");
                 ReportPropertyChanged("axel_gvm_surcharge");
                 axel_gvm_surchargeChanged();
             }
@@ -155,7 +155,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String surcharge_type {
             get {
                 return _surcharge_type;
@@ -163,7 +163,7 @@ namespace DataLayer.EDMX {
             set {
                 surcharge_typeChanging(value);
                 ReportPropertyChanging("surcharge_type");
-                _surcharge_type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "surcharge_type");
+                _surcharge_type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "surcharge_type");
                 ReportPropertyChanged("surcharge_type");
                 surcharge_typeChanged();
             }
@@ -176,7 +176,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> auditby {
             get {
                 return _auditby;
@@ -184,7 +184,7 @@ namespace DataLayer.EDMX {
             set {
                 auditbyChanging(value);
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 auditbyChanged();
             }
@@ -197,7 +197,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> auditdate {
             get {
                 return _auditdate;
@@ -205,7 +205,7 @@ namespace DataLayer.EDMX {
             set {
                 auditdateChanging(value);
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
                 auditdateChanged();
             }

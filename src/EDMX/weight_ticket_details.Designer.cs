@@ -8,8 +8,8 @@ namespace DataLayer.EDMX {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="weight_ticket_details")]
-    public partial class weight_ticket_details : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="weight_ticket_details")]
+    public partial class weight_ticket_details : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new weight_ticket_details object.
         /// </summary>
@@ -25,7 +25,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 sno {
             get {
                 return _sno;
@@ -34,7 +34,7 @@ namespace DataLayer.EDMX {
                 if (_sno != value) {
                     snoChanging(value);
                     ReportPropertyChanging("sno");
-                    _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                    _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                     ReportPropertyChanged("sno");
                     snoChanged();
                 }
@@ -48,7 +48,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 weight_ticket_no {
             get {
                 return _weight_ticket_no;
@@ -56,7 +56,7 @@ namespace DataLayer.EDMX {
             set {
                 weight_ticket_noChanging(value);
                 ReportPropertyChanging("weight_ticket_no");
-                _weight_ticket_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "weight_ticket_no");
+                _weight_ticket_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "weight_ticket_no");
                 ReportPropertyChanged("weight_ticket_no");
                 weight_ticket_noChanged();
             }
@@ -69,7 +69,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String axel_no {
             get {
                 return _axel_no;
@@ -77,7 +77,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_noChanging(value);
                 ReportPropertyChanging("axel_no");
-                _axel_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axel_no");
+                _axel_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axel_no");
                 ReportPropertyChanged("axel_no");
                 axel_noChanged();
             }
@@ -90,7 +90,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> axel_allowed_weight {
             get {
                 return _axel_allowed_weight;
@@ -98,7 +98,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_allowed_weightChanging(value);
                 ReportPropertyChanging("axel_allowed_weight");
-                _axel_allowed_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_allowed_weight");
+                _axel_allowed_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_allowed_weight");
                 ReportPropertyChanged("axel_allowed_weight");
                 axel_allowed_weightChanged();
             }
@@ -111,7 +111,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> axel_actual_weight {
             get {
                 return _axel_actual_weight;
@@ -119,7 +119,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_actual_weightChanging(value);
                 ReportPropertyChanging("axel_actual_weight");
-                _axel_actual_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_actual_weight");
+                _axel_actual_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_actual_weight");
                 ReportPropertyChanged("axel_actual_weight");
                 axel_actual_weightChanged();
             }
@@ -132,7 +132,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> adjusted_weight {
             get {
                 return _adjusted_weight;
@@ -140,7 +140,7 @@ namespace DataLayer.EDMX {
             set {
                 adjusted_weightChanging(value);
                 ReportPropertyChanging("adjusted_weight");
-                _adjusted_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "adjusted_weight");
+                _adjusted_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "adjusted_weight");
                 ReportPropertyChanged("adjusted_weight");
                 adjusted_weightChanged();
             }
@@ -153,7 +153,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> overload_weight {
             get {
                 return _overload_weight;
@@ -161,7 +161,7 @@ namespace DataLayer.EDMX {
             set {
                 overload_weightChanging(value);
                 ReportPropertyChanging("overload_weight");
-                _overload_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "overload_weight");
+                _overload_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "overload_weight");
                 ReportPropertyChanged("overload_weight");
                 overload_weightChanged();
             }
@@ -174,7 +174,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> fees {
             get {
                 return _fees;
@@ -182,7 +182,7 @@ namespace DataLayer.EDMX {
             set {
                 feesChanging(value);
                 ReportPropertyChanging("fees");
-                _fees = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "fees");
+                _fees = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "fees");
                 ReportPropertyChanged("fees");
                 feesChanged();
             }
@@ -195,7 +195,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> axel_surcharge_amount {
             get {
                 return _axel_surcharge_amount;
@@ -203,7 +203,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_surcharge_amountChanging(value);
                 ReportPropertyChanging("axel_surcharge_amount");
-                _axel_surcharge_amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_surcharge_amount");
+                _axel_surcharge_amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_surcharge_amount");
                 ReportPropertyChanged("axel_surcharge_amount");
                 axel_surcharge_amountChanged();
             }
@@ -216,7 +216,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> auditby {
             get {
                 return _auditby;
@@ -224,7 +224,7 @@ namespace DataLayer.EDMX {
             set {
                 auditbyChanging(value);
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 auditbyChanged();
             }
@@ -237,7 +237,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> auditdate {
             get {
                 return _auditdate;
@@ -245,7 +245,7 @@ namespace DataLayer.EDMX {
             set {
                 auditdateChanging(value);
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
                 auditdateChanged();
             }
@@ -258,7 +258,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String axle_space {
             get {
                 return _axle_space;
@@ -266,7 +266,7 @@ namespace DataLayer.EDMX {
             set {
                 axle_spaceChanging(value);
                 ReportPropertyChanging("axle_space");
-                _axle_space = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_space");
+                _axle_space = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axle_space");
                 ReportPropertyChanged("axle_space");
                 axle_spaceChanged();
             }
@@ -282,13 +282,13 @@ namespace DataLayer.EDMX {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<weight_ticket_master> weight_ticket_masterReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<weight_ticket_master> weight_ticket_masterReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<weight_ticket_master>("epsModel1.weight_ticket_details_sno_fk", "weight_ticket_master");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<weight_ticket_master>("epsModel1.weight_ticket_details_sno_fk", "weight_ticket_master");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<weight_ticket_master>("epsModel1.weight_ticket_details_sno_fk", "weight_ticket_master", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<weight_ticket_master>("epsModel1.weight_ticket_details_sno_fk", "weight_ticket_master", value);
                 }
             }
         }
@@ -299,13 +299,13 @@ namespace DataLayer.EDMX {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "weight_ticket_details_sno_fk", "weight_ticket_master")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("epsModel1", "weight_ticket_details_sno_fk", "weight_ticket_master")]
         public weight_ticket_master weight_ticket_master {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<weight_ticket_master>("epsModel1.weight_ticket_details_sno_fk", "weight_ticket_master").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<weight_ticket_master>("epsModel1.weight_ticket_details_sno_fk", "weight_ticket_master").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<weight_ticket_master>("epsModel1.weight_ticket_details_sno_fk", "weight_ticket_master").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<weight_ticket_master>("epsModel1.weight_ticket_details_sno_fk", "weight_ticket_master").Value = value;
             }
         }
 

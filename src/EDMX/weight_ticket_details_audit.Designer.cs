@@ -6,10 +6,10 @@ namespace DataLayer.EDMX {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="weight_ticket_details_audit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="epsModel1", Name="weight_ticket_details_audit")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class weight_ticket_details_audit : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class weight_ticket_details_audit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new weight_ticket_details_audit object.
         /// </summary>
@@ -27,7 +27,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 auditid {
             get {
                 return _auditid;
@@ -36,7 +36,7 @@ namespace DataLayer.EDMX {
                 if (_auditid != value) {
                     auditidChanging(value);
                     ReportPropertyChanging("auditid");
-                    _auditid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
+                    _auditid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditid");
                     ReportPropertyChanged("auditid");
                     auditidChanged();
                 }
@@ -50,7 +50,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String auditaction {
             get {
                 return _auditaction;
@@ -58,7 +58,7 @@ namespace DataLayer.EDMX {
             set {
                 auditactionChanging(value);
                 ReportPropertyChanging("auditaction");
-                _auditaction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
+                _auditaction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "auditaction");
                 ReportPropertyChanged("auditaction");
                 auditactionChanged();
             }
@@ -71,7 +71,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 sno {
             get {
                 return _sno;
@@ -79,7 +79,7 @@ namespace DataLayer.EDMX {
             set {
                 snoChanging(value);
                 ReportPropertyChanging("sno");
-                _sno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
+                _sno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "sno");
                 ReportPropertyChanged("sno");
                 snoChanged();
             }
@@ -92,7 +92,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 weight_ticket_no {
             get {
                 return _weight_ticket_no;
@@ -100,7 +100,7 @@ namespace DataLayer.EDMX {
             set {
                 weight_ticket_noChanging(value);
                 ReportPropertyChanging("weight_ticket_no");
-                _weight_ticket_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "weight_ticket_no");
+                _weight_ticket_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "weight_ticket_no");
                 ReportPropertyChanged("weight_ticket_no");
                 weight_ticket_noChanged();
             }
@@ -113,7 +113,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String axel_no {
             get {
                 return _axel_no;
@@ -121,7 +121,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_noChanging(value);
                 ReportPropertyChanging("axel_no");
-                _axel_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axel_no");
+                _axel_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "axel_no");
                 ReportPropertyChanged("axel_no");
                 axel_noChanged();
             }
@@ -134,7 +134,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> axel_allowed_weight {
             get {
                 return _axel_allowed_weight;
@@ -142,7 +142,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_allowed_weightChanging(value);
                 ReportPropertyChanging("axel_allowed_weight");
-                _axel_allowed_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_allowed_weight");
+                _axel_allowed_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_allowed_weight");
                 ReportPropertyChanged("axel_allowed_weight");
                 axel_allowed_weightChanged();
             }
@@ -155,7 +155,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> axel_actual_weight {
             get {
                 return _axel_actual_weight;
@@ -163,7 +163,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_actual_weightChanging(value);
                 ReportPropertyChanging("axel_actual_weight");
-                _axel_actual_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_actual_weight");
+                _axel_actual_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_actual_weight");
                 ReportPropertyChanged("axel_actual_weight");
                 axel_actual_weightChanged();
             }
@@ -176,7 +176,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> adjusted_weight {
             get {
                 return _adjusted_weight;
@@ -184,7 +184,7 @@ namespace DataLayer.EDMX {
             set {
                 adjusted_weightChanging(value);
                 ReportPropertyChanging("adjusted_weight");
-                _adjusted_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "adjusted_weight");
+                _adjusted_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "adjusted_weight");
                 ReportPropertyChanged("adjusted_weight");
                 adjusted_weightChanged();
             }
@@ -197,7 +197,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> overload_weight {
             get {
                 return _overload_weight;
@@ -205,7 +205,7 @@ namespace DataLayer.EDMX {
             set {
                 overload_weightChanging(value);
                 ReportPropertyChanging("overload_weight");
-                _overload_weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "overload_weight");
+                _overload_weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "overload_weight");
                 ReportPropertyChanged("overload_weight");
                 overload_weightChanged();
             }
@@ -218,7 +218,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> fees {
             get {
                 return _fees;
@@ -226,7 +226,7 @@ namespace DataLayer.EDMX {
             set {
                 feesChanging(value);
                 ReportPropertyChanging("fees");
-                _fees = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "fees");
+                _fees = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "fees");
                 ReportPropertyChanged("fees");
                 feesChanged();
             }
@@ -239,7 +239,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> axel_surcharge_amount {
             get {
                 return _axel_surcharge_amount;
@@ -247,7 +247,7 @@ namespace DataLayer.EDMX {
             set {
                 axel_surcharge_amountChanging(value);
                 ReportPropertyChanging("axel_surcharge_amount");
-                _axel_surcharge_amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_surcharge_amount");
+                _axel_surcharge_amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "axel_surcharge_amount");
                 ReportPropertyChanged("axel_surcharge_amount");
                 axel_surcharge_amountChanged();
             }
@@ -260,7 +260,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int64> auditby {
             get {
                 return _auditby;
@@ -268,7 +268,7 @@ namespace DataLayer.EDMX {
             set {
                 auditbyChanging(value);
                 ReportPropertyChanging("auditby");
-                _auditby = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
+                _auditby = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditby");
                 ReportPropertyChanged("auditby");
                 auditbyChanged();
             }
@@ -281,7 +281,7 @@ namespace DataLayer.EDMX {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> auditdate {
             get {
                 return _auditdate;
@@ -289,7 +289,7 @@ namespace DataLayer.EDMX {
             set {
                 auditdateChanging(value);
                 ReportPropertyChanging("auditdate");
-                _auditdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
+                _auditdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "auditdate");
                 ReportPropertyChanged("auditdate");
                 auditdateChanged();
             }
