@@ -4,9 +4,9 @@ using DataLayer.EntityClasses.Core.Interfaces;
 using DataLayer.EntityClasses.Entries;
 using DataLayer.EntityClasses.Sfbop;
 using DataLayer.EntityClasses.Src;
-using Domain.ValueObjects;
 using Microsoft.AspNetCore.DataProtection.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.ChangeTracking;
 
 namespace DataLayer;
 
@@ -46,7 +46,8 @@ public partial class DbContextSite : DataProtectionDbContext
     public DbSet<PageScope> Scopes { get; set; }
     public DbSet<PageType> Types { get; set; }
     public DbSet<PageTemplate> Templates { get; set; }
-    public DbSet<Categories> Categories { get; set; }
+    // DataLayer.Categories (the webshop's) would hide the entity here, so the set names it in full
+    public DbSet<EntityClasses.Core.Categories> Categories { get; set; }
 
     public DbSet<EntryText> TextEntries { get; set; }
     public DbSet<EntryFile> FileEntries { get; set; }

@@ -1,6 +1,4 @@
 using System;
-using ParaLayer;
-using MathsLibrary;
 
 
 namespace DataLayer

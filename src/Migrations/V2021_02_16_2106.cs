@@ -1,5 +1,4 @@
 using Microsoft.EntityFrameworkCore.Migrations;
-using DataLayer.Context;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 

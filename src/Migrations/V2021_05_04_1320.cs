@@ -1,5 +1,3 @@
-using DataLayer.Context;
-using Domain.ValueObjects;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;

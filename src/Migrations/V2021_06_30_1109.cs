@@ -1,4 +1,3 @@
-using DataLayerSite;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 

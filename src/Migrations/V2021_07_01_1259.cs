@@ -6,7 +6,7 @@ namespace DataLayer.Migrations
     [Microsoft.EntityFrameworkCore.Infrastructure.DbContext(typeof(DbContextSite))]
     [Microsoft.EntityFrameworkCore.Migrations.Migration("20210701082954_V2021_07_01_1259")]
 
-    public class V2021_07_01_1259 : Migration
+    public partial class V2021_07_01_1259 : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {

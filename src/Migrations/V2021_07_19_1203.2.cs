@@ -3,8 +3,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace DataLayer.Migrations
 {
-    [DbContext(typeof(DbContextSite))]
-    [Migration("20210719073410_V2021_07_19_1203")]
     public partial class V2021_07_19_1203 : Migration
     {
         /// <summary>

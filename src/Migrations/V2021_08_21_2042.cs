@@ -8,7 +8,7 @@ namespace DataLayer.Migrations
 
     [DbContext(typeof(DbContextSite))]
     [Migration("20210821161252_V2021_08_21_2042")]
-    public class V2021_08_21_2042 : Migration
+    public partial class V2021_08_21_2042 : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {

@@ -4,8 +4,6 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace DataLayer.Migrations
 {
-    [DbContext(typeof(DbContextSite))]
-    [Migration("20210827182909_V2021_08_27_2258")]
     public partial class V2021_08_27_2258 : Migration
     {
         /// <summary>

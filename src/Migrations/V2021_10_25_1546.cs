@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 #region
 
 using System;
-using DataLayer.Base;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 

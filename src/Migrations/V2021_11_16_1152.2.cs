@@ -4,8 +4,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace DataLayer.Migrations;
 
-[DbContext(typeof(DbContextSite))]
-[Migration("20211116082259_V2021_11_16_1152")]
 public partial class V2021_11_16_1152 : Migration
 {
     /// <summary>

@@ -6,8 +6,6 @@ using DataLayer;
 
 namespace DataLayer.Migrations;
 
-[DbContext(typeof(DbContextSite))]
-[Migration("20221217064202_V2022_12_17_1011")]
 public partial class V2022_12_17_1011 : Migration {
   /// <summary>
   /// Parameterless constructor lets EF Core tooling create the migration by reflection.

@@ -1,7 +1,5 @@
 namespace DataLayer.Migrations {
-    using Common.Capabilities.UniqueNameGeneration;
 
-    using Domain.Enums;
 
     using Microsoft.EntityFrameworkCore;
     using Microsoft.EntityFrameworkCore.Migrations;

@@ -1,4 +1,3 @@
-using DataLayer.DbContextLocation;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 

@@ -1,13 +1,10 @@
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
-using EFGeneric.EFCore.Context;
 
 #nullable disable
 
 namespace DataLayer.Migrations
 {
-    [DbContext(typeof(DbContextSite))]
-    [Migration("20240906155310_V2024_09_06_1918")]
     public partial class V2024_09_06_1918 : Migration
     {
         /// <summary>

@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace DataLayer.Migrations;
 
 /// <inheritdoc />
-[DbContext(typeof(DbContextSite))]
-[Migration("20240922165722_V2024_09_22_2023")]
 public partial class V2024_09_22_2023 : Migration
 {
 	/// <inheritdoc />

@@ -1,12 +1,8 @@
-using Common.Enums;
-using Domain.Models.Site;
-using Domain.SeedWork;
 using Microsoft.AspNetCore.DataProtection.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
-using DataLayer.Context;
 
 #nullable disable
 

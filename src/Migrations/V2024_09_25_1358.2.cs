@@ -4,8 +4,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using DataLayer;
 
-[DbContext(typeof(DbContextSite))]
-[Migration("20240925103209_V2024_09_25_1358")]
 public partial class V2024_09_25_1358 : Migration
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using DataLayer.EntityClasses.Core;
 using DataLayer.EntityClasses.Entries.Interfaces;
-using Domain.ValueObjects;
 
 namespace DataLayer.EntityClasses.Entries;
 

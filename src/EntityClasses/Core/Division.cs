@@ -1,0 +1,9 @@
+using DataLayer.EntityClasses.Core.Interfaces;
+
+namespace DataLayer.EntityClasses.Core;
+
+public class Division : IId
+{
+    public int Id { get; set; }
+    public int ИндексСортировки { get; set; }
+}
