@@ -3,4 +3,6 @@
 var pg = Environment.GetEnvironmentVariable("DATALAYER_PG") ?? "Host=127.0.0.1;Port=54330;Username=postgres";
 var maria = Environment.GetEnvironmentVariable("DATALAYER_MARIADB") ?? "Server=127.0.0.1;Port=33070;User ID=root";
 
-Console.WriteLine("data layer example");
+await CreditExample.Run(pg);
+await SiteExample.Run(pg);
+await EdmxExample.Run();
