@@ -100,8 +100,8 @@ public partial class RemissionContext : DbContext
             entity.Property(e => e.Coverage).HasDefaultValueSql("'0'");
 
             // Ep and Ppna point at each other in both directions: this pair links Ep.Ppna to
-            // Ppna.Eps, while the Ppna block below links Ppna.Eps to Ep.Ppnas through Code.
-            entity.HasOne(d => d.Ppna).WithMany(p => p.Eps).HasConstraintName("eps_ppna_id_foreign");
+            // Ppna.EpsNavigation, while the Ppna block below links Ppna.Eps to Ep.Ppnas through Code.
+            entity.HasOne(d => d.Ppna).WithMany(p => p.EpsNavigation).HasConstraintName("eps_ppna_id_foreign");
         });
 
         modelBuilder.Entity<FailedJob>(entity =>
@@ -183,7 +183,7 @@ public partial class RemissionContext : DbContext
                 .HasConstraintName("lab_references_specialty_id_foreign");
         });
 
-        modelBuilder.Entity<Migration>(entity =>
+        modelBuilder.Entity<MigrationEntry>(entity =>
         {
             entity.Property(e => e.Id)
                 .ValueGeneratedOnAdd();
@@ -225,11 +225,10 @@ public partial class RemissionContext : DbContext
 
         modelBuilder.Entity<Permission>(entity =>
         {
-            // Roles and permissions are many-to-many through a join table with no entity class,
+            // Roles and permissions are many-to-many through the RoleHasPermissions join entity,
             // configured with string property names.
             entity.HasMany(d => d.Roles).WithMany(p => p.Permissions)
-                .UsingEntity<Dictionary<string, object>>(
-                    "RoleHasPermission",
+                .UsingEntity<Domain.model.RoleHasPermissions>(
                     r => r.HasOne<Role>().WithMany()
                         .HasForeignKey("RoleId")
                         .HasPrincipalKey(p => p.Id)

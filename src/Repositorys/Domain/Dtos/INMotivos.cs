@@ -1,0 +1,7 @@
+namespace Domain.Dtos;
+
+public class INMotivos
+{
+    public string? motivo { get; set; }
+    public int cantidad { get; set; }
+}

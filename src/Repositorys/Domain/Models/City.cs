@@ -1,0 +1,19 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace Domain.Models;
+
+[Table("cities")]
+public partial class City
+{
+    [Column("id")]
+    public long Id { get; set; }
+
+    [StringLength(255)]
+    [Column("name")]
+    public string? Name { get; set; }
+
+    [Column("department_id")]
+    public long? DepartmentId { get; set; }
+}

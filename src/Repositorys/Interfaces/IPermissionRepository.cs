@@ -1,0 +1,8 @@
+using Domain.Models;
+
+namespace DataLayer.Repositorys.Interfaces
+{
+    public interface IPermissionRepository : IGenericRepository<Permission>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Domain.model;
+
+namespace DataLayer.Repositorys.Interfaces
+{
+    public interface IRolesPermissionRepository : IGenericRepository<RoleHasPermissions>
+    {
+    }
+}
