@@ -16,7 +16,7 @@ namespace DataLayer.Tests.Remission
         public static RemissionContext Create(string name)
         {
             var options = new DbContextOptionsBuilder<RemissionContext>()
-                .UseMySql(Db.MariaDb(name), new MariaDbServerVersion(new Version(10, 11)))
+                .UseMySql(Db.MariaDb("Remission_" + name), new MariaDbServerVersion(new Version(10, 11)))
                 .Options;
             var context = new RemissionContext(options);
             context.Database.EnsureDeleted();
