@@ -5,4 +5,5 @@ var maria = Environment.GetEnvironmentVariable("DATALAYER_MARIADB") ?? "Server=1
 
 await CreditExample.Run(pg);
 await SiteExample.Run(pg);
+await RemissionExample.Run(maria);
 await EdmxExample.Run();
