@@ -1,0 +1,4 @@
+// IPlacaRepository imports this namespace and uses no type of it.
+namespace WelveNo.Dtos.Placa
+{
+}

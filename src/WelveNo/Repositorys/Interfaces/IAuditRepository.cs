@@ -1,0 +1,8 @@
+using WelveNo.model;
+
+namespace WelveNo.Repositorys.Interfaces
+{
+    public interface IAuditRepository : IGenericRepository<Audit>
+    {
+    }
+}

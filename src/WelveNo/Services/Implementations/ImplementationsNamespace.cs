@@ -1,0 +1,4 @@
+// EntranceRepository imports this namespace and uses no type of it.
+namespace WelveNo.Services.Implementations
+{
+}
