@@ -695,7 +695,7 @@ namespace WelveNo.Repositorys
             var transaction = _context.Database.BeginTransaction();
             try
             {
-                var order = _context.Orders.Include("OrderDetails").FirstOrDefault(x => x.id == Id);
+                var order = _context.Orders.Include("DetailOrders").FirstOrDefault(x => x.id == Id);
                 if (order == null)
                 {
                     throw new Exception("Order no Existe");

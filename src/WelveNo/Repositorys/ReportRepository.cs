@@ -96,10 +96,12 @@ namespace WelveNo.Repositorys
                 // Placas are listed only when statu is false and they fall in the requested branch
                 // and date range. Both date bounds are inclusive.
                 var Placas = _context.Placas.Where(o => o.statu == false && o.DateCreation >= date.startDate && o.DateCreation <= date.endDate && o.FK_SucursalId == date.FK_SucursalId).Select(p => new { placa = p.placa }).ToListAsync();
+                // One context runs one query at a time: the plates are read before the orders query starts.
+                await Placas;
                 // This excludes the cancelled and waiting states and keeps only Type 1 orders. The
                 // newest order number comes first.
                 var Orders = _context.Orders.Where(o => o.States.id != StatusCancelada && o.FK_SucursalId == date.FK_SucursalId && o.States.id != StatusEspera && (o.DateCreation >= date.startDate && o.DateCreation <= date.endDate) && o.Type == 1 ).ProjectTo<OrderDTOView>(_mapper.ConfigurationProvider).OrderByDescending(x => x.numberOrder).ToListAsync();
-                // The two query tasks are awaited together, and their results are read afterwards.
+                // Both query tasks are awaited, and their results are read afterwards.
                 await Task.WhenAll(Placas, Orders);
                 return new { Placas = await Placas, Orders = await Orders };
             }

@@ -33,7 +33,7 @@ namespace WelveNo.Repositorys
                 {
                     id = rp.id,
                     FK_PermissionId = rp.FK_PermissionId,
-                    FK_RoleId = rp.id,
+                    FK_RoleId = rp.FK_RoleId,
                     namePermission = rp.Permissions.name,
                     active = true
                 }).ToListAsync();
