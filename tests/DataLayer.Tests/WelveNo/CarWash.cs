@@ -45,7 +45,7 @@ namespace DataLayer.Tests.WelveNo
         public PaymentMethod Efectivo = new() { name = "Efectivo" };
         public Client Cliente = new() { name = "Luis" };
 
-        public Shop(InventoryContext context)
+        public Shop(InventoryContext context, string? user = "ana")
         {
             context.Add(Sucursal); // the key is generated here
             Wash = new() { name = "Lavados", type = CategoryType.Service, FK_SucursalId = Sucursal.id };
@@ -59,7 +59,7 @@ namespace DataLayer.Tests.WelveNo
             Bahia1 = new() { name = "Bahía 1", status = true, FK_SucursalId = Sucursal.id };
             Bahia2 = new() { name = "Bahía 2", status = true, FK_SucursalId = Sucursal.id };
             context.AddRange(Lavado, Gaseosa, Corte, Lavador, Barbero, Bahia1, Bahia2, Efectivo, Cliente);
-            context.Add(new User { UserName = "ana", Password = "x", Statu = true });
+            if (user != null) context.Add(new User { UserName = user, Password = "x", Statu = true });
             context.SaveChanges();
             context.ChangeTracker.Clear();
         }
