@@ -6,4 +6,5 @@ var maria = Environment.GetEnvironmentVariable("DATALAYER_MARIADB") ?? "Server=1
 await CreditExample.Run(pg);
 await SiteExample.Run(pg);
 await RemissionExample.Run(maria);
+await WelveNoExample.Run(maria);
 await EdmxExample.Run();

@@ -5,7 +5,6 @@ using Microsoft.Extensions.Configuration;
 using WelveNo.Dtos;
 using WelveNo.model;
 using WelveNo.Repositorys.Interfaces;
-using WelveNo.Services.Implementations;
 using System.Reflection.Metadata;
 
 namespace WelveNo.Repositorys

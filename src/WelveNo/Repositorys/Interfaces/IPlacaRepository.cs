@@ -1,4 +1,3 @@
-using WelveNo.Dtos.Placa;
 using WelveNo.model;
 using System;
 using System.Collections.Generic;
