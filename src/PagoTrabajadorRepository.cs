@@ -84,14 +84,11 @@ namespace DataLayer
                             && x.IdEmpresa == pagoTrabajador.IdEmpresa
                     );
 
-                    // Runs before the null check on cobro, so cobro.IdDetalleconsumo is read even
-                    // when no installment matched.
-                    var detalle = await _context.DetalleConsumos.FirstOrDefaultAsync(
-                        x => x.Id == cobro.IdDetalleconsumo
-                    );
-
                     if (cobro != null)
                     {
+                        var detalle = await _context.DetalleConsumos.FirstOrDefaultAsync(
+                            x => x.Id == cobro.IdDetalleconsumo
+                        );
 
                         // Finds the earliest later pending installment of the same consumption
                         // with a due date after today, and moves its collection start to today.
@@ -121,12 +118,14 @@ namespace DataLayer
                         // number, so a bad value counts as zero in every total below.
                         decimal.TryParse(
                             AesEncryption.Decrypt(cobro.MontoCuotaSinIntereses),
+                            NumberStyles.Any, CultureInfo.InvariantCulture,
                             out var ValorCuota
                         );
                         // The whole outstanding balance is what gets paid; ValorPagado is the
                         // amount settled now, not an earlier payment.
                         decimal.TryParse(
                             AesEncryption.Decrypt(cobro.ValorPendiente),
+                            NumberStyles.Any, CultureInfo.InvariantCulture,
                             out var ValorPagado
                         );
                         item.IdPagoTrabajador = pago.Id;
@@ -137,9 +136,9 @@ namespace DataLayer
 
                         // Adds to any amount already recorded as paid, e.g. 200 already paid plus
                         // 1,050 outstanding stores 1,250.
-                        decimal.TryParse(AesEncryption.Decrypt(cobro.ValorPago), out var ValorPago);
+                        decimal.TryParse(AesEncryption.Decrypt(cobro.ValorPago), NumberStyles.Any, CultureInfo.InvariantCulture, out var ValorPago);
                         ValorPago = ValorPago + item.ValorPago;
-                        cobro.ValorPago = AesEncryption.Encrypt(ValorPago.ToString());
+                        cobro.ValorPago = AesEncryption.Encrypt(ValorPago.ToString(CultureInfo.InvariantCulture));
                         totalPagoTrabajadores = totalPagoTrabajadores + item.ValorPago;
                         item.IdTrabajador = cobro.IdTrabajador;
                         if (cobro.FechaCreacion <= FechaInicioMenor)
@@ -229,8 +228,8 @@ namespace DataLayer
                             && x.IdTrabajador == pagoTrabajador.IdTrabajador
                             && x.IdEmpresa == pagoTrabajador.IdEmpresa
                     );
-                    // Both lookups run before the null check on cobro below, so they read cobro
-                    // even when no installment matched.
+                    if (cobro != null)
+                    {
                     var detalle = await _context.DetalleConsumos.FirstOrDefaultAsync(
                         x => x.Id == cobro.IdDetalleconsumo
                     );
@@ -255,15 +254,15 @@ namespace DataLayer
                     Console.WriteLine(
                         "No hay más cobros pendientes para esta empresa y subempresa."
                     );
-                    if (cobro != null)
-                    {
 
                         decimal.TryParse(
                             AesEncryption.Decrypt(cobro.MontoCuotaSinIntereses),
+                            NumberStyles.Any, CultureInfo.InvariantCulture,
                             out var ValorCuota
                         );
                         decimal.TryParse(
                             AesEncryption.Decrypt(cobro.ValorPendiente),
+                            NumberStyles.Any, CultureInfo.InvariantCulture,
                             out var ValorPagado
                         );
                         item.IdPagoTrabajador = pago.Id;
