@@ -4,6 +4,7 @@ using DataLayer;
 using Domain;
 using DataLayer.Generico;
 using Domain.Utils;
+using System.Globalization;
 
 namespace DataLayer
 {
@@ -75,7 +76,7 @@ public class PagoAliadoRepository : GenericRepository<PagoAliado>, IPagoAliadoRe
                     decimal montoConsumoDecrypt = 0;
                     // A failed decrypt or parse leaves the billed value at zero rather than
                     // failing the payout.
-                    decimal.TryParse(AesEncryption.Decrypt(detalleConsumo.MontoConsumo), out montoConsumoDecrypt);
+                    decimal.TryParse(AesEncryption.Decrypt(detalleConsumo.MontoConsumo), NumberStyles.Any, CultureInfo.InvariantCulture, out montoConsumoDecrypt);
                     item.ValorFacturado = montoConsumoDecrypt;
                     // Percent is on a 0-100 scale: 200000 billed at 5 gives a 10000 commission and
                     // 190000 net.
