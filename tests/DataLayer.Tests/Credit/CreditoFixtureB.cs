@@ -117,6 +117,19 @@ namespace DataLayer.Tests.Credit
         }
 
         /// <summary>
+        /// A consumer credit of a new worker with the given available and consumed limits.
+        /// </summary>
+        public async Task<CreditoConsumo> CreditoConsumo(decimal disponible, decimal consumido)
+        {
+            var trabajador = await NuevoTrabajador();
+            using var context = await Contexto();
+            var credito = new CreditoConsumo { IdTrabajador = trabajador.Id, CupoDisponible = Cifrar(disponible), CupoConsumido = Cifrar(consumido) };
+            context.CreditoConsumos.Add(credito);
+            await context.SaveChangesAsync();
+            return credito;
+        }
+
+        /// <summary>
         /// A pending instalment of the consumption.
         /// </summary>
         public static CobroTrabajador Cuota(DetalleConsumo detalle, decimal sinIntereses, decimal pendiente,
