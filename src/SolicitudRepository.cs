@@ -219,7 +219,7 @@ namespace DataLayer
                     credito.CupoDisponible = AesEncryption.Encrypt(Math.Round(cupoDisponible, 2).ToString(CultureInfo.InvariantCulture));
 
                     credito.AumentoCupo = true;
-                    credito.PorcTasaInteres = AesEncryption.Encrypt(Math.Round(tasa.PorcentajeDiario, 5).ToString());
+                    credito.PorcTasaInteres = AesEncryption.Encrypt(Math.Round(tasa.PorcentajeDiario, 5).ToString(CultureInfo.InvariantCulture));
 
                     dataSolicitud.IdEstadoSolicitud = idEstado;
 
