@@ -9,8 +9,8 @@ namespace DataLayer.Tests.Credit
 {
     /// <summary>
     /// CreditContext on PostgreSQL creates its schema and takes the seed; BancoRepository (through
-    /// GenericRepository) adds, lists projected, updates and deletes, and refuses to delete a bank
-    /// that an account refers to.
+    /// GenericRepository) adds, lists, finds and checks projected, updates and deletes, and refuses
+    /// to delete a bank that an account refers to.
     /// </summary>
     public class BancoRepositoryTests
     {
@@ -58,6 +58,9 @@ namespace DataLayer.Tests.Credit
                 var repo = new BancoRepository(context, Mapper);
                 var vista = Assert.Single(repo.GetAllProjected<BancoVista>().Where(b => b.Id == banco.Id).ToList());
                 Assert.Equal("Banco de prueba", vista.Nombre);
+                Assert.Equal("Banco de prueba", (await repo.GetByProjected<BancoVista>(banco.Id)).Nombre);
+                Assert.True(await repo.Exists<BancoVista>(new() { ["Nombre"] = "Banco de prueba", ["Estado"] = null }));
+                Assert.False(await repo.Exists<BancoVista>(new() { ["Id"] = Guid.NewGuid() }));
 
                 await repo.Update(new Banco { Id = banco.Id, Nombre = "Banco cambiado", Estado = false, FechaCreacion = banco.FechaCreacion });
             }
@@ -68,6 +71,7 @@ namespace DataLayer.Tests.Credit
                 var leido = await repo.GetById(banco.Id);
                 Assert.Equal("Banco cambiado", leido.Nombre);
                 Assert.False(leido.Estado);
+                Assert.Contains(repo.GetAll().ToList(), b => b.Id == banco.Id && !b.Estado);
 
                 await repo.Delete(banco.Id);
                 Assert.False(await context.Bancos.AnyAsync(b => b.Id == banco.Id));
