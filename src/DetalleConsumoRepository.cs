@@ -499,7 +499,7 @@ namespace DataLayer
 
                 // Alternates between the 15th and day 30 (or the shorter month end) for each step,
                 // starting from the anchor date.
-                for (int i = 1; i < cuota; i++)
+                for (int i = 1; i <= cuota; i++)
                 {
                     // Si la fecha es el día 15, agregar el último día del mes
                     if (fechaCobro.Day == 15)

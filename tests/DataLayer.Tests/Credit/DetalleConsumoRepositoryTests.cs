@@ -94,6 +94,34 @@ namespace DataLayer.Tests.Credit
         }
 
         [Fact]
+        public async Task Las_cuotas_quincenales_caen_cada_una_en_su_quincena()
+        {
+            var (_, trabajador, token) = await F.Trabajador();
+            var (credito, _) = await F.Credito(trabajador, aprobado: 1000m, consumido: 0m, capital: 5000m);
+            using (var context = await F.Contexto())
+            {
+                credito.IdTipoPago = Guid.Parse("c63f88d9-90ec-4e6b-9b29-fac76bfe8d70");
+                context.Creditos.Update(credito);
+                await context.SaveChangesAsync();
+            }
+            var consumo = await Consumo(credito, Compra, Pendiente, 90m, 3);
+
+            using (var context = await F.Contexto())
+            {
+                Assert.True((await new DetalleConsumoRepository(context, F.Mapper).Patch(consumo.Id, Aprobado, token)).Item1);
+            }
+
+            using (var context = await F.Contexto())
+            {
+                var fechas = (await Cuotas(context, consumo.Id)).Select(c => c.FechaCobro).ToList();
+                Assert.Equal(3, fechas.Count);
+                Assert.All(fechas, f => Assert.True(f.Day == 15 || f.Day == Math.Min(30, DateTime.DaysInMonth(f.Year, f.Month))));
+                Assert.True(fechas[0] < fechas[1] && fechas[1] < fechas[2]);
+                Assert.True(fechas[2].DayNumber - fechas[0].DayNumber <= 31);
+            }
+        }
+
+        [Fact]
         public async Task Rechazar_o_pasar_el_cupo_no_genera_cuotas()
         {
             var (_, trabajador, token) = await F.Trabajador();
