@@ -13,7 +13,7 @@ namespace DataLayer.Tests.Credit
     public class CreditoFixtureA
     {
         // Same test key in every credit test class (settings are process-wide).
-        public const string ClaveAes = "clave-de-pruebas";
+        public const string ClaveAes = "clave-de-pruebas-datalayer";
 
         static readonly IMapper Mapa = new MapperConfiguration(cfg => cfg.AddProfile<CreditProfile>()).CreateMapper();
 
@@ -24,7 +24,10 @@ namespace DataLayer.Tests.Credit
 
         public CreditoFixtureA(string baseDatos)
         {
-            Environment.SetEnvironmentVariable(AesEncryption.VariableClave, ClaveAes);
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(AesEncryption.VariableClave)))
+            {
+                Environment.SetEnvironmentVariable(AesEncryption.VariableClave, ClaveAes);
+            }
             _opciones = new DbContextOptionsBuilder<CreditContext>().UseNpgsql(Db.Postgres(baseDatos)).Options;
             _esquema = new(async () =>
             {
