@@ -1,7 +1,6 @@
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Web;
-using System.Web.SessionState;
 using System;
 using System.Security.Cryptography;
 using System.Data;
