@@ -131,7 +131,7 @@ namespace System.Data.SqlClient
                     outputs.Add((p, variable));
             }
             if (returnValue != null && !outputs.Any(o => o.Parameter == returnValue))
-                outputs.Add((returnValue, null));
+                outputs.Add((returnValue, null!));
 
             if (presets.Count > 0)
             {

@@ -1,0 +1,3 @@
+-- The fulfilment database behind the connection string Fulfillment, for MariaDB: the tables and
+-- procedures that src/Orders.cs calls on it through the SQL Server stand-in (stubs/SqlServer).
+-- .ci/start-db loads this file into a fresh database.
