@@ -121,7 +121,8 @@ DELIMITER ;
 
 CREATE TABLE Customers (
     CustomerID INT AUTO_INCREMENT PRIMARY KEY,
-    CustomerName VARCHAR(200) NOT NULL
+    CustomerName VARCHAR(200) NOT NULL,
+    DomainName VARCHAR(200)
 );
 
 -- A category of the platform (CustomerID NULL) or one a customer created.
@@ -163,6 +164,7 @@ CREATE TABLE Products (
     ImageName VARCHAR(255),
     SupplierID INT,
     isBatch TINYINT(1) NOT NULL DEFAULT 0,
+    MinimumPurchaseQuantity INT NULL,
     isDeleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
@@ -645,6 +647,434 @@ END$$
 CREATE PROCEDURE GetVoucherPrice(IN Userid INT)
 BEGIN
     SELECT v.VoucherAmount FROM VoucherUsers v WHERE v.UserID = Userid;
+END$$
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------- users, campaigns and orders
+
+CREATE TABLE Users (
+    UserID INT AUTO_INCREMENT PRIMARY KEY,
+    CustomerID INT NOT NULL,
+    UserName VARCHAR(200),
+    Email VARCHAR(200),
+    Mobile VARCHAR(50),
+    IsActive TINYINT(1) NOT NULL DEFAULT 1,
+    CreatedDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE Campaigns (
+    CampaignID INT AUTO_INCREMENT PRIMARY KEY,
+    CustomerID INT NOT NULL,
+    CampaignName VARCHAR(200)
+);
+
+-- The budget a campaign gives a user.
+CREATE TABLE CampaignUsers (
+    CampaignID INT NOT NULL,
+    UserID INT NOT NULL,
+    Budget DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (CampaignID, UserID)
+);
+
+CREATE TABLE Orders (
+    OrderID INT AUTO_INCREMENT PRIMARY KEY,
+    UserID INT NOT NULL,
+    CustomerID INT NOT NULL,
+    CampaignID INT NULL,
+    OrderDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    TotalAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PaymentMode VARCHAR(50),
+    PaymentStatus VARCHAR(50),
+    DeliveryStatus VARCHAR(50),
+    ShippingName VARCHAR(200),
+    ShippingAddress VARCHAR(400),
+    ShippingCity VARCHAR(100),
+    ShippingPincode VARCHAR(20),
+    ShippingMobile VARCHAR(50)
+);
+
+-- IsDigital items (vouchers) carry their code; the others are shipped.
+CREATE TABLE OrderItems (
+    OrderItemID INT AUTO_INCREMENT PRIMARY KEY,
+    OrderID INT NOT NULL,
+    SuborderID INT NULL,
+    ProductID INT NOT NULL,
+    Quantity INT NOT NULL,
+    UnitPrice DECIMAL(18,2) NOT NULL,
+    IsDigital TINYINT(1) NOT NULL DEFAULT 0,
+    VoucherCode VARCHAR(100),
+    DeliveryStatus VARCHAR(50)
+);
+
+CREATE TABLE PaymentOptions (
+    PaymentOptionID INT AUTO_INCREMENT PRIMARY KEY,
+    PaymentOptionName VARCHAR(100) NOT NULL,
+    IsActive TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO PaymentOptions (PaymentOptionName) VALUES ('Credit card'), ('Debit card'), ('Net banking'), ('Wallet');
+
+CREATE TABLE Countries (
+    CountryID INT AUTO_INCREMENT PRIMARY KEY,
+    CountryName VARCHAR(100) NOT NULL
+);
+INSERT INTO Countries (CountryName) VALUES ('India'), ('Netherlands'), ('United Kingdom'), ('United States');
+
+-- The boxes orders are packed in (centimetres, kilograms).
+CREATE TABLE PackingInfo (
+    PackingID INT AUTO_INCREMENT PRIMARY KEY,
+    PackingName VARCHAR(100) NOT NULL,
+    Length DECIMAL(8,2), Width DECIMAL(8,2), Height DECIMAL(8,2), Weight DECIMAL(8,2)
+);
+INSERT INTO PackingInfo (PackingName, Length, Width, Height, Weight) VALUES
+    ('Small box', 20, 15, 10, 0.5), ('Medium box', 35, 25, 15, 1), ('Large box', 50, 40, 30, 2);
+
+-- What a payment gateway answered to an order's request.
+CREATE TABLE OrderResponses (
+    OrderResponseID INT AUTO_INCREMENT PRIMARY KEY,
+    OrderId INT NULL,
+    Responses TEXT,
+    Request TEXT,
+    CreatedDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE GiftingDetails (
+    GiftingID INT AUTO_INCREMENT PRIMARY KEY,
+    ReceiverName VARCHAR(200),
+    ReceiverEmail VARCHAR(200),
+    Message TEXT,
+    Mobile VARCHAR(50),
+    UserID INT,
+    ImageURL VARCHAR(500),
+    CreatedDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- The courier's waybills.
+CREATE TABLE WayBillResponses (
+    WayBillResponseID INT AUTO_INCREMENT PRIMARY KEY,
+    AWBNo VARCHAR(50), AWBPrintContent LONGTEXT, AvailableAmountForBooking DOUBLE, AvailableBalance DOUBLE,
+    CCRCRDREF VARCHAR(100), ClusterCode VARCHAR(50), DestinationArea VARCHAR(50), DestinationLocation VARCHAR(50),
+    IsError TINYINT(1), IsErrorInPU TINYINT(1), ShipmentPickupDate VARCHAR(50), TokenNumber VARCHAR(100),
+    TransactionAmount DOUBLE, FullresponseContent LONGTEXT, StatusCode1 VARCHAR(100), StatusInformation1 VARCHAR(400),
+    StatusCode2 VARCHAR(100), StatusInformation2 VARCHAR(400), CreatedDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- A customer's social media pages, shown in its order mails.
+CREATE TABLE SocialMedia (
+    SocialMediaID INT AUTO_INCREMENT PRIMARY KEY,
+    CustomerID INT NOT NULL,
+    Name VARCHAR(100),
+    URL VARCHAR(500)
+);
+
+CREATE TABLE ProductLikes (
+    ProductID INT NOT NULL,
+    UserID INT NOT NULL,
+    PRIMARY KEY (ProductID, UserID)
+);
+
+DELIMITER $$
+
+-- The lines of one order, with the buyer.
+CREATE PROCEDURE GetOrderedDetails(IN OrderId INT)
+BEGIN
+    SELECT o.OrderID, o.OrderDate, u.UserName, u.Email, u.Mobile, p.ProductName, i.Quantity, i.UnitPrice, i.VoucherCode
+    FROM Orders o JOIN Users u ON u.UserID = o.UserID
+    JOIN OrderItems i ON i.OrderID = o.OrderID JOIN Products p ON p.ProductID = i.ProductID
+    WHERE o.OrderID = OrderId
+    ORDER BY i.OrderItemID;
+END$$
+
+CREATE PROCEDURE InsertOrderResponse(IN OrderId INT, IN Responses TEXT, IN Request TEXT)
+BEGIN
+    INSERT INTO OrderResponses (OrderId, Responses, Request) VALUES (OrderId, Responses, Request);
+END$$
+
+-- Stores a gift and returns its row.
+CREATE PROCEDURE InsertGiftingDetails(IN ReceiverName VARCHAR(200), IN ReceiverEmail VARCHAR(200), IN Message TEXT,
+    IN mobile VARCHAR(50), IN UserID INT, IN ImageURL VARCHAR(500))
+BEGIN
+    INSERT INTO GiftingDetails (ReceiverName, ReceiverEmail, Message, Mobile, UserID, ImageURL)
+    VALUES (ReceiverName, ReceiverEmail, Message, mobile, UserID, ImageURL);
+    SELECT g.GiftingID, g.ReceiverName, g.ReceiverEmail, g.Message, g.Mobile, g.UserID, g.ImageURL, g.CreatedDate
+    FROM GiftingDetails g WHERE g.GiftingID = LAST_INSERT_ID();
+END$$
+
+CREATE PROCEDURE GetGiftingDetails()
+BEGIN
+    SELECT g.GiftingID, g.ReceiverName, g.ReceiverEmail, g.Message, g.Mobile, g.UserID, g.ImageURL, g.CreatedDate
+    FROM GiftingDetails g ORDER BY g.GiftingID;
+END$$
+
+CREATE PROCEDURE GetCountryName()
+BEGIN
+    SELECT c.CountryID, c.CountryName FROM Countries c ORDER BY c.CountryName;
+END$$
+
+CREATE PROCEDURE GetPackingInfo()
+BEGIN
+    SELECT p.PackingID, p.PackingName, p.Length, p.Width, p.Height, p.Weight FROM PackingInfo p ORDER BY p.PackingID;
+END$$
+
+-- The order lines of a customer's orders (all when no filter is given).
+CREATE PROCEDURE GetOrderDetails(IN LanguageCode VARCHAR(10), IN CustomerID INT, IN OrderID INT,
+    IN OrderPlacedFromDate DATETIME, IN OrderPlacedToDate DATETIME)
+BEGIN
+    SELECT o.OrderID, o.OrderDate, u.UserName, p.ProductName, i.Quantity, i.UnitPrice, i.Quantity * i.UnitPrice AS TotalPrice,
+           IFNULL(i.DeliveryStatus, o.DeliveryStatus) AS DeliveryStatus, o.PaymentStatus
+    FROM Orders o JOIN Users u ON u.UserID = o.UserID
+    JOIN OrderItems i ON i.OrderID = o.OrderID JOIN Products p ON p.ProductID = i.ProductID
+    WHERE (CustomerID IS NULL OR o.CustomerID = CustomerID) AND (OrderID IS NULL OR o.OrderID = OrderID)
+      AND (OrderPlacedFromDate IS NULL OR o.OrderDate >= OrderPlacedFromDate)
+      AND (OrderPlacedToDate IS NULL OR o.OrderDate < OrderPlacedToDate + INTERVAL 1 DAY)
+    ORDER BY o.OrderID, i.OrderItemID;
+END$$
+
+-- The lines of an order that are shipped, with the address.
+CREATE PROCEDURE GetOrderFulFillment_New(IN OrderID INT)
+BEGIN
+    SELECT i.OrderItemID, p.ProductName, i.Quantity, o.ShippingName, o.ShippingAddress, o.ShippingCity, o.ShippingPincode,
+           o.ShippingMobile, IFNULL(i.DeliveryStatus, o.DeliveryStatus) AS DeliveryStatus
+    FROM Orders o JOIN OrderItems i ON i.OrderID = o.OrderID JOIN Products p ON p.ProductID = i.ProductID
+    WHERE o.OrderID = OrderID AND i.IsDigital = 0
+    ORDER BY i.OrderItemID;
+END$$
+
+-- The digital lines (vouchers) of an order, with their codes.
+CREATE PROCEDURE GetOrderDigitalProducts(IN OrderID INT)
+BEGIN
+    SELECT i.OrderItemID, p.ProductName, i.Quantity, i.VoucherCode
+    FROM OrderItems i JOIN Products p ON p.ProductID = i.ProductID
+    WHERE i.OrderID = OrderID AND i.IsDigital = 1
+    ORDER BY i.OrderItemID;
+END$$
+
+-- Orders placed through campaigns.
+CREATE PROCEDURE GetUserCampaignOrderDetails(IN FromDate DATE, IN ToDate DATE, IN CampaignID INT, IN DomainName VARCHAR(200),
+    IN UserName VARCHAR(200), IN ClientName VARCHAR(200), IN CustomerId INT)
+BEGIN
+    SELECT o.OrderID, o.OrderDate, ca.CampaignName, cu.DomainName, u.UserName, cu.CustomerName AS ClientName, o.TotalAmount
+    FROM Orders o JOIN Campaigns ca ON ca.CampaignID = o.CampaignID
+    JOIN Users u ON u.UserID = o.UserID JOIN Customers cu ON cu.CustomerID = o.CustomerID
+    WHERE (FromDate IS NULL OR o.OrderDate >= FromDate) AND (ToDate IS NULL OR o.OrderDate < ToDate + INTERVAL 1 DAY)
+      AND (CampaignID IS NULL OR o.CampaignID = CampaignID) AND (DomainName IS NULL OR cu.DomainName = DomainName)
+      AND (UserName IS NULL OR u.UserName = UserName) AND (ClientName IS NULL OR cu.CustomerName = ClientName)
+      AND (CustomerId IS NULL OR o.CustomerID = CustomerId)
+    ORDER BY o.OrderID;
+END$$
+
+-- Per user: the orders placed and the amount spent in the period.
+CREATE PROCEDURE GetUserActivityDetails(IN FromDate DATE, IN ToDate DATE, IN CampaignID INT, IN DomainName VARCHAR(200),
+    IN UserName VARCHAR(200), IN ClientName VARCHAR(200), IN UserID INT)
+BEGIN
+    SELECT u.UserID, u.UserName, u.Email, cu.CustomerName AS ClientName, cu.DomainName,
+           COUNT(o.OrderID) AS OrdersCount, IFNULL(SUM(o.TotalAmount), 0) AS TotalSpent, MAX(o.OrderDate) AS LastOrderDate
+    FROM Users u JOIN Customers cu ON cu.CustomerID = u.CustomerID
+    LEFT JOIN Orders o ON o.UserID = u.UserID
+        AND (FromDate IS NULL OR o.OrderDate >= FromDate) AND (ToDate IS NULL OR o.OrderDate < ToDate + INTERVAL 1 DAY)
+        AND (CampaignID IS NULL OR o.CampaignID = CampaignID)
+    WHERE (DomainName IS NULL OR cu.DomainName = DomainName) AND (UserName IS NULL OR u.UserName = UserName)
+      AND (ClientName IS NULL OR cu.CustomerName = ClientName) AND (UserID IS NULL OR u.UserID = UserID)
+    GROUP BY u.UserID, u.UserName, u.Email, cu.CustomerName, cu.DomainName
+    ORDER BY u.UserID;
+END$$
+
+-- Per campaign and user: the budget, what was spent of it in the period, and the balance.
+CREATE PROCEDURE GetUserCampaignReport(IN FromDate DATE, IN ToDate DATE, IN CampaignID INT, IN DomainName VARCHAR(200),
+    IN UserName VARCHAR(200), IN ClientName VARCHAR(200), IN UserID INT)
+BEGIN
+    SELECT ca.CampaignID, ca.CampaignName, u.UserID, u.UserName, cu.CustomerName AS ClientName, cx.Budget,
+           IFNULL(SUM(o.TotalAmount), 0) AS Spent, cx.Budget - IFNULL(SUM(o.TotalAmount), 0) AS Balance
+    FROM CampaignUsers cx JOIN Campaigns ca ON ca.CampaignID = cx.CampaignID
+    JOIN Users u ON u.UserID = cx.UserID JOIN Customers cu ON cu.CustomerID = ca.CustomerID
+    LEFT JOIN Orders o ON o.CampaignID = cx.CampaignID AND o.UserID = cx.UserID
+        AND (FromDate IS NULL OR o.OrderDate >= FromDate) AND (ToDate IS NULL OR o.OrderDate < ToDate + INTERVAL 1 DAY)
+    WHERE (CampaignID IS NULL OR cx.CampaignID = CampaignID) AND (DomainName IS NULL OR cu.DomainName = DomainName)
+      AND (UserName IS NULL OR u.UserName = UserName) AND (ClientName IS NULL OR cu.CustomerName = ClientName)
+      AND (UserID IS NULL OR cx.UserID = UserID)
+    GROUP BY ca.CampaignID, ca.CampaignName, u.UserID, u.UserName, cu.CustomerName, cx.Budget
+    ORDER BY ca.CampaignID, u.UserID;
+END$$
+
+-- Per campaign: the budget of its users, what they spent, and the balance.
+CREATE PROCEDURE GetBudgetReport(IN CampaignID INT, IN DomainName VARCHAR(200), IN CustomerId INT, IN UserId INT)
+BEGIN
+    SELECT ca.CampaignID, ca.CampaignName, cu.CustomerName AS ClientName, SUM(cx.Budget) AS Budget,
+           SUM(IFNULL((SELECT SUM(o.TotalAmount) FROM Orders o WHERE o.CampaignID = cx.CampaignID AND o.UserID = cx.UserID), 0)) AS Spent,
+           SUM(cx.Budget - IFNULL((SELECT SUM(o.TotalAmount) FROM Orders o WHERE o.CampaignID = cx.CampaignID AND o.UserID = cx.UserID), 0)) AS Balance
+    FROM CampaignUsers cx JOIN Campaigns ca ON ca.CampaignID = cx.CampaignID JOIN Customers cu ON cu.CustomerID = ca.CustomerID
+    WHERE (CampaignID IS NULL OR cx.CampaignID = CampaignID) AND (DomainName IS NULL OR cu.DomainName = DomainName)
+      AND (CustomerId IS NULL OR ca.CustomerID = CustomerId) AND (UserId IS NULL OR cx.UserID = UserId)
+    GROUP BY ca.CampaignID, ca.CampaignName, cu.CustomerName
+    ORDER BY ca.CampaignID;
+END$$
+
+-- Per campaign: its users, how many of them ordered, and its orders.
+CREATE PROCEDURE GetCampaignUsageReport(IN CampaignID INT, IN DomainName VARCHAR(200))
+BEGIN
+    SELECT ca.CampaignID, ca.CampaignName,
+           (SELECT COUNT(*) FROM CampaignUsers cx WHERE cx.CampaignID = ca.CampaignID) AS Users,
+           (SELECT COUNT(DISTINCT o.UserID) FROM Orders o WHERE o.CampaignID = ca.CampaignID) AS UsersOrdered,
+           (SELECT COUNT(*) FROM Orders o WHERE o.CampaignID = ca.CampaignID) AS Orders
+    FROM Campaigns ca JOIN Customers cu ON cu.CustomerID = ca.CustomerID
+    WHERE (CampaignID IS NULL OR ca.CampaignID = CampaignID) AND (DomainName IS NULL OR cu.DomainName = DomainName)
+    ORDER BY ca.CampaignID;
+END$$
+
+-- The users created in the period.
+CREATE PROCEDURE GetUserManagementReport(IN FromDate DATE, IN ToDate DATE, IN CampaignID INT, IN DomainName VARCHAR(200),
+    IN ClientName VARCHAR(200), IN UserName VARCHAR(200), IN CustomerId INT)
+BEGIN
+    SELECT u.UserID, u.UserName, u.Email, u.Mobile, cu.CustomerName AS ClientName, cu.DomainName, u.CreatedDate, u.IsActive
+    FROM Users u JOIN Customers cu ON cu.CustomerID = u.CustomerID
+    WHERE (FromDate IS NULL OR u.CreatedDate >= FromDate) AND (ToDate IS NULL OR u.CreatedDate < ToDate + INTERVAL 1 DAY)
+      AND (CampaignID IS NULL OR EXISTS (SELECT 1 FROM CampaignUsers cx WHERE cx.CampaignID = CampaignID AND cx.UserID = u.UserID))
+      AND (DomainName IS NULL OR cu.DomainName = DomainName) AND (ClientName IS NULL OR cu.CustomerName = ClientName)
+      AND (UserName IS NULL OR u.UserName = UserName) AND (CustomerId IS NULL OR u.CustomerID = CustomerId)
+    ORDER BY u.UserID;
+END$$
+
+-- The shipped order lines, by delivery status.
+CREATE PROCEDURE GetOrderFulfilment(IN FromDate DATE, IN ToDate DATE, IN DeliveryStatus VARCHAR(50), IN CustomerId INT)
+BEGIN
+    SELECT o.OrderID, o.OrderDate, i.OrderItemID, p.ProductName, i.Quantity, o.ShippingName, o.ShippingCity,
+           IFNULL(i.DeliveryStatus, o.DeliveryStatus) AS DeliveryStatus
+    FROM Orders o JOIN OrderItems i ON i.OrderID = o.OrderID JOIN Products p ON p.ProductID = i.ProductID
+    WHERE i.IsDigital = 0
+      AND (FromDate IS NULL OR o.OrderDate >= FromDate) AND (ToDate IS NULL OR o.OrderDate < ToDate + INTERVAL 1 DAY)
+      AND (DeliveryStatus IS NULL OR IFNULL(i.DeliveryStatus, o.DeliveryStatus) = DeliveryStatus)
+      AND (CustomerId IS NULL OR o.CustomerID = CustomerId)
+    ORDER BY o.OrderID, i.OrderItemID;
+END$$
+
+-- The lines of one order of the activity report.
+CREATE PROCEDURE GetActivityOrderDetails(IN OrderNo INT)
+BEGIN
+    SELECT o.OrderID, o.OrderDate, p.ProductName, i.Quantity, i.UnitPrice, i.Quantity * i.UnitPrice AS TotalPrice
+    FROM Orders o JOIN OrderItems i ON i.OrderID = o.OrderID JOIN Products p ON p.ProductID = i.ProductID
+    WHERE o.OrderID = OrderNo
+    ORDER BY i.OrderItemID;
+END$$
+
+-- The management summary of one domain: per client, its orders, their amount and the deliveries pending.
+CREATE PROCEDURE MisReportMailToAdmin(IN DomainName VARCHAR(200))
+BEGIN
+    SELECT cu.CustomerName AS ClientName, cu.DomainName, COUNT(o.OrderID) AS OrdersCount,
+           IFNULL(SUM(o.TotalAmount), 0) AS TotalAmount, IFNULL(SUM(o.DeliveryStatus <> 'Delivered'), 0) AS PendingDeliveries
+    FROM Customers cu LEFT JOIN Orders o ON o.CustomerID = cu.CustomerID
+    WHERE cu.DomainName = DomainName
+    GROUP BY cu.CustomerID, cu.CustomerName, cu.DomainName;
+END$$
+
+-- The management summary of every domain: its users, orders and their amount.
+CREATE PROCEDURE GetDetailsMisReport()
+BEGIN
+    SELECT cu.DomainName, cu.CustomerName AS ClientName,
+           (SELECT COUNT(*) FROM Users u WHERE u.CustomerID = cu.CustomerID) AS Users,
+           (SELECT COUNT(*) FROM Orders o WHERE o.CustomerID = cu.CustomerID) AS OrdersCount,
+           (SELECT IFNULL(SUM(o.TotalAmount), 0) FROM Orders o WHERE o.CustomerID = cu.CustomerID) AS TotalAmount
+    FROM Customers cu WHERE cu.DomainName IS NOT NULL
+    ORDER BY cu.DomainName;
+END$$
+
+-- The orders' payments; the filters arrive as text.
+CREATE PROCEDURE GetPaymentReport(IN FromDate VARCHAR(30), IN ToDate VARCHAR(30), IN UserName VARCHAR(200),
+    IN Mobile VARCHAR(50), IN Email VARCHAR(200), IN UserId VARCHAR(20), IN OrderID VARCHAR(20))
+BEGIN
+    SELECT o.OrderID, o.OrderDate, u.UserID, u.UserName, u.Email, u.Mobile, o.TotalAmount, o.PaymentMode, o.PaymentStatus
+    FROM Orders o JOIN Users u ON u.UserID = o.UserID
+    WHERE (IFNULL(FromDate, '') = '' OR o.OrderDate >= CAST(FromDate AS DATE))
+      AND (IFNULL(ToDate, '') = '' OR o.OrderDate < CAST(ToDate AS DATE) + INTERVAL 1 DAY)
+      AND (IFNULL(UserName, '') = '' OR u.UserName = UserName) AND (IFNULL(Mobile, '') = '' OR u.Mobile = Mobile)
+      AND (IFNULL(Email, '') = '' OR u.Email = Email) AND (IFNULL(UserId, '') = '' OR u.UserID = UserId)
+      AND (IFNULL(OrderID, '') = '' OR o.OrderID = OrderID)
+    ORDER BY o.OrderID;
+END$$
+
+-- How many of the user's orders are paid.
+CREATE PROCEDURE PaymentCheck(IN UserId INT)
+BEGIN
+    SELECT COUNT(*) FROM Orders o WHERE o.UserID = UserId AND o.PaymentStatus = 'Paid';
+END$$
+
+CREATE PROCEDURE GetPaymentOption()
+BEGIN
+    SELECT p.PaymentOptionID, p.PaymentOptionName FROM PaymentOptions p WHERE p.IsActive = 1 ORDER BY p.PaymentOptionID;
+END$$
+
+-- ---------------------------------------------------------------- courier waybills
+
+-- Stores the courier's answer; returns its id.
+CREATE PROCEDURE InsertWayBillResponse(IN AWBNo VARCHAR(50), IN AWBPrintContent LONGTEXT, IN AvailableAmountForBooking DOUBLE,
+    IN AvailableBalance DOUBLE, IN CCRCRDREF VARCHAR(100), IN ClusterCode VARCHAR(50), IN DestinationArea VARCHAR(50),
+    IN DestinationLocation VARCHAR(50), IN IsError TINYINT, IN IsErrorInPU TINYINT, IN ShipmentPickupDate VARCHAR(50),
+    IN TokenNumber VARCHAR(100), IN TransactionAmount DOUBLE, IN FullresponseContent LONGTEXT, IN StatusCode1 VARCHAR(100),
+    IN StatusInformation1 VARCHAR(400), IN StatusCode2 VARCHAR(100), IN StatusInformation2 VARCHAR(400), OUT RETURN_VALUE INT)
+BEGIN
+    INSERT INTO WayBillResponses (AWBNo, AWBPrintContent, AvailableAmountForBooking, AvailableBalance, CCRCRDREF, ClusterCode,
+        DestinationArea, DestinationLocation, IsError, IsErrorInPU, ShipmentPickupDate, TokenNumber, TransactionAmount,
+        FullresponseContent, StatusCode1, StatusInformation1, StatusCode2, StatusInformation2)
+    VALUES (AWBNo, AWBPrintContent, AvailableAmountForBooking, AvailableBalance, CCRCRDREF, ClusterCode,
+        DestinationArea, DestinationLocation, IsError, IsErrorInPU, ShipmentPickupDate, TokenNumber, TransactionAmount,
+        FullresponseContent, StatusCode1, StatusInformation1, StatusCode2, StatusInformation2);
+    SET RETURN_VALUE = LAST_INSERT_ID();
+END$$
+
+-- What the courier needs to ship an order: the consignee, the pieces and their declared value.
+CREATE PROCEDURE GetBlueDartReq(IN OrderID INT)
+BEGIN
+    SELECT o.OrderID, o.ShippingName AS ConsigneeName, o.ShippingAddress AS ConsigneeAddress, o.ShippingCity AS ConsigneeCity,
+           o.ShippingPincode AS ConsigneePincode, o.ShippingMobile AS ConsigneeMobile, u.Email AS ConsigneeEmail,
+           SUM(i.Quantity) AS PieceCount, SUM(i.Quantity * i.UnitPrice) AS DeclaredValue
+    FROM Orders o JOIN Users u ON u.UserID = o.UserID JOIN OrderItems i ON i.OrderID = o.OrderID AND i.IsDigital = 0
+    WHERE o.OrderID = OrderID
+    GROUP BY o.OrderID, o.ShippingName, o.ShippingAddress, o.ShippingCity, o.ShippingPincode, o.ShippingMobile, u.Email;
+END$$
+
+-- ---------------------------------------------------------------- mail contents
+
+-- An order (Orders) and its lines (OrderItems), of one suborder when SuborderID is given.
+CREATE PROCEDURE GetOrderedEmailContent(IN OrderID INT, IN LanguageCode VARCHAR(10), IN SuborderID INT)
+BEGIN
+    SELECT o.OrderID, o.OrderDate, u.UserName, u.Email, o.TotalAmount, o.ShippingName, o.ShippingAddress, o.ShippingCity,
+           o.ShippingPincode, cu.CustomerName, cu.DomainName
+    FROM Orders o JOIN Users u ON u.UserID = o.UserID JOIN Customers cu ON cu.CustomerID = o.CustomerID
+    WHERE o.OrderID = OrderID;
+
+    SELECT i.OrderItemID, i.SuborderID, p.ProductName, i.Quantity, i.UnitPrice, i.Quantity * i.UnitPrice AS TotalPrice, i.VoucherCode
+    FROM OrderItems i JOIN Products p ON p.ProductID = i.ProductID
+    WHERE i.OrderID = OrderID AND (SuborderID IS NULL OR i.SuborderID = SuborderID)
+    ORDER BY i.OrderItemID;
+END$$
+
+-- The social media pages of the webshop an order was placed on.
+CREATE PROCEDURE GetSocialMedia(IN OrderID INT)
+BEGIN
+    SELECT s.Name, s.URL
+    FROM Orders o JOIN SocialMedia s ON s.CustomerID = o.CustomerID
+    WHERE o.OrderID = OrderID
+    ORDER BY s.SocialMediaID;
+END$$
+
+-- The users who liked a product.
+CREATE PROCEDURE GetLikedProductUsers(IN ProductID INT)
+BEGIN
+    SELECT u.UserID, u.UserName, u.Email
+    FROM ProductLikes l JOIN Users u ON u.UserID = l.UserID
+    WHERE l.ProductID = ProductID AND u.IsActive = 1
+    ORDER BY u.UserID;
+END$$
+
+-- Order lines (one, or all when OrderItemID is not given) of products sold by a minimum purchase
+-- quantity, with whether the line reached it.
+CREATE PROCEDURE GetOrderItemsForMPQNotification(IN OrderItemID INT)
+BEGIN
+    SELECT i.OrderItemID, i.OrderID, p.ProductName, i.Quantity, p.MinimumPurchaseQuantity,
+           i.Quantity >= p.MinimumPurchaseQuantity AS MinimumReached, u.UserName, u.Email
+    FROM OrderItems i JOIN Products p ON p.ProductID = i.ProductID
+    JOIN Orders o ON o.OrderID = i.OrderID JOIN Users u ON u.UserID = o.UserID
+    WHERE p.MinimumPurchaseQuantity IS NOT NULL AND (OrderItemID IS NULL OR i.OrderItemID = OrderItemID)
+    ORDER BY i.OrderItemID;
 END$$
 
 DELIMITER ;

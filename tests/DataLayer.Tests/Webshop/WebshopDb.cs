@@ -24,5 +24,14 @@ namespace DataLayer.Tests.Webshop
             command.ExecuteNonQuery();
             return (int)command.LastInsertedId;
         }
+
+        /// <summary>The first value a query gives on a database of the configuration file.</summary>
+        public static object Scalar(string sql, string connectionName = "LinkNetwork40Connection")
+        {
+            using var connection = new MySqlConnection(ConfigurationManager.ConnectionStrings[connectionName].ConnectionString);
+            connection.Open();
+            using var command = new MySqlCommand(sql, connection);
+            return command.ExecuteScalar();
+        }
     }
 }
