@@ -205,6 +205,13 @@ CREATE FUNCTION SubcategoryProducts(id INT, batch TINYINT, withoutWebshopOf INT)
     RETURN (SELECT IFNULL(SUM(CategoryProducts(c.CategoryID, batch, withoutWebshopOf)), 0) FROM Categories c
             WHERE c.ParentID = id AND c.isDeleted = 0);
 
+-- A category's parent in the tree a list builds: on a customer's webshop the parent the customer
+-- chose, else its own.
+CREATE FUNCTION TreeParent(id INT, CustomerID INT, customerCreated TINYINT) RETURNS INT READS SQL DATA
+    RETURN IF(CustomerID IS NOT NULL AND IFNULL(customerCreated, 0) = 0,
+              (SELECT cc.ParentID FROM CustomerCategories cc WHERE cc.CustomerID = CustomerID AND cc.CategoryID = id),
+              (SELECT c.ParentID FROM Categories c WHERE c.CategoryID = id));
+
 DELIMITER $$
 
 -- The category list (the whole tree, or with CategoryID one category and its subtree) in three
@@ -217,8 +224,47 @@ CREATE PROCEDURE GetCategories(IN CategoryID INT, IN Deleted TINYINT, IN Languag
     IN ProductsWithoutWebshop TINYINT, IN ProductsWithoutWebshopCustomerID INT, IN FilterBatchProducts TINYINT,
     IN Translations TINYINT, IN Name VARCHAR(200))
 BEGIN
-    DECLARE lang VARCHAR(10) DEFAULT IFNULL(LanguageCode, 'en');
-    DECLARE withoutWebshopOf INT DEFAULT IF(ProductsWithoutWebshop = 1, ProductsWithoutWebshopCustomerID, NULL);
+    CALL SelectCategories(CategoryID, Deleted, IFNULL(LanguageCode, 'en'), CustomerID, customerCreatedCategories, ChildCustomerID, SupplierID, Name);
+    CALL ReturnCategories(IFNULL(LanguageCode, 'en'), CustomerID, ExistsOnWebshopCustomerID,
+        IF(ProductsWithoutWebshop = 1, ProductsWithoutWebshopCustomerID, NULL), NULL);
+END$$
+
+-- The same list, one page (PageIndex from 1) of its top-level categories with their subtrees;
+-- TotalItemsCount is how many top-level categories there are in all.
+CREATE PROCEDURE FetchCategoriesWithPagination(IN Deleted TINYINT, IN LanguageCode VARCHAR(10), IN CustomerID INT,
+    IN customerCreatedCategories TINYINT, IN ExistsOnWebshopCustomerID INT, IN ChildCustomerID INT, IN SupplierID INT,
+    IN ProductsWithoutWebshop TINYINT, IN ProductsWithoutWebshopCustomerID INT, IN FilterBatchProducts TINYINT,
+    IN Translations TINYINT, IN PageSize INT, IN PageIndex INT)
+BEGIN
+    DECLARE total INT;
+    DECLARE pageRows INT DEFAULT IFNULL(PageSize, 2147483647);
+    DECLARE firstRow INT DEFAULT (GREATEST(IFNULL(PageIndex, 1), 1) - 1) * IFNULL(PageSize, 0);
+    CALL SelectCategories(NULL, Deleted, IFNULL(LanguageCode, 'en'), CustomerID, customerCreatedCategories, ChildCustomerID, SupplierID, NULL);
+    DROP TEMPORARY TABLE IF EXISTS roots;
+    CREATE TEMPORARY TABLE roots AS
+        SELECT s.CategoryID FROM sel s WHERE TreeParent(s.CategoryID, CustomerID, customerCreatedCategories) IS NULL;
+    SELECT COUNT(*) INTO total FROM roots;
+    DROP TEMPORARY TABLE IF EXISTS pageRoots;
+    CREATE TEMPORARY TABLE pageRoots (CategoryID INT PRIMARY KEY);
+    INSERT INTO pageRoots SELECT r.CategoryID FROM roots r ORDER BY r.CategoryID LIMIT firstRow, pageRows;
+    DROP TEMPORARY TABLE IF EXISTS keep;
+    CREATE TEMPORARY TABLE keep (CategoryID INT PRIMARY KEY);
+    INSERT IGNORE INTO keep WITH RECURSIVE sub AS (
+        SELECT r.CategoryID FROM pageRoots r
+        UNION ALL SELECT c.CategoryID FROM Categories c JOIN sub ON TreeParent(c.CategoryID, CustomerID, customerCreatedCategories) = sub.CategoryID)
+    SELECT sub.CategoryID FROM sub;
+    DELETE s FROM sel s LEFT JOIN keep k ON k.CategoryID = s.CategoryID WHERE k.CategoryID IS NULL;
+    DROP TEMPORARY TABLE roots;
+    DROP TEMPORARY TABLE pageRoots;
+    DROP TEMPORARY TABLE keep;
+    CALL ReturnCategories(IFNULL(LanguageCode, 'en'), CustomerID, ExistsOnWebshopCustomerID,
+        IF(ProductsWithoutWebshop = 1, ProductsWithoutWebshopCustomerID, NULL), total);
+END$$
+
+-- Fills the temporary table sel with the categories that match (see GetCategories).
+CREATE PROCEDURE SelectCategories(IN CategoryID INT, IN Deleted TINYINT, IN lang VARCHAR(10), IN CustomerID INT,
+    IN customerCreatedCategories TINYINT, IN ChildCustomerID INT, IN SupplierID INT, IN Name VARCHAR(200))
+BEGIN
     DROP TEMPORARY TABLE IF EXISTS sel;
     CREATE TEMPORARY TABLE sel (CategoryID INT PRIMARY KEY);
     IF CategoryID IS NULL THEN
@@ -238,7 +284,13 @@ BEGIN
        OR (ChildCustomerID IS NOT NULL
            AND NOT EXISTS (SELECT 1 FROM CustomerCategories cc WHERE cc.CustomerID = ChildCustomerID AND cc.CategoryID = c.CategoryID))
        OR (Name IS NOT NULL AND IFNULL(CategoryName(c.CategoryID, lang), '') NOT LIKE CONCAT('%', Name, '%'));
+END$$
 
+-- Returns the categories of sel in three result sets (Categories, Webshops, Translations) and
+-- drops sel.
+CREATE PROCEDURE ReturnCategories(IN lang VARCHAR(10), IN CustomerID INT, IN ExistsOnWebshopCustomerID INT,
+    IN withoutWebshopOf INT, IN total INT)
+BEGIN
     SELECT c.CategoryID, CategoryName(c.CategoryID, lang) AS CategoryName, c.ParentID,
            (SELECT cc.ParentID FROM CustomerCategories cc WHERE cc.CustomerID = CustomerID AND cc.CategoryID = c.CategoryID) AS WebShopParentID,
            c.CustomerID, c.ImageName, c.IconName,
@@ -247,7 +299,8 @@ BEGIN
            c.SupplierID, c.SupplierCategoryID, c.isDeleted,
            CategoryProducts(c.CategoryID, 0, withoutWebshopOf) AS ProductsMainCount,
            SubcategoryProducts(c.CategoryID, 0, withoutWebshopOf) AS ProductsSubcategoriesCount,
-           SubcategoryProducts(c.CategoryID, 1, withoutWebshopOf) AS ProductsSubcategoriesBatchesCount
+           SubcategoryProducts(c.CategoryID, 1, withoutWebshopOf) AS ProductsSubcategoriesBatchesCount,
+           total AS TotalItemsCount
     FROM sel s JOIN Categories c ON c.CategoryID = s.CategoryID
     ORDER BY c.CategoryID;
 

@@ -90,6 +90,15 @@ namespace DataLayer.Tests.Webshop
             Assert.True(onAcme.ExistsOnCustomerWebshop);
             Assert.Equal(2, onAcme.ProductsCount);
 
+
+            int fruit = Create("Fruit " + tag, "Fruit NL " + tag, food);
+            int drinks = Create("Drinks " + tag, "Dranken " + tag);
+            Assert.True(categories.addCompanyCategory(fruit, acme, null));
+            Assert.True(categories.addCompanyCategory(drinks, acme, null));
+            Category first = Assert.Single(categories.FetchCategoriesWithPagination("en", false, false, acme, false, null, null, null, false, null, false, false, 1, 1));
+            Assert.Equal((food, 2, fruit), (first.CategoryID.Value, first.TotalItemsCount.Value, Assert.Single(first.SubCategories).CategoryID.Value));
+            Assert.Equal(drinks, Assert.Single(categories.FetchCategoriesWithPagination("en", false, false, acme, false, null, null, null, false, null, false, false, 1, 2)).CategoryID);
+
             CategoriesCompare cc = categories.compareCategories("en", new CategoriesCompare { CategoryID1 = food, CustomerID1 = acme, CategoryID2 = food, CustomerID2 = beta });
             Assert.Equal(("Acme " + tag, "Food " + tag), (cc.CustomerName1, cc.CategoryName1));
             Assert.Equal("Apple", Assert.Single(cc.ProductsOnlyInCategory1).Name);

@@ -8,7 +8,7 @@ namespace DataLayer.Tests.Webshop
     /// The webshop tests share the two databases that .ci/start-db loads from src/Sql/ (the
     /// configuration file names them), so they run one class at a time, each on rows of its own.
     /// </summary>
-    [CollectionDefinition("Webshop database", DisableParallelization = true)]
+    [CollectionDefinition("Webshop database")]
     public class WebshopDatabaseCollection
     {
     }
