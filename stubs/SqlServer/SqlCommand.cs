@@ -110,22 +110,27 @@ namespace System.Data.SqlClient
                     throw new InvalidOperationException($"@{p.BareName} is not a parameter for procedure {procedure}.");
             }
 
+            // IN parameters go as command parameters; OUT and INOUT ones through user variables,
+            // set before the call and read after it.
             var arguments = new List<string>();
             var presets = new List<string>();
+            var presetValues = new List<MySqlParameter>();
             for (int i = 0; i < declared.Count; i++)
             {
                 var (name, mode) = declared[i];
                 SqlParameter p = string.Equals(name, ReturnValueName, StringComparison.OrdinalIgnoreCase)
                     ? returnValue
                     : Parameters.FirstOrDefault(x => x.Direction != ParameterDirection.ReturnValue && string.Equals(x.BareName, name, StringComparison.OrdinalIgnoreCase));
-                command.Parameters.AddWithValue("@p" + i, p == null || p.Direction == ParameterDirection.Output || p.Direction == ParameterDirection.ReturnValue ? DBNull.Value : ToDatabase(p.Value));
+                object value = p == null || p.Direction == ParameterDirection.Output || p.Direction == ParameterDirection.ReturnValue ? DBNull.Value : ToDatabase(p.Value);
                 if (mode == "IN")
                 {
                     arguments.Add("@p" + i);
+                    command.Parameters.AddWithValue("@p" + i, value);
                     continue;
                 }
                 string variable = "@__out" + i;
                 presets.Add(variable + " = @p" + i);
+                presetValues.Add(new MySqlParameter("@p" + i, value));
                 arguments.Add(variable);
                 if (p != null && p.Direction != ParameterDirection.Input)
                     outputs.Add((p, variable));
@@ -138,21 +143,11 @@ namespace System.Data.SqlClient
                 using (var set = connection.CreateCommand())
                 {
                     set.CommandText = "SET " + string.Join(", ", presets);
-                    foreach (MySqlParameter p in command.Parameters)
-                        set.Parameters.AddWithValue(p.ParameterName, p.Value);
+                    set.Parameters.AddRange(presetValues.ToArray());
                     set.ExecuteNonQuery();
                 }
             }
             command.CommandText = "CALL `" + procedure + "`(" + string.Join(", ", arguments) + ")";
-            command.Parameters.Clear();
-            for (int i = 0; i < declared.Count; i++)
-            {
-                if (arguments[i] == "@p" + i)
-                {
-                    SqlParameter p = Parameters.FirstOrDefault(x => x.Direction != ParameterDirection.ReturnValue && string.Equals(x.BareName, declared[i].Name, StringComparison.OrdinalIgnoreCase));
-                    command.Parameters.AddWithValue("@p" + i, p == null ? DBNull.Value : ToDatabase(p.Value));
-                }
-            }
             return command;
         }
 
