@@ -7,4 +7,5 @@ await CreditExample.Run(pg);
 await SiteExample.Run(pg);
 await RemissionExample.Run(maria);
 await WelveNoExample.Run(maria);
+await WebshopExample.Run();
 await EdmxExample.Run();
