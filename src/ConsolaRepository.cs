@@ -246,9 +246,8 @@ public class ConsolaRepository : IConsolaRepository
                 }
                 else
                 {
-                    // Reintento stops at 3, and 3 is still below the query limit of 4, so a
-                    // failing message is retried on every run and never drops out.
-                    if (item.Reintento < 3)
+                    // Reintento counts up to the query limit of 4, where the message drops out.
+                    if (item.Reintento < 4)
                         item.Reintento += 1;
                 }
 

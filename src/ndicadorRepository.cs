@@ -49,13 +49,11 @@ public class ndicadorRepository : IndicadorRepository
 
     public async Task<CarteraDTOView> GetCartera(Guid idEmpresa)
     {
-        // These two sums and the pending-payment list are not filtered by idEmpresa, so they span
-        // all companies even though the parameter is taken.
-        var InteresesGanados = await _context.PagoTrabajadores.Where(x => x.IdEstadoCobroPago == Guid.Parse("e626ea69-e995-4462-be9a-705326114791")).SumAsync(x => x.TotalInteresesGanado);
-        var CobrosFijosGanados = await _context.PagoTrabajadores.Where(x => x.IdEstadoCobroPago == Guid.Parse("e626ea69-e995-4462-be9a-705326114791")).SumAsync(x => x.TotalCobrosFijosGanado);
+        var InteresesGanados = await _context.PagoTrabajadores.Where(x => x.IdEstadoCobroPago == Guid.Parse("e626ea69-e995-4462-be9a-705326114791") && x.IdEmpresa == idEmpresa).SumAsync(x => x.TotalInteresesGanado);
+        var CobrosFijosGanados = await _context.PagoTrabajadores.Where(x => x.IdEstadoCobroPago == Guid.Parse("e626ea69-e995-4462-be9a-705326114791") && x.IdEmpresa == idEmpresa).SumAsync(x => x.TotalCobrosFijosGanado);
         // ProjectTo builds the DTO shape in the query, so the status filter and ordering apply to
         // mapped fields; ToList runs synchronously inside this async method.
-        var PagosPendientes = _context.PagoTrabajadores.ProjectTo<PagoTrabajadorDTOPendientesView>(_mapper.ConfigurationProvider).Where(x => x.IdEstadoCobroPago == Guid.Parse("e626ea69-e995-4462-be9a-705326114702")).OrderBy(x => x.Total).ToList();
+        var PagosPendientes = _context.PagoTrabajadores.ProjectTo<PagoTrabajadorDTOPendientesView>(_mapper.ConfigurationProvider).Where(x => x.IdEstadoCobroPago == Guid.Parse("e626ea69-e995-4462-be9a-705326114702") && x.IdEmpresa == idEmpresa).OrderBy(x => x.Total).ToList();
         return new CarteraDTOView
         {
             MontoCobroFijosGanados = CobrosFijosGanados,
@@ -95,8 +93,8 @@ public class ndicadorRepository : IndicadorRepository
         // For fixed-fee rows only the amount without interest is summed, since they carry no
         // interest part.
         var MontoCobrosFijosPendientesPorPagar = cobroPagos.Sum(x => ConvertirDecimal.Decimal(AesEncryption.Decrypt(x.MontoCuotaSinIntereses)));
-        // This sum covers only payments already in the pending-payment status and filtered to the
-        // company, unlike the totals in GetCartera.
+        // This sum covers only payments already in the pending-payment status, unlike the totals
+        // in GetCartera.
         var MontoInteresesGanadosDeLiquidaciones = await _context.PagoTrabajadores.Where(x => x.IdEstadoCobroPago == Guid.Parse("e626ea69-e995-4462-be9a-705326114702") && x.IdEmpresa == idEmpresa).SumAsync(s => s.TotalInteresesGanado);
         // The per-payment sum of AbonosPagos is a correlated subquery, composed into one query
         // when SumAsync runs below, so nothing is loaded per row.

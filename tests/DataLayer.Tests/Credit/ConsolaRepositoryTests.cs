@@ -71,7 +71,7 @@ namespace DataLayer.Tests.Credit
         }
 
         [Fact]
-        public async Task SendMail_sin_servidor_cuenta_reintentos_hasta_tres()
+        public async Task SendMail_sin_servidor_cuenta_reintentos_y_al_cuarto_deja_el_correo()
         {
             var libre = new TcpListener(IPAddress.Loopback, 0);
             libre.Start();
@@ -90,8 +90,18 @@ namespace DataLayer.Tests.Credit
             {
                 var leidos = await context.Correos.Where(x => x.Id == nuevo.Id || x.Id == viejo.Id).ToDictionaryAsync(x => x.Id);
                 Assert.Equal((false, 1), (leidos[nuevo.Id].Estado, leidos[nuevo.Id].Reintento));
-                Assert.Equal((false, 3), (leidos[viejo.Id].Estado, leidos[viejo.Id].Reintento));
+                Assert.Equal((false, 4), (leidos[viejo.Id].Estado, leidos[viejo.Id].Reintento));
             }
+
+            // With the server back, the message that failed four times is not sent again.
+            using var servidor = new Stubs.SmtpServer();
+            Smtp(servidor.Port);
+            using (var context = await F.Contexto())
+            {
+                await Repo(context).SendMail();
+            }
+            Assert.Contains(servidor.Messages, m => m.To.Contains("nuevo.fallido@prueba.example"));
+            Assert.DoesNotContain(servidor.Messages, m => m.To.Contains("viejo.fallido@prueba.example"));
         }
 
         [Fact]

@@ -80,14 +80,15 @@ namespace DataLayer.Tests.Credit
         {
             var empresa = await F.NuevaEmpresa();
             await Guardar(Pago(empresa, PagoPagado, 1000m, intereses: 100m, fijos: 10m), Pago(empresa, PagoPagado, 500m, intereses: 50m, fijos: 5m),
-                Pago(empresa, PagoPendiente, 300m), Pago(empresa, PagoPendiente, 200m));
+                Pago(empresa, PagoPendiente, 300m), Pago(empresa, PagoPendiente, 200m),
+                Pago(CreditoFixtureC.Empresa, PagoPagado, 9000m, intereses: 900m, fijos: 90m), Pago(CreditoFixtureC.Empresa, PagoPendiente, 250m));
 
             var cartera = await Indicador(r => r.GetCartera(empresa));
 
+            // Only the company's own payments count.
             Assert.Equal((150m, 15m), (cartera.MontoInteresesGanados, cartera.MontoCobroFijosGanados));
-            var pendientes = cartera.PagosPendientes.Where(x => x.IdEmpresa == empresa).ToList();
-            Assert.Equal(new[] { 200m, 300m }, pendientes.Select(x => x.Total));
-            Assert.All(pendientes, x => Assert.Equal("Pendiente", x.EstadoCobroPagoNombre));
+            Assert.Equal(new[] { 200m, 300m }, cartera.PagosPendientes.Select(x => x.Total));
+            Assert.All(cartera.PagosPendientes, x => Assert.Equal("Pendiente", x.EstadoCobroPagoNombre));
         }
 
         [Fact]
