@@ -31,6 +31,7 @@ public static class CreditExample
         {
             var leido = await new BancoRepository(context, mapper).GetById(banco.Id);
             Console.WriteLine($"credit: banco {leido.Id} '{leido.Nombre}' estado={leido.Estado}");
+            Console.WriteLine("credit: municipios " + string.Join(", ", new MunicipioRepository(context, mapper).GetAll().Select(m => $"{m.Nombre} ({m.NombreDepartamento})")));
         }
     }
 }
