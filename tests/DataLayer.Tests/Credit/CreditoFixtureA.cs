@@ -1,52 +1,12 @@
-using AutoMapper;
 using Domain;
-using Domain.Seed;
-using Microsoft.EntityFrameworkCore;
 
 namespace DataLayer.Tests.Credit
 {
     /// <summary>
-    /// Shared set-up of the credit request, credit and consumption tests: one fresh PostgreSQL
-    /// database per test class (schema and seed), the library's AutoMapper profile, the test AES
-    /// key, and the rows a worker's credit stands on.
+    /// The rows a worker's credit stands on, for the credit request, credit and consumption tests.
     /// </summary>
-    public class CreditoFixtureA
+    public class CreditoFixtureA(string baseDatos) : CreditoFixture(baseDatos)
     {
-        // Same test key in every credit test class (settings are process-wide).
-        public const string ClaveAes = "clave-de-pruebas-datalayer";
-
-        static readonly IMapper Mapa = new MapperConfiguration(cfg => cfg.AddProfile<CreditProfile>()).CreateMapper();
-
-        public IMapper Mapper => Mapa;
-
-        readonly DbContextOptions<CreditContext> _opciones;
-        readonly Lazy<Task> _esquema;
-
-        public CreditoFixtureA(string baseDatos)
-        {
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(AesEncryption.VariableClave)))
-            {
-                Environment.SetEnvironmentVariable(AesEncryption.VariableClave, ClaveAes);
-            }
-            _opciones = new DbContextOptionsBuilder<CreditContext>().UseNpgsql(Db.Postgres(baseDatos)).Options;
-            _esquema = new(async () =>
-            {
-                using var context = new CreditContext(_opciones);
-                await context.Database.EnsureDeletedAsync();
-                await context.Database.EnsureCreatedAsync();
-                await CreditSeed.LoadAsync(context);
-            });
-        }
-
-        public async Task<CreditContext> Contexto()
-        {
-            await _esquema.Value;
-            return new CreditContext(_opciones);
-        }
-
-        public static decimal Monto(string? cifrado) =>
-            decimal.Parse(AesEncryption.Decrypt(cifrado)!, System.Globalization.CultureInfo.InvariantCulture);
-
         /// <summary>
         /// A company of its own, a worker of it, and the caller's token (a user of that company).
         /// </summary>
@@ -59,7 +19,7 @@ namespace DataLayer.Tests.Credit
             var trabajador = new Trabajador
             {
                 IdEmpresa = empresa.Id,
-                IdSubEmpresa = Guid.Parse("cdc812b2-f19b-480f-83cc-19d49bd8707c"),
+                IdSubEmpresa = SubEmpresa,
                 IdTipoDoc = tipoDoc.Id,
                 NumDoc = "1",
                 PrimerNombre = "Ana",
@@ -85,12 +45,12 @@ namespace DataLayer.Tests.Credit
                 IdTrabajador = trabajador.Id,
                 IdEmpresa = trabajador.IdEmpresa,
                 IdSubEmpresa = trabajador.IdSubEmpresa,
-                IdEstadoCredito = Guid.Parse("e626ea69-e915-5462-be9a-905326714782"),
+                IdEstadoCredito = CreditoAprobado,
                 IdCapitalInversion = cc.Id,
                 IdTipoPago = Guid.Parse("b14f58f4-5c5d-4b91-8a54-7c0f0cb9e3bc"),
-                CupoAprobado = AesEncryption.Encrypt(aprobado.ToString(System.Globalization.CultureInfo.InvariantCulture)),
-                CupoConsumido = AesEncryption.Encrypt(consumido.ToString(System.Globalization.CultureInfo.InvariantCulture)),
-                CupoDisponible = AesEncryption.Encrypt((aprobado - consumido).ToString(System.Globalization.CultureInfo.InvariantCulture)),
+                CupoAprobado = Cifrar(aprobado),
+                CupoConsumido = Cifrar(consumido),
+                CupoDisponible = Cifrar(aprobado - consumido),
                 PorcTasaInteres = AesEncryption.Encrypt("0.001"),
                 CantCuotas = cuotas,
                 FechaCorte = hoy.AddDays(10),

@@ -1,63 +1,13 @@
-using AutoMapper;
-using DataLayer;
 using Domain;
-using Domain.Seed;
-using Microsoft.EntityFrameworkCore;
 
 namespace DataLayer.Tests.Credit
 {
     /// <summary>
-    /// Set-up shared by the payment, consumer-credit and geography tests: a fresh database per
-    /// test class (schema and seed), the library's AutoMapper profile, the AES key setting, and
-    /// the rows a credit hangs on (a worker of the seeded company with a credit).
+    /// The rows a credit hangs on (a worker of the seeded company with a credit), for the payment,
+    /// consumer-credit and geography tests.
     /// </summary>
-    public class CreditoFixtureB
+    public class CreditoFixtureB(string baseDeDatos) : CreditoFixture(baseDeDatos)
     {
-        public const string ClaveAes = "clave-de-pruebas-datalayer";
-        public static readonly Guid EmpresaSeed = Guid.Parse("828afe21-3af2-403e-a4be-661427b17632");
-        public static readonly Guid SubEmpresaSeed = Guid.Parse("cdc812b2-f19b-480f-83cc-19d49bd8707c");
-        public static readonly Guid CuotaPendiente = Guid.Parse("e626ea69-e995-4462-be2a-915326714784");
-        public static readonly Guid CuotaPagada = Guid.Parse("e626ea69-e995-4462-be2a-915326714790");
-        public static readonly Guid CuotaReversada = Guid.Parse("e626ea69-e995-4462-be2a-905326714782");
-        public static readonly Guid ConsumoAprobado = Guid.Parse("e626ea69-e995-4462-be7a-901321784782");
-        public static readonly Guid CreditoAprobado = Guid.Parse("e626ea69-e915-5462-be9a-905326714782");
-        public static readonly Guid TipoCompra = Guid.Parse("e626ea69-e995-4462-be9a-905326114798");
-
-        public static readonly IMapper Mapper =
-            new MapperConfiguration(cfg => cfg.AddProfile<CreditProfile>()).CreateMapper();
-
-        readonly DbContextOptions<CreditContext> opciones;
-        readonly Lazy<Task> esquema;
-
-        public CreditoFixtureB(string baseDeDatos)
-        {
-            // One key for every test class of the process: set only when no one set it before.
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(AesEncryption.VariableClave)))
-            {
-                Environment.SetEnvironmentVariable(AesEncryption.VariableClave, ClaveAes);
-            }
-            opciones = new DbContextOptionsBuilder<CreditContext>().UseNpgsql(Db.Postgres(baseDeDatos)).Options;
-            esquema = new(async () =>
-            {
-                using var context = new CreditContext(opciones);
-                await context.Database.EnsureDeletedAsync();
-                await context.Database.EnsureCreatedAsync();
-                await CreditSeed.LoadAsync(context);
-            });
-        }
-
-        public async Task<CreditContext> Contexto()
-        {
-            await esquema.Value;
-            return new CreditContext(opciones);
-        }
-
-        public static string Cifrar(decimal valor) =>
-            AesEncryption.Encrypt(valor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-
-        public static decimal Descifrar(string? valor) =>
-            decimal.Parse(AesEncryption.Decrypt(valor)!, System.Globalization.CultureInfo.InvariantCulture);
-
         /// <summary>
         /// A worker of the seeded company and partner.
         /// </summary>
@@ -71,8 +21,8 @@ namespace DataLayer.Tests.Credit
                 NumDoc = Random.Shared.Next().ToString(),
                 PrimerNombre = "Ana",
                 PrimerApellido = "Pérez",
-                IdEmpresa = EmpresaSeed,
-                IdSubEmpresa = SubEmpresaSeed,
+                IdEmpresa = Empresa,
+                IdSubEmpresa = SubEmpresa,
             };
             context.TipoDocumentos.Add(tipo);
             context.Trabajadores.Add(trabajador);
@@ -92,8 +42,8 @@ namespace DataLayer.Tests.Credit
             {
                 Id = Guid.NewGuid(),
                 IdTrabajador = trabajador.Id,
-                IdEmpresa = EmpresaSeed,
-                IdSubEmpresa = SubEmpresaSeed,
+                IdEmpresa = Empresa,
+                IdSubEmpresa = SubEmpresa,
                 IdEstadoCredito = CreditoAprobado,
                 IdCapitalInversion = idCapital,
                 CupoAprobado = Cifrar(cupoAprobado),
@@ -104,8 +54,8 @@ namespace DataLayer.Tests.Credit
             {
                 IdCredito = credito.Id,
                 IdTrabajador = trabajador.Id,
-                IdEmpresa = EmpresaSeed,
-                IdSubEmpresa = SubEmpresaSeed,
+                IdEmpresa = Empresa,
+                IdSubEmpresa = SubEmpresa,
                 IdTipoConsumo = TipoCompra,
                 IdEstadoCredito = ConsumoAprobado,
                 MontoConsumo = Cifrar(cupoConsumido),

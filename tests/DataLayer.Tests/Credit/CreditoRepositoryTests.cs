@@ -36,18 +36,18 @@ namespace DataLayer.Tests.Credit
             }
 
             using var ctx = await F.Contexto();
-            var repo = new CreditoRepository(ctx, F.Mapper);
+            var repo = new CreditoRepository(ctx, CreditoFixture.Mapper);
 
             var uno = await repo.GetByTrabajador(trabajador.Id, credito.Id);
             Assert.Equal(credito.NumCredito, uno.NumCredito);
             Assert.Equal("Crédito aprobado", uno.EstadoCreditoNombre);
             Assert.Equal("Mensual", uno.TipoPagoNombre);
-            Assert.Equal(750m, CreditoFixtureA.Monto(uno.CupoDisponible));
+            Assert.Equal(750m, CreditoFixture.Descifrar(uno.CupoDisponible));
             Assert.Null(await repo.GetByTrabajador(trabajador.Id, ajeno.Id));
 
             var tarjeta = Assert.Single(repo.GetByCreditoTrabajador(trabajador.Id));
             Assert.Equal(credito.Id, tarjeta.Id);
-            Assert.Equal(250m, CreditoFixtureA.Monto(tarjeta.CupoConsumido));
+            Assert.Equal(250m, CreditoFixture.Descifrar(tarjeta.CupoConsumido));
             Assert.Empty(repo.GetByCreditoTrabajador(Guid.NewGuid()));
 
             var conSolicitud = Assert.Single(await repo.GetAllSolictudCredito(trabajador.Id).ToListAsync());

@@ -58,15 +58,15 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                Assert.Equal((true, "Actualizada con Exito"), await new DetalleConsumoRepository(context, F.Mapper).Patch(consumo.Id, Aprobado, token));
+                Assert.Equal((true, "Actualizada con Exito"), await new DetalleConsumoRepository(context, CreditoFixture.Mapper).Patch(consumo.Id, Aprobado, token));
             }
 
             using (var context = await F.Contexto())
             {
                 Assert.Equal(Aprobado, (await context.DetalleConsumos.SingleAsync(d => d.Id == consumo.Id)).IdEstadoCredito);
                 var leido = await context.Creditos.SingleAsync(c => c.Id == credito.Id);
-                Assert.Equal(400m, CreditoFixtureA.Monto(leido.CupoConsumido));
-                Assert.Equal(600m, CreditoFixtureA.Monto(leido.CupoDisponible));
+                Assert.Equal(400m, CreditoFixture.Descifrar(leido.CupoConsumido));
+                Assert.Equal(600m, CreditoFixture.Descifrar(leido.CupoDisponible));
                 var cc = await context.CapitalInversiones.SingleAsync(c => c.Id == capital.Id);
                 Assert.Equal(4700m, cc.MontoDisponible);
                 Assert.Equal(300m, cc.MontoUtilizado);
@@ -77,9 +77,9 @@ namespace DataLayer.Tests.Credit
                 Assert.Equal(new[] { corte, corte.AddMonths(1), corte.AddMonths(2) }, cuotas.Select(c => c.FechaCobro));
                 Assert.All(cuotas, c =>
                 {
-                    Assert.Equal(100m, CreditoFixtureA.Monto(c.MontoCuota));
-                    Assert.Equal(100m, CreditoFixtureA.Monto(c.ValorPendiente));
-                    Assert.Equal(0m, CreditoFixtureA.Monto(c.ValorPago));
+                    Assert.Equal(100m, CreditoFixture.Descifrar(c.MontoCuota));
+                    Assert.Equal(100m, CreditoFixture.Descifrar(c.ValorPendiente));
+                    Assert.Equal(0m, CreditoFixture.Descifrar(c.ValorPago));
                     Assert.Equal(CuotaPendiente, c.IdEstadoCredito);
                     Assert.Equal(Guid.Parse(token.IdUs), c.IdUsuarioCreacion);
                     Assert.False(c.CobroFijo);
@@ -108,7 +108,7 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                Assert.True((await new DetalleConsumoRepository(context, F.Mapper).Patch(consumo.Id, Aprobado, token)).Item1);
+                Assert.True((await new DetalleConsumoRepository(context, CreditoFixture.Mapper).Patch(consumo.Id, Aprobado, token)).Item1);
             }
 
             using (var context = await F.Contexto())
@@ -131,7 +131,7 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                var repo = new DetalleConsumoRepository(context, F.Mapper);
+                var repo = new DetalleConsumoRepository(context, CreditoFixture.Mapper);
                 Assert.Equal((true, "Actualizada con Exito"), await repo.Patch(rechazo.Id, Rechazado, token));
                 Assert.Equal((false, "Detalle Consumo No Existe."), await repo.Patch(Guid.NewGuid(), Aprobado, token));
             }
@@ -139,7 +139,7 @@ namespace DataLayer.Tests.Credit
             using (var context = await F.Contexto())
             {
                 Assert.Equal((false, "no cuentas con suficiente saldo para realizas esta operacion."),
-                    await new DetalleConsumoRepository(context, F.Mapper).Patch(excede.Id, Aprobado, token));
+                    await new DetalleConsumoRepository(context, CreditoFixture.Mapper).Patch(excede.Id, Aprobado, token));
             }
 
             using (var context = await F.Contexto())
@@ -147,7 +147,7 @@ namespace DataLayer.Tests.Credit
                 Assert.Equal(Rechazado, (await context.DetalleConsumos.SingleAsync(d => d.Id == rechazo.Id)).IdEstadoCredito);
                 Assert.Equal(Pendiente, (await context.DetalleConsumos.SingleAsync(d => d.Id == excede.Id)).IdEstadoCredito);
                 Assert.False(await context.CobroTrabajadores.AnyAsync(c => c.IdTrabajador == trabajador.Id));
-                Assert.Equal(100m, CreditoFixtureA.Monto((await context.Creditos.SingleAsync(c => c.Id == credito.Id)).CupoDisponible));
+                Assert.Equal(100m, CreditoFixture.Descifrar((await context.Creditos.SingleAsync(c => c.Id == credito.Id)).CupoDisponible));
                 Assert.Equal(5000m, (await context.CapitalInversiones.SingleAsync(c => c.Id == capital.Id)).MontoDisponible);
             }
         }
@@ -163,7 +163,7 @@ namespace DataLayer.Tests.Credit
             using (var context = await F.Contexto())
             {
                 Assert.Equal((true, "Cambio A Estado Realizado Con Exito"),
-                    await new DetalleConsumoRepository(context, F.Mapper).PatchDesembolso(consumo.Id, Desembolsado, " F-001 ", token, "0011223344", cuenta));
+                    await new DetalleConsumoRepository(context, CreditoFixture.Mapper).PatchDesembolso(consumo.Id, Desembolsado, " F-001 ", token, "0011223344", cuenta));
             }
 
             using (var context = await F.Contexto())
@@ -181,7 +181,7 @@ namespace DataLayer.Tests.Credit
                 Assert.Equal(new[] { 1, 2 }, cuotas.Select(c => c.NumCuota));
                 Assert.All(cuotas, c =>
                 {
-                    Assert.Equal(100m, CreditoFixtureA.Monto(c.MontoCuota));
+                    Assert.Equal(100m, CreditoFixture.Descifrar(c.MontoCuota));
                     Assert.Equal(consumo.IdUsuarioCreacion, c.IdUsuarioCreacion);
                 });
             }
@@ -208,7 +208,7 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                Assert.Equal((true, "Actualizada con Exito"), await new DetalleConsumoRepository(context, F.Mapper).CobrosSinRealizar(Aprobado, token));
+                Assert.Equal((true, "Actualizada con Exito"), await new DetalleConsumoRepository(context, CreditoFixture.Mapper).CobrosSinRealizar(Aprobado, token));
             }
 
             using (var context = await F.Contexto())
@@ -217,7 +217,7 @@ namespace DataLayer.Tests.Credit
                 var cuotas = await Cuotas(context, fijo.Id);
                 Assert.Equal(3, cuotas.Count);
                 Assert.All(cuotas, c => Assert.True(c.CobroFijo));
-                Assert.All(cuotas, c => Assert.Equal(10m, CreditoFixtureA.Monto(c.MontoCuota)));
+                Assert.All(cuotas, c => Assert.Equal(10m, CreditoFixture.Descifrar(c.MontoCuota)));
 
                 Assert.Equal(Pendiente, (await context.DetalleConsumos.SingleAsync(d => d.Id == fijoOtro.Id)).IdEstadoCredito);
                 Assert.Empty(await Cuotas(context, fijoOtro.Id));
@@ -240,12 +240,12 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                var repo = new DetalleConsumoRepository(context, F.Mapper);
+                var repo = new DetalleConsumoRepository(context, CreditoFixture.Mapper);
                 var vista = await repo.GetByIdTrabajador(trabajador.Id);
                 Assert.Equal(reciente.Id, vista.Id);
                 Assert.Equal("Préstamo", vista.TipoConsumoNombre);
                 Assert.Equal("Consumo pendiente", vista.EstadoCreditoNombre);
-                Assert.Equal(20m, CreditoFixtureA.Monto(vista.MontoConsumo));
+                Assert.Equal(20m, CreditoFixture.Descifrar(vista.MontoConsumo));
                 Assert.Null(await repo.GetByIdTrabajador(Guid.NewGuid()));
             }
         }

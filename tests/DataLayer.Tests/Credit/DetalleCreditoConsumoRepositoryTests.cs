@@ -2,6 +2,7 @@ using DataLayer;
 using Domain;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
+using static DataLayer.Tests.Credit.CreditoFixture;
 using static DataLayer.Tests.Credit.CreditoFixtureB;
 
 namespace DataLayer.Tests.Credit
@@ -18,7 +19,7 @@ namespace DataLayer.Tests.Credit
         public async Task Add_descuenta_el_cupo_y_Update_lo_devuelve()
         {
             var credito = await F.CreditoConsumo(1000, 0);
-            var detalle = new DetalleCreditoConsumo { IdCreditoConsumo = credito.Id, IdEmpresa = EmpresaSeed, MontoConsumo = "250.50" };
+            var detalle = new DetalleCreditoConsumo { IdCreditoConsumo = credito.Id, IdEmpresa = Empresa, MontoConsumo = "250.50" };
             using (var context = await F.Contexto())
             {
                 IDetalleCreditoConsumoRepository repo = new DetalleCreditoConsumoRepository(context, Mapper);
@@ -28,7 +29,7 @@ namespace DataLayer.Tests.Credit
             using (var context = await F.Contexto())
             {
                 var leido = await context.DetalleCreditoConsumos.SingleAsync(d => d.Id == detalle.Id);
-                Assert.Equal((250.50m, credito.IdTrabajador, SubEmpresaSeed), (Descifrar(leido.MontoConsumo), leido.IdTrabajador, leido.IdSubEmpresa));
+                Assert.Equal((250.50m, credito.IdTrabajador, CreditoFixture.SubEmpresa), (Descifrar(leido.MontoConsumo), leido.IdTrabajador, leido.IdSubEmpresa));
                 var cupo = await context.CreditoConsumos.SingleAsync(c => c.Id == credito.Id);
                 Assert.Equal((749.50m, 250.50m), (Descifrar(cupo.CupoDisponible), Descifrar(cupo.CupoConsumido)));
 
@@ -51,7 +52,7 @@ namespace DataLayer.Tests.Credit
             using (var context = await F.Contexto())
             {
                 var repo = new DetalleCreditoConsumoRepository(context, Mapper);
-                DetalleCreditoConsumo Detalle(Guid id, string monto) => new() { IdCreditoConsumo = id, IdEmpresa = EmpresaSeed, MontoConsumo = monto };
+                DetalleCreditoConsumo Detalle(Guid id, string monto) => new() { IdCreditoConsumo = id, IdEmpresa = Empresa, MontoConsumo = monto };
                 Assert.Equal((false, "El monto de consumo 100.01 excede el cupo disponible 100."), await repo.Add(Detalle(credito.Id, "100.01")));
                 Assert.Equal((false, "El monto de consumo 0 debe ser mayor que cero."), await repo.Add(Detalle(credito.Id, "0")));
                 Assert.Equal((false, $"El crédito con ID {otro} no existe."), await repo.Add(Detalle(otro, "10")));

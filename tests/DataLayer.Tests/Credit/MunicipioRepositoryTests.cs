@@ -1,6 +1,7 @@
 using DataLayer;
 using Domain;
 using Xunit;
+using static DataLayer.Tests.Credit.CreditoFixture;
 using static DataLayer.Tests.Credit.CreditoFixtureB;
 
 namespace DataLayer.Tests.Credit

@@ -3,6 +3,7 @@ using DataLayer;
 using Domain;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
+using static DataLayer.Tests.Credit.CreditoFixture;
 using static DataLayer.Tests.Credit.CreditoFixtureB;
 
 namespace DataLayer.Tests.Credit
@@ -18,11 +19,11 @@ namespace DataLayer.Tests.Credit
         [Fact]
         public async Task Add_paga_los_consumos_del_aliado_menos_su_comision_en_cultura_es_CO()
         {
-            var aliado = new SubEmpresa { Id = Guid.NewGuid(), IdEmpresa = EmpresaSeed, Nombre = "Aliado", PorcCobro = 5 };
+            var aliado = new SubEmpresa { Id = Guid.NewGuid(), IdEmpresa = Empresa, Nombre = "Aliado", PorcCobro = 5 };
             var (_, consumoAjeno) = await F.CreditoConConsumo(500000, 1000);
             DetalleConsumo Consumo(decimal monto, bool cobrado) => new()
             {
-                IdCredito = consumoAjeno.IdCredito, IdTrabajador = consumoAjeno.IdTrabajador, IdEmpresa = EmpresaSeed,
+                IdCredito = consumoAjeno.IdCredito, IdTrabajador = consumoAjeno.IdTrabajador, IdEmpresa = Empresa,
                 IdSubEmpresa = aliado.Id, IdTipoConsumo = TipoCompra, IdEstadoCredito = ConsumoAprobado,
                 MontoConsumo = Cifrar(monto), Cobrado = cobrado,
             };
@@ -35,7 +36,7 @@ namespace DataLayer.Tests.Credit
                 await context.SaveChangesAsync();
             }
 
-            var pago = new PagoAliado { IdEmpresa = EmpresaSeed, IdSubEmpresa = aliado.Id, Observacion = "liquidación-1", FechaFinal = DateOnly.FromDateTime(DateTime.Now) };
+            var pago = new PagoAliado { IdEmpresa = Empresa, IdSubEmpresa = aliado.Id, Observacion = "liquidación-1", FechaFinal = DateOnly.FromDateTime(DateTime.Now) };
             foreach (var id in new[] { consumo.Id, yaCobrado.Id, consumoAjeno.Id })
             {
                 pago.DetallePagoAliados.Add(new DetallePagoAliado { IdDetalleConsumo = id });
@@ -71,7 +72,7 @@ namespace DataLayer.Tests.Credit
             using (var context = await F.Contexto())
             {
                 var (ok, mensaje) = await new PagoAliadoRepository(context, Mapper)
-                    .Add(new PagoAliado { IdEmpresa = EmpresaSeed, IdSubEmpresa = Guid.NewGuid(), Observacion = "sin-aliado" });
+                    .Add(new PagoAliado { IdEmpresa = Empresa, IdSubEmpresa = Guid.NewGuid(), Observacion = "sin-aliado" });
                 Assert.Equal((false, "Sub Empresa no Existe"), (ok, mensaje));
             }
 

@@ -2,6 +2,7 @@ using DataLayer;
 using Domain;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
+using static DataLayer.Tests.Credit.CreditoFixture;
 using static DataLayer.Tests.Credit.CreditoFixtureB;
 
 namespace DataLayer.Tests.Credit
@@ -38,7 +39,7 @@ namespace DataLayer.Tests.Credit
             {
                 var pagos = await context.PagoCreditoConsumos.Where(p => p.IdCreditoConsumo == credito.Id).OrderBy(p => p.ValorPago).ToListAsync();
                 Assert.Equal(new[] { (100.25m, false), (149.75m, true) }, pagos.Select(p => (p.ValorPago, p.PagoTotal)));
-                Assert.All(pagos, p => Assert.Equal((SubEmpresaSeed, 12), (p.IdSubEmpresa, p.Consecutivo!.Length)));
+                Assert.All(pagos, p => Assert.Equal((CreditoFixture.SubEmpresa, 12), (p.IdSubEmpresa, p.Consecutivo!.Length)));
                 var cupo = await context.CreditoConsumos.SingleAsync(c => c.Id == credito.Id);
                 Assert.Equal((1000m, 0m), (Descifrar(cupo.CupoDisponible), Descifrar(cupo.CupoConsumido)));
             }

@@ -3,6 +3,7 @@ using DataLayer;
 using Domain;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
+using static DataLayer.Tests.Credit.CreditoFixture;
 using static DataLayer.Tests.Credit.CreditoFixtureB;
 
 namespace DataLayer.Tests.Credit
@@ -21,7 +22,7 @@ namespace DataLayer.Tests.Credit
         {
             var pago = new PagoTrabajador
             {
-                IdEmpresa = EmpresaSeed, IdSubEmpresa = SubEmpresaSeed, IdTrabajador = idTrabajador,
+                IdEmpresa = Empresa, IdSubEmpresa = CreditoFixture.SubEmpresa, IdTrabajador = idTrabajador,
                 FechaFinal = Hoy, Comprobante = comprobante, IdUsuarioCreacion = Guid.NewGuid(),
             };
             foreach (var cuota in cuotas)
@@ -118,7 +119,7 @@ namespace DataLayer.Tests.Credit
         [Fact]
         public async Task Update_reversa_el_pago_y_devuelve_el_capital_de_las_cuotas_no_fijas()
         {
-            var capital = new CapitalInversion { IdEmpresa = EmpresaSeed, RubroInversion = 10000, MontoDisponible = 8000, MontoUtilizado = 2000 };
+            var capital = new CapitalInversion { IdEmpresa = Empresa, RubroInversion = 10000, MontoDisponible = 8000, MontoUtilizado = 2000 };
             using (var context = await F.Contexto())
             {
                 context.CapitalInversiones.Add(capital);

@@ -44,7 +44,7 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                Assert.Equal((true, "Aprobada Con Exito"), await new SolicitudRepository(context, F.Mapper).Patch(solicitud.Id, Aprobada, token));
+                Assert.Equal((true, "Aprobada Con Exito"), await new SolicitudRepository(context, CreditoFixture.Mapper).Patch(solicitud.Id, Aprobada, token));
             }
 
             using (var context = await F.Contexto())
@@ -54,7 +54,7 @@ namespace DataLayer.Tests.Credit
                 Assert.Equal(solicitud.Id, credito.IdSolicitud);
                 Assert.Equal(Guid.Parse("e626ea69-e995-1462-be9a-905326714782"), credito.IdEstadoCredito);
                 Assert.Equal(Guid.Parse(token.IdUs), credito.IdUsuarioAprueba);
-                Assert.Equal(0m, CreditoFixtureA.Monto(credito.CupoConsumido));
+                Assert.Equal(0m, CreditoFixture.Descifrar(credito.CupoConsumido));
                 Assert.Matches("^[1-9][0-9]{9}$", credito.NumCredito);
             }
         }
@@ -79,7 +79,7 @@ namespace DataLayer.Tests.Credit
             try
             {
                 using var context = await F.Contexto();
-                Assert.True((await new SolicitudRepository(context, F.Mapper).Patch(solicitud.Id, Aprobada, token)).Item1);
+                Assert.True((await new SolicitudRepository(context, CreditoFixture.Mapper).Patch(solicitud.Id, Aprobada, token)).Item1);
             }
             finally
             {
@@ -89,10 +89,10 @@ namespace DataLayer.Tests.Credit
             using (var context = await F.Contexto())
             {
                 var leido = await context.Creditos.SingleAsync(c => c.Id == credito.Id);
-                Assert.Equal(1250.5m, CreditoFixtureA.Monto(leido.CupoAprobado));
-                Assert.Equal(850.5m, CreditoFixtureA.Monto(leido.CupoDisponible));
-                Assert.Equal(400m, CreditoFixtureA.Monto(leido.CupoConsumido));
-                Assert.Equal(0.00123m, CreditoFixtureA.Monto(leido.PorcTasaInteres));
+                Assert.Equal(1250.5m, CreditoFixture.Descifrar(leido.CupoAprobado));
+                Assert.Equal(850.5m, CreditoFixture.Descifrar(leido.CupoDisponible));
+                Assert.Equal(400m, CreditoFixture.Descifrar(leido.CupoConsumido));
+                Assert.Equal(0.00123m, CreditoFixture.Descifrar(leido.PorcTasaInteres));
                 Assert.True(leido.AumentoCupo);
                 Assert.Equal(Aprobada, (await context.Solicitudes.SingleAsync(s => s.Id == solicitud.Id)).IdEstadoSolicitud);
             }
@@ -108,7 +108,7 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                var repo = new SolicitudRepository(context, F.Mapper);
+                var repo = new SolicitudRepository(context, CreditoFixture.Mapper);
                 Assert.Equal((true, "Aprobada Con Exito"), await repo.Patch(rechazo.Id, Rechazada, token));
                 Assert.Equal((false, "Solicitud No Existe."), await repo.Patch(Guid.NewGuid(), Aprobada, token));
             }
@@ -117,7 +117,7 @@ namespace DataLayer.Tests.Credit
             using (var context = await F.Contexto())
             {
                 Assert.Equal((false, "No Existe Tasa Interes Activa Para La Empresa"),
-                    await new SolicitudRepository(context, F.Mapper).Patch(aumento.Id, Aprobada, token));
+                    await new SolicitudRepository(context, CreditoFixture.Mapper).Patch(aumento.Id, Aprobada, token));
             }
 
             using (var context = await F.Contexto())
@@ -125,7 +125,7 @@ namespace DataLayer.Tests.Credit
                 Assert.Equal(Rechazada, (await context.Solicitudes.SingleAsync(s => s.Id == rechazo.Id)).IdEstadoSolicitud);
                 Assert.NotEqual(Aprobada, (await context.Solicitudes.SingleAsync(s => s.Id == aumento.Id)).IdEstadoSolicitud);
                 var leido = Assert.Single(await context.Creditos.Where(c => c.IdTrabajador == trabajador.Id).ToListAsync());
-                Assert.Equal(1000m, CreditoFixtureA.Monto(leido.CupoAprobado));
+                Assert.Equal(1000m, CreditoFixture.Descifrar(leido.CupoAprobado));
             }
         }
 
@@ -138,7 +138,7 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                Assert.Equal((true, "Creado con éxito "), await new SolicitudRepository(context, F.Mapper).PatchDesembolso(solicitud.Id, Aprobada, token));
+                Assert.Equal((true, "Creado con éxito "), await new SolicitudRepository(context, CreditoFixture.Mapper).PatchDesembolso(solicitud.Id, Aprobada, token));
             }
 
             using (var context = await F.Contexto())
@@ -150,12 +150,12 @@ namespace DataLayer.Tests.Credit
                 Assert.Equal(empresa.Id, consumo.IdEmpresa);
                 Assert.True(consumo.Desembolso);
                 Assert.Equal(4, consumo.cantidadCuotas);
-                Assert.Equal(300m, CreditoFixtureA.Monto(consumo.MontoConsumo));
-                Assert.Equal(75m, CreditoFixtureA.Monto(consumo.MontoCuotas));
+                Assert.Equal(300m, CreditoFixture.Descifrar(consumo.MontoConsumo));
+                Assert.Equal(75m, CreditoFixture.Descifrar(consumo.MontoCuotas));
 
                 var leido = await context.Creditos.SingleAsync(c => c.Id == credito.Id);
-                Assert.Equal(400m, CreditoFixtureA.Monto(leido.CupoConsumido));
-                Assert.Equal(600m, CreditoFixtureA.Monto(leido.CupoDisponible));
+                Assert.Equal(400m, CreditoFixture.Descifrar(leido.CupoConsumido));
+                Assert.Equal(600m, CreditoFixture.Descifrar(leido.CupoDisponible));
                 Assert.Equal(Aprobada, (await context.Solicitudes.SingleAsync(s => s.Id == solicitud.Id)).IdEstadoSolicitud);
             }
         }
@@ -169,7 +169,7 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                var (ok, mensaje) = await new SolicitudRepository(context, F.Mapper).PatchDesembolso(solicitud.Id, Aprobada, token);
+                var (ok, mensaje) = await new SolicitudRepository(context, CreditoFixture.Mapper).PatchDesembolso(solicitud.Id, Aprobada, token);
                 Assert.False(ok);
                 Assert.StartsWith("El monto de la solicitud supera el cupo disponible", mensaje);
             }
