@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Security.Cryptography;
 using AutoMapper;
 using Domain;
 using Domain.Seed;
@@ -12,9 +13,9 @@ namespace DataLayer.Tests.Credit
     /// </summary>
     public class CreditoFixture
     {
-        // Same test key in every credit test class (settings are process-wide): set only when no
-        // one set it before.
-        public const string ClaveAes = "clave-de-pruebas-datalayer";
+        // One random key for every credit test class of the run (settings are process-wide): set
+        // only when no one set it before; no key is committed.
+        static readonly string ClaveAes = Convert.ToBase64String(RandomNumberGenerator.GetBytes(32));
         public static readonly Guid Empresa = Guid.Parse("828afe21-3af2-403e-a4be-661427b17632");
         public static readonly Guid SubEmpresa = Guid.Parse("cdc812b2-f19b-480f-83cc-19d49bd8707c");
         public static readonly Guid CreditoAprobado = Guid.Parse("e626ea69-e915-5462-be9a-905326714782");
