@@ -13,19 +13,4 @@ public partial class Job
     [StringLength(255)]
     [Column("queue")]
     public string Queue { get; set; }
-
-    [Column("payload", TypeName = "text")]
-    public string Payload { get; set; }
-
-    [Column("attempts")]
-    public int Attempts { get; set; }
-
-    [Column("reserved_at")]
-    public int? ReservedAt { get; set; }
-
-    [Column("available_at")]
-    public int AvailableAt { get; set; }
-
-    [Column("created_at")]
-    public int CreatedAt { get; set; }
 }

@@ -13,17 +13,4 @@ public partial class Session
 
     [Column("user_id")]
     public long? UserId { get; set; }
-
-    [StringLength(255)]
-    [Column("ip_address")]
-    public string? IpAddress { get; set; }
-
-    [Column("user_agent", TypeName = "text")]
-    public string? UserAgent { get; set; }
-
-    [Column("payload", TypeName = "text")]
-    public string Payload { get; set; }
-
-    [Column("last_activity")]
-    public int LastActivity { get; set; }
 }
