@@ -54,54 +54,6 @@ namespace DataLayer.EDMX
         private global::System.Int64 _sno;
         partial void OnsnoChanging(global::System.Int64 value);
         partial void OnsnoChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public global::System.String error
-        {
-            get
-            {
-                return _error;
-            }
-            set
-            {
-                OnerrorChanging(value);
-                ReportPropertyChanging("error");
-                _error = StructuralObject.SetValidValue(value, true, "error");
-                ReportPropertyChanged("error");
-                OnerrorChanged();
-            }
-        }
-        private global::System.String _error;
-        partial void OnerrorChanging(global::System.String value);
-        partial void OnerrorChanged();
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.DateTime> submitdate
-        {
-            get
-            {
-                return _submitdate;
-            }
-            set
-            {
-                OnsubmitdateChanging(value);
-                ReportPropertyChanging("submitdate");
-                _submitdate = StructuralObject.SetValidValue(value, "submitdate");
-                ReportPropertyChanged("submitdate");
-                OnsubmitdateChanged();
-            }
-        }
-        private Nullable<global::System.DateTime> _submitdate;
-        partial void OnsubmitdateChanging(Nullable<global::System.DateTime> value);
-        partial void OnsubmitdateChanged();
 
         #endregion
     }
