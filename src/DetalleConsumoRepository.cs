@@ -460,8 +460,8 @@ namespace DataLayer
                 }
                 else
                 {
-                    // Siguientes fechas son un mes después por cuota
-                    fechaCobro = fechaCorte.AddMonths(cuota);
+                    // Siguientes fechas son un mes después por cuota, a partir de la primera
+                    fechaCobro = fechaCorte.AddMonths(fechaInicial <= fechaCorte ? cuota : cuota + 1);
                 }
 
                 // Ajustar al último día del mes si la fecha excede el número de días del mes

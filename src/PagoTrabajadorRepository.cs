@@ -322,9 +322,7 @@ namespace DataLayer
                 var detallesPago = await _context
                     .DetallePagoTrabajadores.Where(x => x.IdPagoTrabajador == pago.Id)
                     .ToListAsync();
-                // ToListAsync returns an empty list, not null, so a payment with no details
-                // commits with nothing changed.
-                if (detallesPago == null)
+                if (detallesPago.Count == 0)
                 {
                     return (false, $"No exiten Detalles Para este pago");
                 }

@@ -6,7 +6,7 @@ using Microsoft.EntityFrameworkCore.Storage;
 
 namespace DataLayer
 {
-    internal class TasaInteresRepository : GenericRepository<TasaInteres>, ITasaInteresRepository
+    public class TasaInteresRepository : GenericRepository<TasaInteres>, ITasaInteresRepository
     {
         private readonly CreditContext _context;
         public readonly IMapper _mapper;

@@ -108,6 +108,8 @@ namespace DataLayer.Repositorys
                     item.UserId = user;
                     item.Observation = reference.observacion;
                     item.Status = true;
+                    item.CreatedAt = DateTime.Now;
+                    item.UpdatedAt = DateTime.Now;
                     _context.ReferenceAgaints.Add(item);
                     // Saving here, before the trace and the child rows, fills in the
                     // database-generated Id that every later row and audit entry uses as its
@@ -259,6 +261,7 @@ namespace DataLayer.Repositorys
                     {
                         item.Medico = reference.medico;
                     }
+                    item.UpdatedAt = DateTime.Now;
 
                     await _context.SaveChangesAsync();
 

@@ -109,8 +109,8 @@ namespace WelveNo.Repositorys
             return data.ToList();
         }
         /// <summary>
-        /// Here Take(200) runs before the branch and Barber filters. A branch therefore sees only
-        /// those of the newest 200 open orders that belong to it, and may get fewer than 200.
+        /// Works the same as GetAllServices, but an order qualifies when it has at least one
+        /// Barber line.
         /// </summary>
         public IEnumerable<OrderDTOView> GetAllBarberiaServices()
         {
@@ -119,13 +119,13 @@ namespace WelveNo.Repositorys
             var StatusCancelada = new Guid(_configuration["StatusCancelada"]);
             var StatusAnulada = new Guid(_configuration["StatusAnulada"]);
 
-            var data = _context.Orders.Where(o => o.States.id != StatusFacturada && o.States.id != StatusCancelada && o.States.id != StatusAnulada).ProjectTo<OrderDTOView>(_mapper.ConfigurationProvider).AsParallel().OrderByDescending(x => x.numberOrder).Take(200);
+            var data = _context.Orders.Where(o => o.States.id != StatusFacturada && o.States.id != StatusCancelada && o.States.id != StatusAnulada).ProjectTo<OrderDTOView>(_mapper.ConfigurationProvider).AsParallel().OrderByDescending(x => x.numberOrder);
             if (this.id != Guid.Empty)
             {
                 return data.Where(x => x.FK_SucursalId == this.id && x.DetailOrders.Select(c => c.TypeCategory).Contains(CategoryType.Barber)).ToList();
             }
 
-            return data.ToList();
+            return data.Take(200).ToList();
         }
         public IEnumerable<OrderIgnoreImagenDTOView> GetAllFacturadasBarberia()
         {

@@ -164,9 +164,7 @@ namespace WelveNo.Repositorys
                     int? cintiate;
                     if (barberia.Barber.id == order.FK_barber)
                     {
-                        cintiate = order.CortesiaBarberia;
-                        // If CortesiaBarberia is null, the subtraction yields null and .Value
-                        // throws, so every order that reaches this point needs that field set.
+                        cintiate = order.CortesiaBarberia ?? 0;
                         var total_cortesiaorder = (order.total - cintiate).Value;
                         // The service total uses the order total after the courtesy amount is
                         // taken off.

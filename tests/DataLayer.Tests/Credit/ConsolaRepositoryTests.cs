@@ -205,8 +205,8 @@ namespace DataLayer.Tests.Credit
             var tasas = new[] { Tasa(-1), Tasa(-2), Tasa(30) };
             using (var context = await F.Contexto())
             {
-                context.TasaIntereses.AddRange(tasas);
-                await context.SaveChangesAsync();
+                // Through the rates' own repository, as the caller adds them.
+                foreach (var tasa in tasas) await new TasaInteresRepository(context, CreditoFixtureC.Mapper).Add(tasa);
             }
 
             async Task<int> Vencidas()

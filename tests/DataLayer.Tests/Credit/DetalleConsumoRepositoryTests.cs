@@ -122,6 +122,31 @@ namespace DataLayer.Tests.Credit
         }
 
         [Fact]
+        public async Task Pasado_el_corte_las_cuotas_mensuales_empiezan_el_mes_siguiente()
+        {
+            var (_, trabajador, token) = await F.Trabajador();
+            var (credito, _) = await F.Credito(trabajador, aprobado: 1000m, consumido: 0m, capital: 5000m);
+            var corte = DateOnly.FromDateTime(DateTime.Now).AddDays(-1);
+            using (var context = await F.Contexto())
+            {
+                credito.FechaCorte = corte;
+                context.Creditos.Update(credito);
+                await context.SaveChangesAsync();
+            }
+            var consumo = await Consumo(credito, Compra, Pendiente, 90m, 3);
+
+            using (var context = await F.Contexto())
+            {
+                Assert.True((await new DetalleConsumoRepository(context, CreditoFixture.Mapper).Patch(consumo.Id, Aprobado, token)).Item1);
+            }
+
+            using (var context = await F.Contexto())
+            {
+                Assert.Equal(new[] { corte.AddMonths(1), corte.AddMonths(2), corte.AddMonths(3) }, (await Cuotas(context, consumo.Id)).Select(c => c.FechaCobro));
+            }
+        }
+
+        [Fact]
         public async Task Rechazar_o_pasar_el_cupo_no_genera_cuotas()
         {
             var (_, trabajador, token) = await F.Trabajador();

@@ -154,7 +154,7 @@ namespace DataLayer.Tests.Credit
         }
 
         [Fact]
-        public async Task Update_sin_capital_de_inversion_falla_y_no_cambia_nada()
+        public async Task Update_sin_detalles_o_sin_capital_de_inversion_falla_y_no_cambia_nada()
         {
             var (credito, detalle) = await F.CreditoConConsumo(5000, 1030);
             var (principal, _) = await Cuotas(detalle);
@@ -167,6 +167,7 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
+                Assert.Equal((false, "No exiten Detalles Para este pago"), await new PagoTrabajadorRepository(context, Mapper).Update(new PagoTrabajador { Id = Guid.NewGuid() }));
                 var (ok, mensaje) = await new PagoTrabajadorRepository(context, Mapper).Update(new PagoTrabajador { Id = idPago });
                 Assert.False(ok);
                 Assert.Equal($"No se encontró un Capital de Invesion para el credito con id {credito.Id}", mensaje);

@@ -1,4 +1,5 @@
 using DataLayer.Repositorys;
+using Domain.Dtos;
 using Domain.model;
 using Domain.Models;
 using Xunit;
@@ -19,15 +20,25 @@ namespace DataLayer.Tests.Remission
                 EmissionDate = day, IpsId = s.Ips.Id, PatientId = s.Patient.Id, UserId = s.User.Id, Status = true,
                 RemissionStatusId = status, PacienteIngreso = ingreso, ReasonId = s.Reason.Id, ReasonRefusedId = refused ? s.Refused.Id : null,
             };
-            ReferenceAgaint Sent(long status, double hoursAgo) => new()
+            // Sent referrals are saved by their job, which stamps CreatedAt; each stamp is then aged.
+            var sentRepo = new ReferenceAgaintsRepository(ctx, RemissionDb.Mapper, new TraceabilityRepository(ctx, RemissionDb.Mapper));
+            async Task<long> Sent(long status, double hoursAgo)
             {
-                EmissionDate = day, PatientId = s.Patient.Id, UserId = s.User.Id, Status = true, RemissionStatusId = status,
-                CreatedAt = DateTime.Now.AddHours(-hoursAgo),
-            };
+                await sentRepo.SaveReference(s.User.Id, new SaveReferenceAgaints
+                {
+                    type = "Crear", fecha_hora_creacion = day.ToString("s"), paciente_id = s.Patient.Id, motivo_referencia = s.Reason.Id, estado_remision = status,
+                });
+                var id = ctx.ReferenceAgaints.Max(r => r.Id);
+                await ctx.ReferenceAgaints.Where(r => r.Id == id).ExecuteUpdateAsync(u => u.SetProperty(r => r.CreatedAt, r => r.CreatedAt.Value.AddHours(-hoursAgo)));
+                return id;
+            }
             ctx.AddRange(Received(1, true), Received(1, false), Received(1, null), Received(2, null, true), Received(3, null), Received(4, null));
-            var handled = Sent(3, 8);
-            ctx.AddRange(Sent(3, 7), Sent(3, 1), Sent(1, 9), handled);
-            ctx.Add(new Traceability { ReferenceAgainst = handled, UserId = s.User.Id, Observation = "Gestionada por CRUE" });
+            await ctx.SaveChangesAsync();
+            var pending = await Sent(3, 7);
+            await Sent(3, 1);
+            await Sent(1, 9);
+            var handled = await Sent(3, 8);
+            ctx.Add(new Traceability { ReferenceAgainstId = handled, UserId = s.User.Id, Observation = "Gestionada por CRUE" });
             await ctx.SaveChangesAsync();
             var repo = new IndicatorsReportsRepository(ctx, RemissionDb.Mapper, RemissionDb.Config);
 
@@ -42,7 +53,7 @@ namespace DataLayer.Tests.Remission
             Assert.Equal((4, 3, 1), (sent.cantidades.total, sent.cantidades.pendientes, sent.cantidades.aceptadas));
 
             var late = await repo.GetPengingRefAgaints30min(day, day);
-            Assert.Equal("Ana", Assert.Single(late).Patient.FirstName); // pending over 6 hours, no CRUE entry
+            Assert.Equal(pending, Assert.Single(late).Id); // pending over 6 hours, no CRUE entry
         }
     }
 

@@ -61,5 +61,26 @@ namespace DataLayer.Tests.WelveNo
             Assert.Equal(CarWash.State("StatusAnulada"), context.Orders.Find(id).FK_StatesId);
             Assert.Equal(10, context.Products.Find(shop.Gaseosa.id).amount);
         }
+
+        [Fact]
+        public async Task A_branch_lists_its_open_barber_orders_beyond_the_newest_200_of_all_branches()
+        {
+            using var context = CarWash.Fresh(nameof(OrderRepositoryTests) + "_barberia");
+            var shop = new Shop(context);
+            var other = new Shop(context, user: null);
+            var repo = new OrderRepository(context, CarWash.Mapper, CarWash.Config);
+            repo.SetId(shop.Sucursal.id);
+            repo.setUser("ana");
+            var id = await repo.Add(new Order
+            {
+                FK_SucursalId = shop.Sucursal.id, Type = 3, FK_barber = shop.Barbero.id, FK_StatesId = CarWash.State("StatusEspera"),
+                DetailOrders = { new DetailOrder { FK_ProductlId = shop.Corte.id, amount = 1 } }
+            });
+            // 200 newer open orders of another branch.
+            context.AddRange(Enumerable.Range(2, 200).Select(n => new Order { numberOrder = n, Type = 3, FK_SucursalId = other.Sucursal.id, FK_StatesId = CarWash.State("StatusEspera") }));
+            context.SaveChanges();
+
+            Assert.Equal(id, Assert.Single(repo.GetAllBarberiaServices()).id);
+        }
     }
 }

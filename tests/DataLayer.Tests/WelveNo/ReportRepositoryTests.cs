@@ -28,7 +28,6 @@ namespace DataLayer.Tests.WelveNo
             }
             var wash = await Billed(1, shop.Lavado, 1, new Order { placa = "abc123", FK_WashManId = shop.Lavador.id });
             var cut = await Billed(3, shop.Corte, 1, new Order { FK_barber = shop.Barbero.id });
-            await orders.cortesiaBarberOrder(new CortesiaBarberiaDTO { IdOrder = cut, Cortesia = 0 }); // the barber report needs it set
             var cafe = await Billed(2, shop.Gaseosa, 2, new Order());
             await orders.Add(new Order { FK_SucursalId = shop.Sucursal.id, Type = 1, placa = "XYZ789", FK_StatesId = CarWash.State("StatusEspera"), DetailOrders = { new DetailOrder { FK_ProductlId = shop.Lavado.id, amount = 1 } } });
             context.Add(new Placa { placa = "XYZ789", FK_SucursalId = shop.Sucursal.id });
