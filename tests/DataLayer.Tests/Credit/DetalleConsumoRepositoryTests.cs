@@ -93,14 +93,14 @@ namespace DataLayer.Tests.Credit
             }
         }
 
-        [Fact]
-        public async Task Las_cuotas_quincenales_caen_cada_una_en_su_quincena()
+        /// <summary>Approves a consumption of 3 instalments on a credit changed by ajuste; its collection dates.</summary>
+        static async Task<List<DateOnly>> FechasDeCobro(Action<Credito> ajuste)
         {
             var (_, trabajador, token) = await F.Trabajador();
             var (credito, _) = await F.Credito(trabajador, aprobado: 1000m, consumido: 0m, capital: 5000m);
             using (var context = await F.Contexto())
             {
-                credito.IdTipoPago = Guid.Parse("c63f88d9-90ec-4e6b-9b29-fac76bfe8d70");
+                ajuste(credito);
                 context.Creditos.Update(credito);
                 await context.SaveChangesAsync();
             }
@@ -113,37 +113,25 @@ namespace DataLayer.Tests.Credit
 
             using (var context = await F.Contexto())
             {
-                var fechas = (await Cuotas(context, consumo.Id)).Select(c => c.FechaCobro).ToList();
-                Assert.Equal(3, fechas.Count);
-                Assert.All(fechas, f => Assert.True(f.Day == 15 || f.Day == Math.Min(30, DateTime.DaysInMonth(f.Year, f.Month))));
-                Assert.True(fechas[0] < fechas[1] && fechas[1] < fechas[2]);
-                Assert.True(fechas[2].DayNumber - fechas[0].DayNumber <= 31);
+                return (await Cuotas(context, consumo.Id)).Select(c => c.FechaCobro).ToList();
             }
+        }
+
+        [Fact]
+        public async Task Las_cuotas_quincenales_caen_cada_una_en_su_quincena()
+        {
+            var fechas = await FechasDeCobro(c => c.IdTipoPago = Guid.Parse("c63f88d9-90ec-4e6b-9b29-fac76bfe8d70"));
+            Assert.Equal(3, fechas.Count);
+            Assert.All(fechas, f => Assert.True(f.Day == 15 || f.Day == Math.Min(30, DateTime.DaysInMonth(f.Year, f.Month))));
+            Assert.True(fechas[0] < fechas[1] && fechas[1] < fechas[2]);
+            Assert.True(fechas[2].DayNumber - fechas[0].DayNumber <= 31);
         }
 
         [Fact]
         public async Task Pasado_el_corte_las_cuotas_mensuales_empiezan_el_mes_siguiente()
         {
-            var (_, trabajador, token) = await F.Trabajador();
-            var (credito, _) = await F.Credito(trabajador, aprobado: 1000m, consumido: 0m, capital: 5000m);
             var corte = DateOnly.FromDateTime(DateTime.Now).AddDays(-1);
-            using (var context = await F.Contexto())
-            {
-                credito.FechaCorte = corte;
-                context.Creditos.Update(credito);
-                await context.SaveChangesAsync();
-            }
-            var consumo = await Consumo(credito, Compra, Pendiente, 90m, 3);
-
-            using (var context = await F.Contexto())
-            {
-                Assert.True((await new DetalleConsumoRepository(context, CreditoFixture.Mapper).Patch(consumo.Id, Aprobado, token)).Item1);
-            }
-
-            using (var context = await F.Contexto())
-            {
-                Assert.Equal(new[] { corte.AddMonths(1), corte.AddMonths(2), corte.AddMonths(3) }, (await Cuotas(context, consumo.Id)).Select(c => c.FechaCobro));
-            }
+            Assert.Equal(new[] { corte.AddMonths(1), corte.AddMonths(2), corte.AddMonths(3) }, await FechasDeCobro(c => c.FechaCorte = corte));
         }
 
         [Fact]
