@@ -35,11 +35,11 @@ public partial class DbContextSite : DataProtectionDbContext
     public DbContextSite(DbContextOptions<DbContextSite> options)
         : base(options)
     {
-        // With both timings set to Never, EF Core does not cascade deletes or remove orphans when
+        // With both timings OnSaveChanges, EF Core does not cascade deletes or remove orphans when
         // an entity is marked; that happens only on SaveChanges, so tracked dependents keep their
         // state until then.
-        ChangeTracker.CascadeDeleteTiming = CascadeTiming.Never;
-        ChangeTracker.DeleteOrphansTiming = CascadeTiming.Never;
+        ChangeTracker.CascadeDeleteTiming = CascadeTiming.OnSaveChanges;
+        ChangeTracker.DeleteOrphansTiming = CascadeTiming.OnSaveChanges;
     }
 
     public DbSet<Page> Pages { get; set; }

@@ -114,15 +114,15 @@ namespace DataBaseConnector
     {
       try
       {
-        //Get type of my application
-        Assembly executingAssembly = Assembly.GetExecutingAssembly();
-        // Adapters are looked up by convention in the assembly holding this class:
+        //Get assembly of the typed dataset
+        Assembly datasetAssembly = destinationDataset.GetType().Assembly;
+        // Adapters are looked up by convention in the assembly holding the typed dataset:
         // "{assembly}.{DataSetName}TableAdapters.{table}TableAdapter", with spaces turned into
         // underscores. For example, table "Order Details" in dataset "Northwind" of assembly "App"
         // gives "App.NorthwindTableAdapters.Order_DetailsTableAdapter".
-        tableAdapterType = executingAssembly.GetType(
+        tableAdapterType = datasetAssembly.GetType(
           string.Format("{0}.{1}TableAdapters.{2}TableAdapter", 
-          executingAssembly.GetName().Name, 
+          datasetAssembly.GetName().Name, 
           destinationDataset.DataSetName,
           tableName.Replace(" ", "_")));
 
@@ -191,13 +191,13 @@ namespace DataBaseConnector
       //Get Table adapter
       object tableAdapter = GetTableAdapter(tableName, out tableAdapterType);
 
-      //Type of my application
-      Assembly executingAssembly = Assembly.GetExecutingAssembly();
+      //Assembly of the typed dataset
+      Assembly datasetAssembly = destinationDataset.GetType().Assembly;
 
       //Type of my data table
-      Type tableType = executingAssembly.GetType(
+      Type tableType = datasetAssembly.GetType(
         string.Format("{0}.{1}+{2}DataTable", 
-        executingAssembly.GetName().Name, 
+        datasetAssembly.GetName().Name, 
         destinationDataset.DataSetName, 
         tableName.Replace(" ", "_")));
 

@@ -38,7 +38,7 @@ namespace DataLayer.Tests.Site
         }
 
         [Fact]
-        public async Task RemovingAPageDoesNotCascadeToItsTrackedEntries()
+        public async Task RemovingAPageDeletesItAndItsTrackedEntriesOnSave()
         {
             await SeedAsync();
 
@@ -46,13 +46,16 @@ namespace DataLayer.Tests.Site
             {
                 var entry = await context.TextEntries.Include(x => x.Page).SingleAsync();
                 context.Pages.Remove(entry.Page);
+                // the cascade timings are OnSaveChanges: the entry keeps its state until the save
                 Assert.Equal(EntityState.Unchanged, context.Entry(entry).State);
-                // the cascade timings are Never: the save refuses to orphan the tracked entry
-                await Assert.ThrowsAsync<InvalidOperationException>(() => context.SaveChangesAsync());
+                await context.SaveChangesAsync();
             }
 
             using (var context = NewContext())
-                Assert.Equal(1, await context.Pages.CountAsync());
+            {
+                Assert.Equal(0, await context.Pages.CountAsync());
+                Assert.Equal(0, await context.TextEntries.CountAsync());
+            }
         }
     }
 }
