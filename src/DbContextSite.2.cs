@@ -35,9 +35,9 @@ public partial class DbContextSite : DataProtectionDbContext
     public DbContextSite(DbContextOptions<DbContextSite> options)
         : base(options)
     {
-        // With both timings OnSaveChanges, EF Core does not cascade deletes or remove orphans when
-        // an entity is marked; that happens only on SaveChanges, so tracked dependents keep their
-        // state until then.
+        // With both timings set to OnSaveChanges, EF Core does not cascade deletes or remove
+        // orphans when an entity is marked; that happens only on SaveChanges, so tracked
+        // dependents keep their state until then.
         ChangeTracker.CascadeDeleteTiming = CascadeTiming.OnSaveChanges;
         ChangeTracker.DeleteOrphansTiming = CascadeTiming.OnSaveChanges;
     }

@@ -114,15 +114,15 @@ namespace DataBaseConnector
     {
       try
       {
-        //Get assembly of the typed dataset
-        Assembly datasetAssembly = destinationDataset.GetType().Assembly;
+        //Get type of my application
+        Assembly executingAssembly = destinationDataset.GetType().Assembly;
         // Adapters are looked up by convention in the assembly holding the typed dataset:
         // "{assembly}.{DataSetName}TableAdapters.{table}TableAdapter", with spaces turned into
         // underscores. For example, table "Order Details" in dataset "Northwind" of assembly "App"
         // gives "App.NorthwindTableAdapters.Order_DetailsTableAdapter".
-        tableAdapterType = datasetAssembly.GetType(
+        tableAdapterType = executingAssembly.GetType(
           string.Format("{0}.{1}TableAdapters.{2}TableAdapter", 
-          datasetAssembly.GetName().Name, 
+          executingAssembly.GetName().Name, 
           destinationDataset.DataSetName,
           tableName.Replace(" ", "_")));
 
@@ -191,13 +191,13 @@ namespace DataBaseConnector
       //Get Table adapter
       object tableAdapter = GetTableAdapter(tableName, out tableAdapterType);
 
-      //Assembly of the typed dataset
-      Assembly datasetAssembly = destinationDataset.GetType().Assembly;
+      //Type of my application
+      Assembly executingAssembly = destinationDataset.GetType().Assembly;
 
       //Type of my data table
-      Type tableType = datasetAssembly.GetType(
+      Type tableType = executingAssembly.GetType(
         string.Format("{0}.{1}+{2}DataTable", 
-        datasetAssembly.GetName().Name, 
+        executingAssembly.GetName().Name, 
         destinationDataset.DataSetName, 
         tableName.Replace(" ", "_")));
 
