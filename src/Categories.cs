@@ -906,7 +906,7 @@ namespace DataLayer
                         ProductIdManual = _row["ProductIdManual"].ToString(),
                         Name = _row["ProductName"].ToString(),
                         ImageName = _row["ImageName"].ToString(),
-                        ImageURL = ConfigurationManager.AppSettings["FilesURL40"] + "ProductImages/" + _row["SupplierID"].ToString() + "/" + _row["ProductIdManual"].ToString() + "/" + _row["ImageName"].ToString()
+                        ImageURL = ConfigurationManager.AppSettings["FilesURL40"] + "/ProductImages/" + _row["SupplierID"].ToString() + "/" + _row["ProductIdManual"].ToString() + "/" + _row["ImageName"].ToString()
                     };
                     cc.Category1Products.Add(_products);
                 }
@@ -920,7 +920,7 @@ namespace DataLayer
                         ProductIdManual = _row["ProductIdManual"].ToString(),
                         Name = _row["ProductName"].ToString(),
                         ImageName = _row["ImageName"].ToString(),
-                        ImageURL = ConfigurationManager.AppSettings["FilesURL40"] + "ProductImages/" + _row["SupplierID"].ToString() + "/" + _row["ProductIdManual"].ToString() + "/" + _row["ImageName"].ToString()
+                        ImageURL = ConfigurationManager.AppSettings["FilesURL40"] + "/ProductImages/" + _row["SupplierID"].ToString() + "/" + _row["ProductIdManual"].ToString() + "/" + _row["ImageName"].ToString()
                     };
                     cc.Category2Products.Add(_products);
                 }

@@ -211,8 +211,7 @@ namespace DataLayer
 
         /// <summary>
         /// Records an uploaded file's details by running GetTrackUploaddetails on the Fulfillment
-        /// connection. Nothing from the procedure is read back, so the returned DataSet is always
-        /// empty.
+        /// connection, and returns the upload row it stored, with its id.
         /// </summary>
         public DataSet GetUploadFiledetails(TrackUploadRequest objTrackUploadRequest)
         {
@@ -256,9 +255,8 @@ namespace DataLayer
                 //Set SelectCommand property of the SqlDataAdapter
                 sqlDataAdapter.SelectCommand = sqlCommand;
 
-                // ExecuteNonQuery runs the procedure only for its effect. The adapter above is
-                // never filled, which is why the returned DataSet stays empty.
-                sqlCommand.ExecuteNonQuery();
+                //Executing the Stored Procedure and get the data 
+                sqlDataAdapter.Fill(dsinsertUploaddetails);
 
             }
             catch (Exception exception)
@@ -1204,7 +1202,7 @@ namespace DataLayer
             DataTable dtblOrderDetails = new DataTable();
 
             // FromDate and ToDate are added only when not null. An empty string is still sent. The
-            // remaining filters are always added.
+            // remaining filters, DomainName among them, are always added.
             try
             {
                 //Create Command object from Connection
@@ -1223,6 +1221,9 @@ namespace DataLayer
                 //Setting Input Paramter to Get Order Details for OrderPlacedToDate
                 if (ToDate != null)
                     sqlCommand.Parameters.Add(new SqlParameter("ToDate", ToDate));
+
+                //Setting Input Paramter to Get Order Details for DomainName
+                sqlCommand.Parameters.Add(new SqlParameter("DomainName", DomainName));
 
                 //Setting Input Paramter to Get Order Details for UserName
                 sqlCommand.Parameters.Add(new SqlParameter("UserName", UserName));

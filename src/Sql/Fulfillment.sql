@@ -27,11 +27,13 @@ CREATE TABLE FulfillmentOrders (
 
 DELIMITER $$
 
--- Records an uploaded file.
+-- Records an uploaded file; returns the row stored.
 CREATE PROCEDURE GetTrackUploaddetails(IN CompanyName VARCHAR(200), IN UserID INT, IN UserName VARCHAR(200),
     IN FileName VARCHAR(400), IN Filepath VARCHAR(1000))
 BEGIN
     INSERT INTO UploadFiles (CompanyName, UserID, UserName, FileName, Filepath) VALUES (CompanyName, UserID, UserName, FileName, Filepath);
+    SELECT u.UploadID, u.CompanyName, u.UserID, u.UserName, u.FileName, u.Filepath, u.UploadDate
+    FROM UploadFiles u WHERE u.UploadID = LAST_INSERT_ID();
 END$$
 
 -- The next batch number: one past the highest used.

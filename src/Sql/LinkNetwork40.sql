@@ -277,13 +277,23 @@ BEGIN
     END IF;
     DELETE s FROM sel s JOIN Categories c ON c.CategoryID = s.CategoryID
     WHERE (Deleted = 0 AND c.isDeleted = 1)
-       OR (SupplierID IS NOT NULL AND IFNULL(c.SupplierID, -1) <> SupplierID)
        OR (CustomerID IS NOT NULL AND customerCreatedCategories = 1 AND IFNULL(c.CustomerID, -1) <> CustomerID)
        OR (CustomerID IS NOT NULL AND IFNULL(customerCreatedCategories, 0) = 0
            AND NOT EXISTS (SELECT 1 FROM CustomerCategories cc WHERE cc.CustomerID = CustomerID AND cc.CategoryID = c.CategoryID))
        OR (ChildCustomerID IS NOT NULL
-           AND NOT EXISTS (SELECT 1 FROM CustomerCategories cc WHERE cc.CustomerID = ChildCustomerID AND cc.CategoryID = c.CategoryID))
-       OR (Name IS NOT NULL AND IFNULL(CategoryName(c.CategoryID, lang), '') NOT LIKE CONCAT('%', Name, '%'));
+           AND NOT EXISTS (SELECT 1 FROM CustomerCategories cc WHERE cc.CustomerID = ChildCustomerID AND cc.CategoryID = c.CategoryID));
+    -- Of these, keeps the ones of the supplier and the name and their ancestors, so that the tree,
+    -- built from the top-level categories down, reaches them.
+    DROP TEMPORARY TABLE IF EXISTS keep;
+    CREATE TEMPORARY TABLE keep (CategoryID INT PRIMARY KEY);
+    INSERT IGNORE INTO keep WITH RECURSIVE up AS (
+        SELECT c.CategoryID FROM sel s JOIN Categories c ON c.CategoryID = s.CategoryID
+        WHERE (SupplierID IS NULL OR c.SupplierID = SupplierID)
+          AND (Name IS NULL OR CategoryName(c.CategoryID, lang) LIKE CONCAT('%', Name, '%'))
+        UNION ALL SELECT TreeParent(up.CategoryID, CustomerID, customerCreatedCategories) FROM up WHERE up.CategoryID IS NOT NULL)
+    SELECT up.CategoryID FROM up WHERE up.CategoryID IS NOT NULL;
+    DELETE s FROM sel s LEFT JOIN keep k ON k.CategoryID = s.CategoryID WHERE k.CategoryID IS NULL;
+    DROP TEMPORARY TABLE keep;
 END$$
 
 -- Returns the categories of sel in three result sets (Categories, Webshops, Translations) and
@@ -399,9 +409,10 @@ BEGIN
     CALL SelectWebshopCategories(LanguageCode, CustomerID, ProductTagIDs, 1);
 END$$
 
+-- The names are in LanguageCode; "all" (or none) gives them in "en", as the other lists do.
 CREATE PROCEDURE SelectWebshopCategories(IN LanguageCode VARCHAR(10), IN CustomerID INT, IN ProductTagIDs LONGTEXT, IN topOnly TINYINT)
 BEGIN
-    SELECT c.CategoryID, CategoryName(c.CategoryID, IFNULL(LanguageCode, 'en')) AS CategoryName, c.ParentID,
+    SELECT c.CategoryID, CategoryName(c.CategoryID, IF(IFNULL(LanguageCode, 'all') = 'all', 'en', LanguageCode)) AS CategoryName, c.ParentID,
            cc.ParentID AS WebShopParentID, c.IconName
     FROM CustomerCategories cc JOIN Categories c ON c.CategoryID = cc.CategoryID
     WHERE cc.CustomerID = CustomerID AND c.isDeleted = 0 AND (topOnly = 0 OR cc.ParentID IS NULL)
@@ -1031,13 +1042,14 @@ BEGIN
 END$$
 
 -- The orders' payments; the filters arrive as text.
-CREATE PROCEDURE GetPaymentReport(IN FromDate VARCHAR(30), IN ToDate VARCHAR(30), IN UserName VARCHAR(200),
-    IN Mobile VARCHAR(50), IN Email VARCHAR(200), IN UserId VARCHAR(20), IN OrderID VARCHAR(20))
+CREATE PROCEDURE GetPaymentReport(IN FromDate VARCHAR(30), IN ToDate VARCHAR(30), IN DomainName VARCHAR(200),
+    IN UserName VARCHAR(200), IN Mobile VARCHAR(50), IN Email VARCHAR(200), IN UserId VARCHAR(20), IN OrderID VARCHAR(20))
 BEGIN
     SELECT o.OrderID, o.OrderDate, u.UserID, u.UserName, u.Email, u.Mobile, o.TotalAmount, o.PaymentMode, o.PaymentStatus
-    FROM Orders o JOIN Users u ON u.UserID = o.UserID
+    FROM Orders o JOIN Users u ON u.UserID = o.UserID JOIN Customers cu ON cu.CustomerID = o.CustomerID
     WHERE (IFNULL(FromDate, '') = '' OR o.OrderDate >= CAST(FromDate AS DATE))
       AND (IFNULL(ToDate, '') = '' OR o.OrderDate < CAST(ToDate AS DATE) + INTERVAL 1 DAY)
+      AND (DomainName IS NULL OR cu.DomainName = DomainName)
       AND (IFNULL(UserName, '') = '' OR u.UserName = UserName) AND (IFNULL(Mobile, '') = '' OR u.Mobile = Mobile)
       AND (IFNULL(Email, '') = '' OR u.Email = Email) AND (IFNULL(UserId, '') = '' OR u.UserID = UserId)
       AND (IFNULL(OrderID, '') = '' OR o.OrderID = OrderID)

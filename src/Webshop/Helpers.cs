@@ -53,11 +53,12 @@ namespace Models
     public static class DTHelper
     {
         /// <summary>
-        /// The text of one property of an object in one language, from the data set's Translations
-        /// table; null when there is none.
+        /// The text of one property of an object in one language ("all" read as "en", in any letter
+        /// case), from the data set's Translations table; null when there is none.
         /// </summary>
         public static string DTTranslations(DataSet ds, int objectID, string languageCode, string propertyName)
         {
+            languageCode = (string.Equals(languageCode, "all", StringComparison.OrdinalIgnoreCase) ? "en" : languageCode);
             foreach (DataRow row in ds.Tables["Translations"].Rows)
             {
                 if (Convert.ToInt32(row["ObjectID"]) == objectID

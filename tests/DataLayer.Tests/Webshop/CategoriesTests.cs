@@ -37,6 +37,11 @@ namespace DataLayer.Tests.Webshop
             Assert.Contains(categories.getCategories("en", false, false, null, false, null, null, null, false, null, false, false), c => c.CategoryID == food);
             Category byName = Assert.Single(categories.getCategoriesByName("en", false, false, null, false, null, null, null, false, null, false, false, "Food " + tag));
             Assert.Equal(food, byName.CategoryID);
+            Category bySupplier = Assert.Single(categories.getCategories("en", false, false, null, false, null, null, supplier, false, null, false, false));
+            Assert.Equal((food, fruit), (bySupplier.CategoryID.Value, Assert.Single(bySupplier.SubCategories).CategoryID.Value));
+            Category bySubcategoryName = Assert.Single(categories.getCategoriesByName("en", false, false, null, false, null, null, null, false, null, false, false, "Fruit " + tag));
+            Assert.Equal((food, fruit), (bySubcategoryName.CategoryID.Value, Assert.Single(bySubcategoryName.SubCategories).CategoryID.Value));
+            Assert.Equal("Food " + tag, categories.getCategories("all", false, false, null, false, null, null, null, false, null, false, false).Single(c => c.CategoryID == food).Name);
 
             List<Category> page = categories.getCategoriesWithPagination("en", true, false, food, null, 10, 1, null);
             Assert.Equal(fruit, Assert.Single(Assert.Single(page).SubCategories).CategoryID);
@@ -101,7 +106,7 @@ namespace DataLayer.Tests.Webshop
 
             CategoriesCompare cc = categories.compareCategories("en", new CategoriesCompare { CategoryID1 = food, CustomerID1 = acme, CategoryID2 = food, CustomerID2 = beta });
             Assert.Equal(("Acme " + tag, "Food " + tag), (cc.CustomerName1, cc.CategoryName1));
-            Assert.Equal("Apple", Assert.Single(cc.ProductsOnlyInCategory1).Name);
+            Assert.Equal(("Apple", $"http://localhost/files/ProductImages/3/A-{tag}/a.png"), (Assert.Single(cc.ProductsOnlyInCategory1).Name, cc.ProductsOnlyInCategory1[0].ImageURL));
             Assert.Equal(pear, Assert.Single(cc.ProductsInBothCategories).ProductID);
             Assert.Empty(cc.ProductsOnlyInCategory2);
 

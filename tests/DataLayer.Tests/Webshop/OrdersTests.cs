@@ -75,6 +75,9 @@ namespace DataLayer.Tests.Webshop
             Assert.Equal((2L, 800m, 1m), ((long)mis["OrdersCount"], (decimal)mis["TotalAmount"], Convert.ToDecimal(mis["PendingDeliveries"])));
             Assert.Contains(Rows(orders.GetDetailsMisReport()), r => (string)r["ClientName"] == "Client " + tag);
             Assert.Equal(paidOrder, (int)Assert.Single(Rows(orders.GetPaymentReport("2024-03-01", "2024-03-31", null, null, "ann" + tag + "@shop.test", null, null, null)))["OrderID"]);
+            int otherShop = WebshopDb.Execute($"INSERT INTO Customers (CustomerName, DomainName) VALUES ('Other {tag}', 'other-{tag}.test')");
+            WebshopDb.Execute($"INSERT INTO Orders (UserID, CustomerID, OrderDate, TotalAmount) VALUES ({ann}, {otherShop}, '2024-03-08', 60)");
+            Assert.Equal(paidOrder, (int)Assert.Single(Rows(orders.GetPaymentReport(null, null, "shop-" + tag + ".test", null, null, null, ann.ToString(), null)))["OrderID"]);
 
             Assert.True(orders.PaymentCheck(ann));
             Assert.False(orders.PaymentCheck(bob));
@@ -85,8 +88,9 @@ namespace DataLayer.Tests.Webshop
         public void FulfilmentUpload()
         {
             var orders = new Orders();
-            orders.GetUploadFiledetails(new TrackUploadRequest { CompanyName = "Client " + tag, UserID = ann, UserName = "ann", FileName = tag + ".xlsx", Filepath = "/uploads/" + tag + ".xlsx" });
-            Assert.Equal("Client " + tag, WebshopDb.Scalar($"SELECT CompanyName FROM UploadFiles WHERE FileName = '{tag}.xlsx'", "Fulfillment"));
+            DataRow upload = Assert.Single(Rows(orders.GetUploadFiledetails(new TrackUploadRequest { CompanyName = "Client " + tag, UserID = ann, UserName = "ann", FileName = tag + ".xlsx", Filepath = "/uploads/" + tag + ".xlsx" }).Tables[0]));
+            Assert.Equal(("Client " + tag, tag + ".xlsx"), ((string)upload["CompanyName"], (string)upload["FileName"]));
+            Assert.Equal(WebshopDb.Scalar($"SELECT UploadID FROM UploadFiles WHERE FileName = '{tag}.xlsx'", "Fulfillment"), upload["UploadID"]);
 
             int batch = orders.GetBatchNo();
             int id = orders.InsertFulfillmentOrders(new FullfillmentOrderRequest { Trn_Id = tag, OrderNo = "O-" + tag, ItemName = "Gift box", Quantity = 3, UnitNetPrice = 49.5m, OrderDate = new DateTime(2024, 3, 7), BatchNo = batch });

@@ -28,6 +28,7 @@ namespace DataLayer.Tests.Webshop
             Category root = Assert.Single(categories.getWebshopCategories("en", shop, null, null));
             Assert.Equal(("Food", 2), (root.Name, root.ProductsCount));
             Assert.Equal(fruit, Assert.Single(root.SubCategories).CategoryID);
+            Assert.Equal("Food", Assert.Single(categories.getWebshopCategories("all", shop, null, null)).Name);
 
             root = Assert.Single(categories.getWebshopCategories("en", shop, null, new List<int> { 7 }));
             Assert.Equal(1, root.ProductsCount);
