@@ -284,16 +284,18 @@ BEGIN
            AND NOT EXISTS (SELECT 1 FROM CustomerCategories cc WHERE cc.CustomerID = ChildCustomerID AND cc.CategoryID = c.CategoryID));
     -- Of these, keeps the ones of the supplier and the name and their ancestors, so that the tree,
     -- built from the top-level categories down, reaches them.
-    DROP TEMPORARY TABLE IF EXISTS keep;
-    CREATE TEMPORARY TABLE keep (CategoryID INT PRIMARY KEY);
-    INSERT IGNORE INTO keep WITH RECURSIVE up AS (
-        SELECT c.CategoryID FROM sel s JOIN Categories c ON c.CategoryID = s.CategoryID
-        WHERE (SupplierID IS NULL OR c.SupplierID = SupplierID)
-          AND (Name IS NULL OR CategoryName(c.CategoryID, lang) LIKE CONCAT('%', Name, '%'))
-        UNION ALL SELECT TreeParent(up.CategoryID, CustomerID, customerCreatedCategories) FROM up WHERE up.CategoryID IS NOT NULL)
-    SELECT up.CategoryID FROM up WHERE up.CategoryID IS NOT NULL;
-    DELETE s FROM sel s LEFT JOIN keep k ON k.CategoryID = s.CategoryID WHERE k.CategoryID IS NULL;
-    DROP TEMPORARY TABLE keep;
+    IF SupplierID IS NOT NULL OR Name IS NOT NULL THEN
+        DROP TEMPORARY TABLE IF EXISTS keep;
+        CREATE TEMPORARY TABLE keep (CategoryID INT PRIMARY KEY);
+        INSERT IGNORE INTO keep WITH RECURSIVE up AS (
+            SELECT c.CategoryID FROM sel s JOIN Categories c ON c.CategoryID = s.CategoryID
+            WHERE (SupplierID IS NULL OR c.SupplierID = SupplierID)
+              AND (Name IS NULL OR CategoryName(c.CategoryID, lang) LIKE CONCAT('%', Name, '%'))
+            UNION ALL SELECT TreeParent(up.CategoryID, CustomerID, customerCreatedCategories) FROM up WHERE up.CategoryID IS NOT NULL)
+        SELECT up.CategoryID FROM up WHERE up.CategoryID IS NOT NULL;
+        DELETE s FROM sel s LEFT JOIN keep k ON k.CategoryID = s.CategoryID WHERE k.CategoryID IS NULL;
+        DROP TEMPORARY TABLE keep;
+    END IF;
 END$$
 
 -- Returns the categories of sel in three result sets (Categories, Webshops, Translations) and
