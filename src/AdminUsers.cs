@@ -443,7 +443,7 @@ namespace DataLayer
             string newPass = "";
 
             string guid = Guid.NewGuid().ToString();
-            newPass = guid;
+            newPass = Guid.NewGuid().ToString();
 
             string hashedGuidPassword = GetHash(newPass + guid);  // /SHA1(password+salt)   not(SHA1(password)+salt)
 

@@ -39,6 +39,7 @@ namespace DataLayer.Tests.Webshop
             Assert.Equal(id, users.loginAdminUser(email, "second42pw"));
             string reset = users.resetPassword(email);
             Assert.Equal(id, users.loginAdminUser(email, reset));
+            Assert.NotEqual(reset, WebshopDb.Scalar($"SELECT UserGuid FROM AdminUsers WHERE AdminUserID = {id}").ToString());
 
             WebshopDb.Execute($"INSERT INTO AdminUsersInRoles (AdminUserID, RoleID) SELECT {id}, RoleID FROM Roles WHERE RoleName = 'Editor'");
             Assert.Contains(users.getUsersInRole("Editor"), u => u.AdminUserID == id);
