@@ -317,8 +317,10 @@ public class ConsolaRepository : IConsolaRepository
         }
         catch (Exception ex)
         {
-            // The exception is swallowed without logging; callers cannot tell that the run failed.
+            // The exception is logged and not rethrown.
             await transaction.RollbackAsync();
+            Console.WriteLine("An error occurred: " + ex.Message);
+            Console.WriteLine(ex.StackTrace);
         }
     }
 
