@@ -53,25 +53,30 @@ namespace DataBaseConnector
       //Open connection to database
       OpenConnection();
       
-      // Tables are filled in list order. The first failure stops the loop, and only its message is
-      // kept in the rethrown exception.
-      foreach (string tableName in tableList)
+      try
       {
-        try
+        // Tables are filled in list order. The first failure stops the loop, and only its message is
+        // kept in the rethrown exception.
+        foreach (string tableName in tableList)
         {
-          FillDataTable(tableName);
-        }
-        catch (Exception ex)
-        {
-          throw new Exception(string.Format("Could not fill {0}\n{1}", tableName, ex.Message));
+          try
+          {
+            FillDataTable(tableName);
+          }
+          catch (Exception ex)
+          {
+            throw new Exception(string.Format("Could not fill {0}\n{1}", tableName, ex.Message));
+          }
         }
       }
+      finally
+      {
+        //Close connection to database
+        CloseConnection();
 
-      //Enable constrains checking
-      destinationDataset.EnforceConstraints = true;
-
-      //Close connection to database
-      CloseConnection();
+        //Enable constrains checking
+        destinationDataset.EnforceConstraints = true;
+      }
     }
 
     private void FillDataTable(string tableName)
@@ -161,27 +166,32 @@ namespace DataBaseConnector
       //Open connection to database
       OpenConnection();
 
-      foreach (string tableName in tableList)
+      try
       {
-        try
+        foreach (string tableName in tableList)
         {
-          SaveDataTable(tableName);
+          try
+          {
+            SaveDataTable(tableName);
+          }
+          catch (Exception ex)
+          {
+            throw new Exception(string.Format("Could not save {0}\n{1}", tableName, ex.Message));
+          }
         }
-        catch (Exception ex)
-        {
-          throw new Exception(string.Format("Could not save {0}\n{1}", tableName, ex.Message));
-        }
+
+        // Row states are accepted only after every table has saved. If any table throws, this line
+        // is never reached.
+        destinationDataset.AcceptChanges();
       }
+      finally
+      {
+        //Close connection to database
+        CloseConnection();
 
-      // Row states are accepted only after every table has saved. If any table throws, this line
-      // is never reached.
-      destinationDataset.AcceptChanges();
-
-      //Enable constrains checking
-      destinationDataset.EnforceConstraints = true;
-
-      //Close connection to database
-      CloseConnection();
+        //Enable constrains checking
+        destinationDataset.EnforceConstraints = true;
+      }
     }
 
     private void SaveDataTable(string tableName)

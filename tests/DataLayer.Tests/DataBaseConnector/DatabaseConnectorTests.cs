@@ -57,6 +57,8 @@ namespace DataLayer.Tests.DataBaseConnector
             }
 
             protected override void CloseConnection() => connection.Close();
+
+            public ConnectionState State => connection.State;
         }
 
         [Fact]
@@ -82,6 +84,11 @@ namespace DataLayer.Tests.DataBaseConnector
             var saved = new ConnectorDataSet();
             new PostgresConnector(saved, connectionString).FillDataTables();
             Assert.Equal(new object[] { "uno", "two" }, saved.Items.Select("", "id").Select(row => row["name"]));
+
+            // a table with no adapter: the connection is closed and constraints are back on
+            var failing = new PostgresConnector(saved, connectionString);
+            Assert.Throws<Exception>(() => failing.FillDataTables("Missing"));
+            Assert.Equal((ConnectionState.Closed, true), (failing.State, saved.EnforceConstraints));
         }
     }
 }
