@@ -50,10 +50,10 @@ public class DbContextSite : DbContext, IDataProtectionKeyContext
              .SetBasePath(new Microsoft.Extensions.Configuration.ConfigurationBuilder(),Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, @"..\..\..\..\ARenrovel")));
         
         // optional is false, so a missing appsettings.json throws here instead of silently
-        // producing an empty configuration. reloadOnChange is true, but each context builds its
+        // producing an empty configuration. reloadOnChange is false, since each context builds its
         // own configuration anyway.
         var configuration = Microsoft.Extensions.Configuration.JsonConfigurationExtensions
-            .AddJsonFile(builder, "appsettings.json", false, true)
+            .AddJsonFile(builder, "appsettings.json", false, false)
             .Build();
         // SiteName selects which connection string is used, so one settings file can hold
         // connection strings for several sites.
