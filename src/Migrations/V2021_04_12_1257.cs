@@ -5,7 +5,7 @@ namespace DataLayer.Migrations
 {
     [DbContext(typeof(DbContextSite))]
     [Migration("20210412082811_V2021_04_12_1257")]
-    public class V2021_04_12_1257 : Migration
+    public partial class V2021_04_12_1257 : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
