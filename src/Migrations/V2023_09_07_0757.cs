@@ -13,7 +13,7 @@ namespace DataLayer.Migrations;
 
 [Migration("20230907042816_V2023_09_07_0757")]
 
-public class V2023_09_07_0757 : Migration
+public partial class V2023_09_07_0757 : Migration
 {
    protected override void Up(MigrationBuilder migrationBuilder)
    {
