@@ -10,7 +10,7 @@ namespace DataLayer.Migrations
     /// <inheritdoc />
     [DbContext(typeof(DbContextSite))]
     [Migration("20240909151500_V2024_09_09_1843")]
-    public class V2024_09_09_1843 : Migration
+    public partial class V2024_09_09_1843 : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
