@@ -5,8 +5,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 #nullable disable
 
 namespace DataLayer.Migrations;
-[DbContext(typeof(DbContextSite))]
-[Migration("20240922072535_V2024_09_22_1053")]
 public partial class V2024_09_22_1053 : Migration
 {
     /// <inheritdoc />
