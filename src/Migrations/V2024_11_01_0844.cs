@@ -5,8 +5,6 @@ namespace DataLayer.Migrations
     using Microsoft.EntityFrameworkCore.Migrations;
     using Microsoft.EntityFrameworkCore.Migrations.Operations;
 
-    [DbContext(typeof(DbContextSite))]
-    [Migration("20241101052044_V2024_11_01_0844")]
     public partial class V2024_11_01_0844 : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
