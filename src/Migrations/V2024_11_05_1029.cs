@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace DataLayer.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(DbContextSite))]
-    [Migration("20241105070724_V2024_11_05_1029")]
     public partial class V2024_11_05_1029 : Migration
     {
         /// <inheritdoc />
