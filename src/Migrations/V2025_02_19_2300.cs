@@ -63,19 +63,10 @@ else
             // Название инициализатора
             var migrationTitle = GetType().Name;
 
-            // Down drops only these columns. The AppConfiguration rows written in Up stay in
-            // place.
-            migrationBuilder.DropColumn(
-                name: "Body",
-                table: "AppTitle");
-
-            migrationBuilder.DropColumn(
-                name: "Twitter",
-                table: "AppTitle");
-
-            migrationBuilder.DropColumn(
-                name: "Twitter",
-                table: "AppSubTitle");
+            var tableName = "AppConfiguration";
+            // Down removes the AppConfiguration rows written in Up that still name this migration.
+            migrationBuilder.Sql($@"delete from {tableName}
+where ([key] in ('MigrationInitial', 'MigrationLast')) and ([value] = '{migrationTitle}');");
         }
     }
 }
