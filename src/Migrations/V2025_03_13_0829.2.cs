@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace DataLayer.Migrations
 {
-    [DbContext(typeof(DbContextSite))]
-    [Migration("20250313050202_V2025_03_13_0829")]
     /// <inheritdoc />
     public partial class V2025_03_13_0829 : Migration
     {
