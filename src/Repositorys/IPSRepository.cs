@@ -75,6 +75,8 @@ namespace DataLayer.Repositorys
             }
             catch (Exception ex)
             {
+                Console.WriteLine($"An error occurred: {ex.Message}");
+                throw;
             }
         }
 
