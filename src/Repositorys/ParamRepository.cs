@@ -47,6 +47,7 @@ namespace DataLayer.Repositorys
             catch (Exception ex)
             {
                 Console.WriteLine($"Error: {ex.Message}");
+                throw;
             }
         }
 
@@ -85,7 +86,7 @@ namespace DataLayer.Repositorys
                 {
                     // Matching here ignores case; e.g. "ana" matches a filterColumn value of
                     // "ANA".
-                    items = items.Where(e => filterColumn(e).ToString().Contains(searchTerm, StringComparison.OrdinalIgnoreCase)).ToList();
+                    items = items.Where(e => filterColumn(e)?.ToString()?.Contains(searchTerm, StringComparison.OrdinalIgnoreCase) == true).ToList();
                 }
 
                 // Unlike the other repositories, totalRecords here counts rows after the search

@@ -102,6 +102,7 @@ namespace DataLayer.Tests.Remission
             await Save(new Cie10Input("A00", "Colera"));
             await Save(new Cie10Input("A00", "Colera clasico"));
             await Save(new Cie10Input("B01", "Varicela"));
+            await Save(new Cie10Input("C02", null!));
             ctx.ChangeTracker.Clear();
 
             var id = ctx.Set<Cie10>().Single(c => c.Code == "A00").Id;
@@ -112,7 +113,7 @@ namespace DataLayer.Tests.Remission
             var page = await repo.GetAll(1, 10, "COLERA", c => c.Type == "D", c => c.Name);
             Assert.Equal(1, page.totalRecords);
             Assert.Equal("A00", Assert.Single(page.data).Code);
-            Assert.Equal(2, (await repo.GetAll(1, 10)).totalRecords);
+            Assert.Equal(3, (await repo.GetAll(1, 10)).totalRecords);
         }
     }
 
