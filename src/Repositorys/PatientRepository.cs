@@ -124,9 +124,9 @@ namespace DataLayer.Repositorys
             }
             catch (Exception ex)
             {
-                // On failure the response is returned with default id and filter column, so
-                // callers cannot rely on an exception to detect the error.
-                return patient_id;
+                // Log the exception and let the caller see the failure.
+                Console.WriteLine($"An error occurred: {ex.Message}");
+                throw;
             }
         }
 
