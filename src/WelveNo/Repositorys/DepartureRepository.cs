@@ -129,10 +129,15 @@ namespace WelveNo.Repositorys
                 }
                 // Throws if the setting is missing or is not a GUID; the rollback then undoes the
                 // change.
-                c.FK_StatesId = new Guid(_configuration["StatusAnulada"]);
+                var statusAnulada = new Guid(_configuration["StatusAnulada"]);
+                if (c.FK_StatesId == statusAnulada)
+                {
+                    throw new Exception("Salida ya Anulada");
+                }
+                c.FK_StatesId = statusAnulada;
 
-                // Calling this twice on the same departure returns the stock twice, because the
-                // current status is never checked.
+                // A departure that is already cancelled is rejected above, so stock is returned
+                // only once.
                 foreach (var detail in c.DeparturesDetails)
                 {
                     //Regresar a Stock (Verificar si tiene el control de inventario suspendido)
