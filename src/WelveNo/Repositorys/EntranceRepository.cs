@@ -125,7 +125,12 @@ namespace WelveNo.Repositorys
 
                 // The voided status Id comes from the "StatusAnulada" configuration value, which
                 // must hold text that parses as a Guid or this step throws.
-                oldEntrance.FK_StatesId = new Guid(_configuration["StatusAnulada"]);
+                var anuladaId = new Guid(_configuration["StatusAnulada"]);
+                if (oldEntrance.FK_StatesId == anuladaId)
+                {
+                    throw new Exception("Entrada ya anulada");
+                }
+                oldEntrance.FK_StatesId = anuladaId;
 
 
                 foreach (var detail in oldEntrance.EntranceDetails)

@@ -30,6 +30,8 @@ namespace DataLayer.Tests.WelveNo
 
             await entrances.Anular(entry.Id);
             await departures.Anular(exit.Id);
+            await Assert.ThrowsAsync<Exception>(() => entrances.Anular(entry.Id));
+            await Assert.ThrowsAsync<Exception>(() => departures.Anular(exit.Id));
             context.ChangeTracker.Clear();
             Assert.Equal(11, context.Products.Find(shop.Gaseosa.id).amount);
             Assert.Equal(CarWash.State("StatusAnulada"), context.Entrances.Find(entry.Id).FK_StatesId);
