@@ -99,10 +99,7 @@ namespace DataLayer.Repositorys
             catch (Exception)
             {
 
-                // On any failure the response comes back with its fields still at their initial
-                // values and the exception is dropped, so callers must check doctor_id to detect
-                // failure.
-                return resp_doc;
+                throw;
             }
 
         }

@@ -44,6 +44,7 @@ public class TraceabilityRepository(RemissionContext remissionContext, IMapper m
         }
         catch (Exception)
         {
+            throw;
         }
     }
 

@@ -17,12 +17,12 @@ namespace DataLayer.Tests.Remission
             var first = await repo.SaveDoctor(new SaveDoctor { docType = 1, Dni = "123", Name = "Ana", LastName = "Ruiz", Email = "ana@x.co" });
             var again = await repo.SaveDoctor(new SaveDoctor { docType = 1, Dni = "123", Name = "Ana Maria", LastName = "Ruiz" });
             var other = await repo.SaveDoctor(new SaveDoctor { docType = 2, Dni = "123", Name = "Luis", LastName = "Gil" });
-            var failed = await repo.SaveDoctor(new SaveDoctor { docType = 99, Dni = "9", Name = "X", LastName = "Y" });
+            // unknown document type: the failed save reaches the caller
+            await Assert.ThrowsAsync<DbUpdateException>(() => repo.SaveDoctor(new SaveDoctor { docType = 99, Dni = "9", Name = "X", LastName = "Y" }));
 
             Assert.Equal(first.doctor_id, again.doctor_id);
             Assert.NotEqual(first.doctor_id, other.doctor_id);
             Assert.Equal("123 - Ana Maria Ruiz", again.filter_column);
-            Assert.Equal(0, failed.doctor_id); // unknown document type: the error is swallowed
             ctx.ChangeTracker.Clear();
 
             var doctor = await repo.GetDoctorById(first.doctor_id);
@@ -104,6 +104,7 @@ namespace DataLayer.Tests.Remission
             var saved = await repo.SavePatient(new SavePatient { docType = 1, Dni = "555", FirstName = "Ana", FirstLastname = "Perez", SecondLastname = "Gil", eps = eps.Id, BirthDate = new DateOnly(1990, 5, 1) });
             var again = await repo.SavePatient(new SavePatient { docType = 1, Dni = "555", FirstName = "Ana", SecondName = "Luz", FirstLastname = "Perez", SecondLastname = "Gil", eps = eps.Id });
             await repo.SavePatient(new SavePatient { docType = 1, Dni = "777", FirstName = "Luis", FirstLastname = "Mora", eps = eps.Id });
+            await Assert.ThrowsAsync<DbUpdateException>(() => repo.SavePatient(new SavePatient { docType = 1, Dni = "888", FirstName = "Eva", FirstLastname = "Rios", eps = eps.Id + 1 }));
             ctx.ChangeTracker.Clear();
 
             Assert.Equal(saved.patient_id, again.patient_id);
