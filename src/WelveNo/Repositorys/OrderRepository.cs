@@ -700,7 +700,12 @@ namespace WelveNo.Repositorys
                 {
                     throw new Exception("Order no Existe");
                 }              
-                order.FK_StatesId = new Guid(_configuration["StatusAnulada"]);
+                var statusAnulada = new Guid(_configuration["StatusAnulada"]);
+                if (order.FK_StatesId == statusAnulada)
+                {
+                    throw new Exception("Order ya Anulada");
+                }
+                order.FK_StatesId = statusAnulada;
                 
                 foreach (var detail in order.DetailOrders)
 

@@ -57,6 +57,7 @@ namespace DataLayer.Tests.WelveNo
             Assert.Empty(repo.GetAllFacturadasBarberia());
 
             await repo.Anular(id);
+            await Assert.ThrowsAsync<Exception>(() => repo.Anular(id));
             context.ChangeTracker.Clear();
             Assert.Equal(CarWash.State("StatusAnulada"), context.Orders.Find(id).FK_StatesId);
             Assert.Equal(10, context.Products.Find(shop.Gaseosa.id).amount);
