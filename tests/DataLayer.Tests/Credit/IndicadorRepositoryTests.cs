@@ -4,7 +4,7 @@ using Xunit;
 namespace DataLayer.Tests.Credit
 {
     /// <summary>
-    /// The indicators of ndicadorRepository (src/ndicadorRepository.cs), each over the rows of a
+    /// The indicators of IndicadorRepository (src/IndicadorRepository.cs), each over the rows of a
     /// company of its own: counts by state, the portfolio, interest, and the amounts (decrypted and
     /// summed in memory, or summed in the database).
     /// </summary>
@@ -17,10 +17,10 @@ namespace DataLayer.Tests.Credit
         static readonly Guid ConsumoPendiente = Guid.Parse("e626ea69-e995-4462-be7a-905326784782");
         static readonly Guid ConsumoDesembolsado = Guid.Parse("e626ea69-e995-4462-be7a-805326734713");
 
-        static async Task<T> Indicador<T>(Func<ndicadorRepository, Task<T>> consulta)
+        static async Task<T> Indicador<T>(Func<IndicadorRepository, Task<T>> consulta)
         {
             using var context = await F.Contexto();
-            return await consulta(new ndicadorRepository(context, CreditoFixtureC.Mapper));
+            return await consulta(new IndicadorRepository(context, CreditoFixtureC.Mapper));
         }
 
         static async Task Guardar(params object[] filas)
