@@ -85,9 +85,9 @@ namespace DataLayer
                 command.Parameters.Add(new SqlParameter("OrderID", OrderID));
 
 
-                using (SqlDataAdapter returnVal = new SqlDataAdapter(command))
+                using (SqlDataAdapter sda = new SqlDataAdapter(command))
                 {
-                    returnVal.Fill(dt);
+                    sda.Fill(dt);
                 }
             }
             catch (Exception ex)

@@ -381,35 +381,35 @@ namespace DataLayer
         {
             Models.Category category;
             List<Models.Category> lstcategory = new List<Models.Category>();
-            int? CategoryId;
+            int? rowParentID;
 
             foreach (DataRow row in ds.Tables["Categories"].Rows)
             {
                 // A customer-scoped, non-customer-created tree follows WebShopParentID, the
                 // customer's own arrangement. Otherwise the tree follows ParentID. DBNull becomes
                 // null, which marks a root.
-                CategoryId = (customerID.HasValue && customerCreatedCategories == false ? (row["WebShopParentID"] != DBNull.Value ? (int?)row["WebShopParentID"] : null) : (row["ParentID"] != DBNull.Value ? (int?)row["ParentID"] : null));
+                rowParentID = (customerID.HasValue && customerCreatedCategories == false ? (row["WebShopParentID"] != DBNull.Value ? (int?)row["WebShopParentID"] : null) : (row["ParentID"] != DBNull.Value ? (int?)row["ParentID"] : null));
 
                 // Only at the top level with a child customer: a row whose parent is not in the
                 // result set is promoted to root. For example, row 12 with parent 5, where 5 was
                 // not returned, shows at the top instead of being lost.
                 if (!parentID.HasValue && childCustomerID.HasValue && customerID.HasValue)
                 {
-                    if (CategoryId != null && ds.Tables["Categories"].Select(string.Format("CategoryID = {0}", CategoryId.Value)).Length == 0)
+                    if (rowParentID != null && ds.Tables["Categories"].Select(string.Format("CategoryID = {0}", rowParentID.Value)).Length == 0)
                     {
-                        CategoryId = null;
+                        rowParentID = null;
                     }
                 }
 
                 // Nullable comparison, so null equals null and root rows match when parentID is
                 // null.
-                if (CategoryId == parentID)
+                if (rowParentID == parentID)
                 {
                     category = new Models.Category
                     {
                         CategoryID = (int?)row["CategoryID"],
                         Name = row["CategoryName"].ToString(),
-                        ParentID = CategoryId,
+                        ParentID = rowParentID,
                         IconURL = (row["IconName"] == DBNull.Value ? null : ConfigurationManager.AppSettings["FilesURL40"] + "/CategoryImages/" + (string)(row["IconName"]))
                     };
 
@@ -582,8 +582,8 @@ namespace DataLayer
                         // procedure links the translations to the new row.
                         tblTranslations.Rows.Add(new object[] { null, translation.LanguageID, translation.LanguageCode, null, "Categories", translation.PropertyName, translation.PropertyValue.EmptyString2DBNull(), null, "insert" });
                     }
-                    SqlParameter parmProduct = sqlComm.Parameters.AddWithValue("TranslationsTableParameter", tblTranslations);
-                    parmProduct.SqlDbType = SqlDbType.Structured;
+                    SqlParameter parmTranslations = sqlComm.Parameters.AddWithValue("TranslationsTableParameter", tblTranslations);
+                    parmTranslations.SqlDbType = SqlDbType.Structured;
                 }
                 SqlParameter retParam = sqlComm.Parameters.Add(new SqlParameter("CategoryID", SqlDbType.Int));
                 retParam.Direction = ParameterDirection.Output;
@@ -1005,27 +1005,27 @@ namespace DataLayer
         {
             List<Models.Category> lstcategory = new List<Models.Category>();
             Models.Category category;
-            int? CategoryId;
+            int? rowParentID;
 
             foreach (DataRow row in ds.Tables["Categories"].Rows)
             {
-                CategoryId = (customerID.HasValue && customerCreatedCategories == false ? (row["WebShopParentID"] != DBNull.Value ? (int?)row["WebShopParentID"] : null) : (row["ParentID"] != DBNull.Value ? (int?)row["ParentID"] : null));
+                rowParentID = (customerID.HasValue && customerCreatedCategories == false ? (row["WebShopParentID"] != DBNull.Value ? (int?)row["WebShopParentID"] : null) : (row["ParentID"] != DBNull.Value ? (int?)row["ParentID"] : null));
 
                 if (!parentID.HasValue && childCustomerID.HasValue && customerID.HasValue)
                 {
-                    if (CategoryId != null && ds.Tables["Categories"].Select(string.Format("CategoryID = {0}", CategoryId.Value)).Length == 0)
+                    if (rowParentID != null && ds.Tables["Categories"].Select(string.Format("CategoryID = {0}", rowParentID.Value)).Length == 0)
                     {
-                        CategoryId = null;
+                        rowParentID = null;
                     }
                 }
 
-                if (CategoryId == parentID)
+                if (rowParentID == parentID)
                 {
                     category = new Models.Category
                     {
                         CategoryID = (int?)row["CategoryID"],
                         Name = row["CategoryName"].ToString(),
-                        ParentID = CategoryId,
+                        ParentID = rowParentID,
                         IconURL = (row["IconName"] == DBNull.Value ? null : ConfigurationManager.AppSettings["FilesURL40"] + "/CategoryImages/" + (string)(row["IconName"])),
                         ProductsCount = (int?)(row["ProductsMainCount"]) + (int?)(row["ProductsSubcategoriesCount"]),
                         TotalItemsCount = (int?)(ds.Tables["Categories"].Columns.Contains("TotalItemsCount") ? (int)row["TotalItemsCount"] : 0)

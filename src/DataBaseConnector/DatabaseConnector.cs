@@ -221,16 +221,16 @@ namespace DataBaseConnector
       object[] parameters = { dataTable };
 
       //Get Update method of table adapter
-      MethodInfo fillMethodInfo = tableAdapterType.GetMethod("Update", new Type[] {tableType});
+      MethodInfo methodInfo = tableAdapterType.GetMethod("Update", new Type[] {tableType});
 
       //Call update method
-      fillMethodInfo.Invoke(tableAdapter, parameters);
+      methodInfo.Invoke(tableAdapter, parameters);
 
       //Get Dispose method of table adapter
-      fillMethodInfo = tableAdapterType.GetMethod("Dispose");
+      methodInfo = tableAdapterType.GetMethod("Dispose");
 
       //Call dispose method
-      fillMethodInfo.Invoke(tableAdapter, null);    
+      methodInfo.Invoke(tableAdapter, null);    
     }
 
     public bool IsDataBaseChanged()
