@@ -78,7 +78,7 @@ namespace DataLayer
 
         public AdminUser FetchReader(SqlDataReader reader)
         {
-            AdminUser adminUser = new AdminUser()
+            return new AdminUser()
             {
                 AdminUserID = (int)reader["AdminUserID"],
                 Name = reader["Name"].ToString(),
@@ -95,8 +95,6 @@ namespace DataLayer
                 ImageName = reader["ImageName"].ToString(),
                 isDeleted = reader["isDeleted"] == DBNull.Value ? (bool?)null : (bool?)reader["isDeleted"]
             };
-
-            return adminUser;
         }
 
         public int? createAdminUser(AdminUser adminUser)

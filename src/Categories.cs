@@ -349,11 +349,11 @@ namespace DataLayer
                 {
                     CategoryID = (int)row["CategoryID"],
                     ImageURL = (row["ImageName"] == DBNull.Value ? null : ConfigurationManager.AppSettings["FilesURL40"] + "/CategoryImages/" + (string)(row["ImageName"])),
-                    ParentID = (int?)(row["ParentID"] == DBNull.Value ? (int)0 : (int)row["ParentID"]),
+                    ParentID = (int?)(row["ParentID"] == DBNull.Value ? 0 : (int)row["ParentID"]),
                     IconURL = (row["IconName"] == DBNull.Value ? null : ConfigurationManager.AppSettings["FilesURL40"] + "/CategoryImages/" + (string)(row["IconName"])),
                     isDeleted = (bool?)row["isDeleted"],
                     TotalItemsCount = (int?)(ds.Tables[0].Columns.Contains("TotalItemsCount") ? (int)row["TotalItemsCount"] : 0),
-                    CustomerID = (int?)(row["CustomerID"] == DBNull.Value ? (int)0 : (int)row["CustomerID"])
+                    CustomerID = (int?)(row["CustomerID"] == DBNull.Value ? 0 : (int)row["CustomerID"])
                 };
                 if (translations)
                 {
@@ -502,8 +502,8 @@ namespace DataLayer
                     {
                         CategoryID = (int?)row["CategoryID"],
                         Name = row["CategoryName"].ToString(),
-                        ParentID = (int?)(row["ParentID"] != DBNull.Value ? (int)row["ParentID"] : (int?)null),
-                        CustomerID = (int?)(row["CustomerID"] != DBNull.Value ? (int)row["CustomerID"] : (int?)null),
+                        ParentID = (row["ParentID"] != DBNull.Value ? (int)row["ParentID"] : (int?)null),
+                        CustomerID = (row["CustomerID"] != DBNull.Value ? (int)row["CustomerID"] : (int?)null),
                         ImageName = (row["ImageName"] == DBNull.Value ? null : row["ImageName"].ToString()),
                         ImageURL = (row["ImageName"] == DBNull.Value ? null : ConfigurationManager.AppSettings["FilesURL40"] + "/CategoryImages/" + (string)(row["ImageName"])),
                         IconName = (row["IconName"] == DBNull.Value ? null : row["IconName"].ToString()),
@@ -512,7 +512,7 @@ namespace DataLayer
                         ProductsMainCount = (int?)row["ProductsMainCount"],
                         ExistsOnCustomerWebshop = (row["ExistsOnCustomerWebshop"] != DBNull.Value ? (int)row["ExistsOnCustomerWebshop"] > 0 ? true : false : (bool?)null),
                         isDeleted = (bool?)row["isDeleted"],
-                        SupplierID = (int?)(row["SupplierID"] == DBNull.Value ? (int?)null : (int?)row["SupplierID"]),
+                        SupplierID = (row["SupplierID"] == DBNull.Value ? (int?)null : (int?)row["SupplierID"]),
                         SupplierCategoryID = (row["SupplierCategoryID"] == DBNull.Value ? null : row["SupplierCategoryID"].ToString()),
                         Webshops = new Customers().ProcessCategoryDataRows(ds.Tables["Webshops"].Select(string.Format("CategoryID = {0}", (int)row["CategoryID"]))),
                         SubCategories = new Categories().ProcessCategoriesDataSet(ds, (int)row["CategoryID"], languageCode, translations, customerID, false, null, false, filterBatchProducts, false)
