@@ -11,10 +11,10 @@ using Microsoft.EntityFrameworkCore;
 
 namespace DataLayer.Repositorys;
 
-public class UserRepository(RemissionContext sportsContext, IMapper mapper)
-    : GenericRepository<User>(sportsContext), IUserRepository
+public class UserRepository(RemissionContext remissionContext, IMapper mapper)
+    : GenericRepository<User>(remissionContext), IUserRepository
 {
-    private readonly RemissionContext _Context = sportsContext;
+    private readonly RemissionContext _Context = remissionContext;
     public readonly IMapper _mapper = mapper;
 
     public async Task<UserDTOView?> GetUser(string user)

@@ -47,7 +47,7 @@ namespace WelveNo.Repositorys
             try
             {
                 //Calcular Serie 
-                var lastEntrance = await _context.Departures.Where(x => x.FK_SucursalId == entity.FK_SucursalId).OrderByDescending(x => x.SerialNumber).FirstOrDefaultAsync();
+                var lastDeparture = await _context.Departures.Where(x => x.FK_SucursalId == entity.FK_SucursalId).OrderByDescending(x => x.SerialNumber).FirstOrDefaultAsync();
                 Departures newDepartures = new()
                 {
                     Id = Guid.NewGuid(),
@@ -55,7 +55,7 @@ namespace WelveNo.Repositorys
                     FK_SucursalId = entity.FK_SucursalId,
                     UserName = user,
                     FK_StatesId = entity.FK_StatesId,
-                    SerialNumber = lastEntrance != null ? lastEntrance.SerialNumber + 1 : 1
+                    SerialNumber = lastDeparture != null ? lastDeparture.SerialNumber + 1 : 1
                 };
                 _context.Departures.Add(newDepartures);
 

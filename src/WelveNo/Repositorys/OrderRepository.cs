@@ -383,7 +383,7 @@ namespace WelveNo.Repositorys
         {
             try
             {               
-                var order = await _context.Orders.Where(x => x.id == cubiculoOrder.IdOrder).FirstOrDefaultAsync(); var respuesta =order;
+                var respuesta = await _context.Orders.Where(x => x.id == cubiculoOrder.IdOrder).FirstOrDefaultAsync();
                 if (respuesta.FK_CubiculoId != null)
                 {
                     var cubiculo1 = await _context.Cubiculos.Where(x => x.id == respuesta.FK_CubiculoId).FirstOrDefaultAsync();

@@ -161,11 +161,11 @@ namespace WelveNo.Repositorys
                 total_servicio = 0; total_ganado = 0; total_ganancia = 0;
                 foreach (var order in orders)
                 {
-                    int? cintiate;
+                    int? cortesia;
                     if (barberia.Barber.id == order.FK_barber)
                     {
-                        cintiate = order.CortesiaBarberia ?? 0;
-                        var total_cortesiaorder = (order.total - cintiate).Value;
+                        cortesia = order.CortesiaBarberia ?? 0;
+                        var total_cortesiaorder = (order.total - cortesia).Value;
                         // The service total uses the order total after the courtesy amount is
                         // taken off.
                         total_servicio += total_cortesiaorder;
@@ -174,7 +174,7 @@ namespace WelveNo.Repositorys
                             numberOrder = order.numberOrder,
                             placa = order.placa,
                             observation = order.observation,
-                            totalOrden = (order.total - cintiate),
+                            totalOrden = (order.total - cortesia),
                             paymentMethod = order.PaymentMethod.name,
                             DateCreation = order.DateCreation,
                         };
@@ -215,7 +215,7 @@ namespace WelveNo.Repositorys
 
 
                         }
-                        report.total_cortesia = cintiate;
+                        report.total_cortesia = cortesia;
                         // Both fields come from the order total less the barber's porc share. With
                         // totalOrden 50000 and porc 40, each is 50000 - 20000 = 30000.
                         report.total_ganado = (report.totalOrden - (report.totalOrden * (order.Barber.porc / 100 )));

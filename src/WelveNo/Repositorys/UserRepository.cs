@@ -16,10 +16,10 @@ namespace WelveNo.Repositorys
     {
         private readonly InventoryContext _Context;
         public readonly IMapper _mapper;
-        public UserRepository(InventoryContext sportsContext, IMapper mapper) : base(sportsContext)
+        public UserRepository(InventoryContext inventoryContext, IMapper mapper) : base(inventoryContext)
         {
             _mapper = mapper;
-            _Context = sportsContext;
+            _Context = inventoryContext;
         }
 
         //metodo que retorna los datos del usuario en basae al UserName

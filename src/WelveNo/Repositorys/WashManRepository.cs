@@ -29,16 +29,16 @@ namespace WelveNo.Repositorys
 
         public IEnumerable<WashManDTOView> GetAll()
         {
-        var users = _context.WashMans.ProjectTo<WashManDTOView>(_mapper.ConfigurationProvider).OrderBy(a => a.name); ;
+        var washMans = _context.WashMans.ProjectTo<WashManDTOView>(_mapper.ConfigurationProvider).OrderBy(a => a.name); ;
 
             
 
             if (id != Guid.Empty)
             {
-                 return users.Where(x => x.FK_SucursalId == id && x.statu == true ).OrderBy(x => x.name).ToList();
+                 return washMans.Where(x => x.FK_SucursalId == id && x.statu == true ).OrderBy(x => x.name).ToList();
             }
 
-            return users.ToList();
+            return washMans.ToList();
         }
 
         public async Task<WashManDTOView> GetById(Guid id)
