@@ -21,7 +21,7 @@ namespace DataLayer.Repositorys
 
         }
         /// <summary>
-        /// Upserts an insurer by Code; unlike SaveDoctor, errors propagate to the caller.
+        /// Upserts an insurer by Code; errors propagate to the caller.
         /// </summary>
         public async Task SaveEPS(Dtos.SaveEPS eps)
         {
