@@ -22,7 +22,7 @@ namespace DataLayer.Repositorys
 
         public async Task<patientResponse> SavePatient(SavePatient patient)
         {
-            var patient_id = new patientResponse();
+            var resp_pat = new patientResponse();
             try
             {
                 // The same Dni under a different document type is treated as a different patient.
@@ -74,8 +74,8 @@ namespace DataLayer.Repositorys
                     await _context.SaveChangesAsync();
                     // Id is read only after SaveChangesAsync, since that is when the database
                     // assigns it.
-                    patient_id.patient_id = model.Id;
-                    patient_id.filter_column = model.Filter_Column;
+                    resp_pat.patient_id = model.Id;
+                    resp_pat.filter_column = model.Filter_Column;
                 }
                 else
                 {
@@ -116,11 +116,11 @@ namespace DataLayer.Repositorys
                     }
 
                     await _context.SaveChangesAsync();
-                    patient_id.patient_id = var_pat.Id;
-                    patient_id.filter_column = var_pat.Filter_Column;
+                    resp_pat.patient_id = var_pat.Id;
+                    resp_pat.filter_column = var_pat.Filter_Column;
                 }
 
-                return patient_id;
+                return resp_pat;
             }
             catch (Exception ex)
             {

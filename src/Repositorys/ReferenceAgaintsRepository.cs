@@ -18,11 +18,11 @@ namespace DataLayer.Repositorys
 
         private readonly IMapper _mapper;
 
-        private readonly ITraceabilityRepository _race;
+        private readonly ITraceabilityRepository _traceabilityRepository;
 
-        public ReferenceAgaintsRepository(RemissionContext remissionContext, IMapper mapper, ITraceabilityRepository race) : base(remissionContext)
+        public ReferenceAgaintsRepository(RemissionContext remissionContext, IMapper mapper, ITraceabilityRepository traceabilityRepository) : base(remissionContext)
         {
-            _race = race;
+            _traceabilityRepository = traceabilityRepository;
             _context = remissionContext;
             _mapper = mapper;
         }
@@ -119,7 +119,7 @@ namespace DataLayer.Repositorys
 
                     _saveTrace.referenceAgaintId = createdItem.Id;
                     _saveTrace.observacion = "Referencia (Enviada) Creada";
-                    await _race.SaveTraceability(_saveTrace, user);
+                    await _traceabilityRepository.SaveTraceability(_saveTrace, user);
 
                     // When creating, every diagnosis is inserted whatever its @new flag; the edit
                     // path inserts only those flagged new.
@@ -137,7 +137,7 @@ namespace DataLayer.Repositorys
 
                         _saveTrace.referenceAgaintId = createdItem.Id;
                         _saveTrace.observacion = "Referencia (Enviada) Diagnostico Agregado: " + itemDiag.cie10_nombre;
-                        await _race.SaveTraceability(_saveTrace, user);
+                        await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                     }
 
                     // Only procedures flagged @new are inserted, in both the create and edit
@@ -156,7 +156,7 @@ namespace DataLayer.Repositorys
 
                             _saveTrace.referenceAgaintId = createdItem.Id;
                             _saveTrace.observacion = "Referencia (Enviada) Procedimiento Agregado: " + itemProc.cup_nombre;
-                            await _race.SaveTraceability(_saveTrace, user);
+                            await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                         }
                     }
 
@@ -175,21 +175,19 @@ namespace DataLayer.Repositorys
 
                         _saveTrace.referenceAgaintId = createdItem.Id;
                         _saveTrace.observacion = "Referencia (Enviada) Archivo Asociado: " + itemFile.name;
-                        await _race.SaveTraceability(_saveTrace, user);
+                        await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                     }
                 }
                 else
                 {
-                    var referenceAgaint = await _context.ReferenceAgaints
+                    var item = await _context.ReferenceAgaints
                         .Include(r => r.RemissionStatus)
                         .FirstOrDefaultAsync(r => r.Id == reference.referenceId);
-
-                    var item = referenceAgaint;
 
                     // The old status name must be read before the update, because
                     // RemissionStatusId is overwritten below and the reload after saving brings
                     // back the new status. The "changed from X to Y" audit text needs both names.
-                    var previousRemissionStatusId = item.RemissionStatus.Name;
+                    var previousRemissionStatusName = item.RemissionStatus.Name;
                     // This comparison has to run before RemissionStatusId is reassigned further
                     // down; otherwise it would always be false.
                     var remissionStatusChanged = item.RemissionStatusId != reference.estado_remision;
@@ -274,13 +272,13 @@ namespace DataLayer.Repositorys
 
                     _saveTrace.referenceAgaintId = createdItem.Id;
                     _saveTrace.observacion = "Referencia (Enviada) Editada";
-                    await _race.SaveTraceability(_saveTrace, user);
+                    await _traceabilityRepository.SaveTraceability(_saveTrace, user);
 
                     if (remissionStatusChanged)
                     {
                         _saveTrace.referenceAgaintId = createdItem.Id;
-                        _saveTrace.observacion = "Referencia (Enviada) Estado de remisión cambiado de " + previousRemissionStatusId + " a " + createdItem.RemissionStatus.Name;
-                        await _race.SaveTraceability(_saveTrace, user);
+                        _saveTrace.observacion = "Referencia (Enviada) Estado de remisión cambiado de " + previousRemissionStatusName + " a " + createdItem.RemissionStatus.Name;
+                        await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                     }
 
                     // Diagnostics
@@ -299,7 +297,7 @@ namespace DataLayer.Repositorys
 
                             _saveTrace.referenceAgaintId = createdItem.Id;
                             _saveTrace.observacion = "Referencia (Enviada) Diagnostico Agregado: " + itemDiag.cie10_nombre;
-                            await _race.SaveTraceability(_saveTrace, user);
+                            await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                         }
                     }
 
@@ -318,7 +316,7 @@ namespace DataLayer.Repositorys
 
                             _saveTrace.referenceAgaintId = createdItem.Id;
                             _saveTrace.observacion = "Referencia (Enviada) Procedimiento Agregado: " + itemProc.cup_nombre;
-                            await _race.SaveTraceability(_saveTrace, user);
+                            await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                         }
                     }
 
@@ -336,7 +334,7 @@ namespace DataLayer.Repositorys
 
                         _saveTrace.referenceAgaintId = createdItem.Id;
                         _saveTrace.observacion = "Referencia (Enviada) Archivo Asociado: " + itemFile.name;
-                        await _race.SaveTraceability(_saveTrace, user);
+                        await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                     }
                 }
 

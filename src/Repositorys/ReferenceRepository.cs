@@ -21,10 +21,10 @@ namespace DataLayer.Repositorys
         private readonly RemissionContext _context;
         private readonly IMapper _mapper;
 
-        private readonly ITraceabilityRepository _race;
-        public ReferenceRepository(RemissionContext remissionContext, IMapper mapper,ITraceabilityRepository race) : base(remissionContext)
+        private readonly ITraceabilityRepository _traceabilityRepository;
+        public ReferenceRepository(RemissionContext remissionContext, IMapper mapper,ITraceabilityRepository traceabilityRepository) : base(remissionContext)
         {
-            _race = race;
+            _traceabilityRepository = traceabilityRepository;
             _context = remissionContext;
             _mapper = mapper;
         }
@@ -91,7 +91,7 @@ namespace DataLayer.Repositorys
                     createdItem = item;
                     _saveTrace.referenceId = createdItem.Id;
                     _saveTrace.observacion = "Referencia (Recibida) Creada";
-                    await _race.SaveTraceability(_saveTrace, user);
+                    await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                     // Both loops throw if diagnosticos or files is null; an empty list just adds
                     // nothing.
                     foreach (Diagnostico itemDiag in reference.diagnosticos) {
@@ -106,7 +106,7 @@ namespace DataLayer.Repositorys
                         await this._context.SaveChangesAsync();
                         _saveTrace.referenceId = createdItem.Id;
                         _saveTrace.observacion = "Referencia (Recibida) Diagnostico Agregado: "+ itemDiag.cie10_nombre;
-                        await _race.SaveTraceability(_saveTrace, user);
+                        await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                     }
                     foreach (Files itemFile in reference.files)
                     {
@@ -122,22 +122,22 @@ namespace DataLayer.Repositorys
                         await this._context.SaveChangesAsync();
                         _saveTrace.referenceId = createdItem.Id;
                         _saveTrace.observacion = "Referencia (Recibida) Archivo Asociado: " + itemFile.name;
-                        await _race.SaveTraceability(_saveTrace, user);
+                        await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                     }
                     return;
                 }
-                var id = await this._context.References
+                var storedReference = await this._context.References
                 .Include(r => r.RemissionStatus)
                 .FirstOrDefaultAsync(r => r.Id == reference.referenceId);
 
                 // Guardar la Reference
-                var previousRemissionStatusId = id.RemissionStatus.Name;
+                var previousRemissionStatusName = storedReference.RemissionStatus.Name;
                 // Compared before the assignment below overwrites RemissionStatusId.
-                var remissionStatusChanged = id.RemissionStatusId != reference.estado_remision;
+                var remissionStatusChanged = storedReference.RemissionStatusId != reference.estado_remision;
                 
                 
                 {
-                Reference item = id;
+                Reference item = storedReference;
                 item.EmissionDate = DateTime.Parse(reference.fecha_hora_creacion);
                 // Optional fields left null keep their stored values instead of being cleared.
                 if (reference.paciente_ingreso != null) item.PacienteIngreso = reference.paciente_ingreso;
@@ -160,21 +160,21 @@ namespace DataLayer.Repositorys
                 await this._context.SaveChangesAsync();
                 // Reloaded after the save so RemissionStatus.Name reflects the new status for the
                 // change entry below.
-                id = await this._context.References
+                storedReference = await this._context.References
                 .Include(r => r.RemissionStatus)
                 .FirstOrDefaultAsync(r => r.Id == item.Id);
                 }
 
-                createdItem = id;
+                createdItem = storedReference;
                 _saveTrace.referenceId = createdItem.Id;
                 _saveTrace.observacion = "Referencia (Recibida) Editada";
                 // An "Editada" entry is written on every edit, even when nothing changed.
-                await _race.SaveTraceability(_saveTrace, user);
+                await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                 if (remissionStatusChanged)
                 {
                     _saveTrace.referenceId = createdItem.Id;
-                    _saveTrace.observacion = "Referencia (Recibida) Estado de remisión cambiado de "+ previousRemissionStatusId + " a "+ createdItem.RemissionStatus.Name;
-                    await _race.SaveTraceability(_saveTrace, user);
+                    _saveTrace.observacion = "Referencia (Recibida) Estado de remisión cambiado de "+ previousRemissionStatusName + " a "+ createdItem.RemissionStatus.Name;
+                    await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                 }
                 foreach (Diagnostico itemDiag in reference.diagnosticos)
                 {
@@ -194,7 +194,7 @@ namespace DataLayer.Repositorys
                         await this._context.SaveChangesAsync();
                         _saveTrace.referenceId = createdItem.Id;
                         _saveTrace.observacion = "Referencia (Recibida) Diagnostico Agregado: " + itemDiag.cie10_nombre;
-                        await _race.SaveTraceability(_saveTrace, user);
+                        await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                     }
                 }
                 foreach (Files itemFile in reference.files)
@@ -211,7 +211,7 @@ namespace DataLayer.Repositorys
                     await this._context.SaveChangesAsync();
                     _saveTrace.referenceId = createdItem.Id;
                     _saveTrace.observacion = "Referencia (Recibida) Archivo Asociado: " + itemFile.name;
-                    await _race.SaveTraceability(_saveTrace, user);
+                    await _traceabilityRepository.SaveTraceability(_saveTrace, user);
                 }
                 return;
             }
@@ -232,7 +232,7 @@ namespace DataLayer.Repositorys
             {
                 ResponseREF respREF = new ResponseREF();
                 
-                var l = rows;
+                var pageSize = rows;
                 IQueryable<Reference> references = _context.References.Where(i => i.Status == true);
                 // totalRecords counts every active referral before the search filter, and ToList
                 // loads all those rows into memory to count them.
@@ -254,8 +254,8 @@ namespace DataLayer.Repositorys
                 // skips 20 and takes 10.
                 references = references.OrderByDescending(r => r.EmissionDate);
                 var paginatedReferences = await references
-                    .Skip((page - 1) * l)
-                    .Take(l)
+                    .Skip((page - 1) * pageSize)
+                    .Take(pageSize)
                     .Include(r => r.Ips)
                     .Include(r => r.IpsP)
                     .Include(r => r.Patient).ThenInclude(d => d.DocumentType)
