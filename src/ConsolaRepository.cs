@@ -266,7 +266,7 @@ public class ConsolaRepository : IConsolaRepository
 
     /// <summary>
     /// Bills each active partner whose billing date has arrived, except those on the subscription
-    /// id excluded here, which is also the annual entry in CalculateNextDate.
+    /// id excluded here.
     /// </summary>
     public async Task CobroAliado()
     {

@@ -110,7 +110,7 @@ namespace DataLayer
                     var trabajador = await _context.Trabajadores.FirstOrDefaultAsync(x => x.Id == body.IdTrabajador);
                     body.NombreTrabajador = trabajador!.PrimerNombre + " " + trabajador.SegundoNombre + " " + trabajador.PrimerApellido;
                     body.Correo = trabajador.Correo;
-                    var correoEx = _context.CorreosExcluidos.Where(x => x.Correo == trabajador.Correo!.Trim().ToLower().ToString()).FirstOrDefault();
+                    var correoEx = _context.CorreosExcluidos.Where(x => x.Correo == trabajador.Correo!.Trim().ToLower()).FirstOrDefault();
                     if (correoEx != null)
                     {
                         return (false, "Correo en excluido");

@@ -26,8 +26,6 @@ namespace DataLayer
 
             AuditoriaCreacionMapping<CapitalInversion>(modelBuilder);
 
-            // Trabajador has no DbSet in this class but is still mapped, so it joins the model as
-            // an entity type reachable through relationships.
             AuditoriaCreacionMapping<Trabajador>(modelBuilder);
 
             AuditoriaCreacionMapping<Solicitud>(modelBuilder);

@@ -472,11 +472,11 @@ namespace DataLayer
                 // The fortnightly schedule is anchored to today, not to the fechaInicial argument,
                 // which is overwritten below.
                 var hoy = DateOnly.FromDateTime(DateTime.Now);
-                DateOnly mananaFecha;
+                DateOnly proximoCorte;
                 if (hoy.Day <= 15)
                 {
                     // Fecha de corte es el 15
-                    mananaFecha = new DateOnly(hoy.Year, hoy.Month, 15);
+                    proximoCorte = new DateOnly(hoy.Year, hoy.Month, 15);
                 }
                 else if (hoy.Day <= 30)
                 {
@@ -485,14 +485,14 @@ namespace DataLayer
                     // The second fortnightly date is day 30, or the month's last day if the month
                     // is shorter. For example, February gives 28 or 29.
                     int ultimoDia = Math.Min(30, diasEnMes);
-                    mananaFecha = new DateOnly(hoy.Year, hoy.Month, ultimoDia);
+                    proximoCorte = new DateOnly(hoy.Year, hoy.Month, ultimoDia);
                 }
                 else
                 {
                     // Sumamos al siguiente mes
-                    mananaFecha = new DateOnly(hoy.Year, hoy.Month, 15).AddMonths(1);
+                    proximoCorte = new DateOnly(hoy.Year, hoy.Month, 15).AddMonths(1);
                 }
-                fechaInicial = mananaFecha;
+                fechaInicial = proximoCorte;
 
                 // Calcular la fecha de cobro para la cuota
                 fechaCobro = fechaInicial;

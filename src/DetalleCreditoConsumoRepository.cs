@@ -109,11 +109,8 @@ namespace DataLayer
                 // Asignar valores al DetalleCredito
                 entity.MontoConsumo = MontoConsumo;
                 
-                entity.IdUsuarioCreacion = Guid.Parse(entity.IdUsuarioCreacion.ToString());
-                entity.IdUsuarioModificacion = Guid.Parse(entity.IdUsuarioModificacion.ToString());
                 entity.FechaCreacion = DateTimeOffset.UtcNow;
                 entity.FechaModificacion = DateTimeOffset.UtcNow;
-                entity.IdEmpresa = Guid.Parse(entity.IdEmpresa.ToString());
 
 
                 // Guardar cambios en la base de datos

@@ -19,7 +19,7 @@ namespace DataLayer
         Task<Usuario> ValidaCorreo(string email);
         Task<(bool Success, string? ErrorMessage)> RegistroEmpresa(ResgistroEmpresaDTOCreate registro, TokenInfo tokenInfo);
         /// <summary>
-        /// On success the Guid carries the new record id.
+        /// On success the Guid carries the worker's id (Trabajador.Id).
         /// </summary>
         Task<(bool Success, string? ErrorMessage, Guid?)> RegistroTrabajador(RegistroTrabajadorDTOCreate registro);
         /// <summary>
