@@ -24,7 +24,8 @@ namespace WelveNo.Repositorys
 
     /// <summary>
     /// The branch id used by GetAllInventory() and the category lists. Until it is set it is
-    /// Guid.Empty, so those queries match no branch.
+    /// Guid.Empty: GetAllInventory() and GetAllCategoryProducto() then match no branch, and
+    /// GetAllCategoryBarber() returns every category.
     /// </summary>
     public void SetId(Guid id)
     {
