@@ -1,7 +1,7 @@
 using System.Data.Entity.Core.Objects;
 using DataLayer.EDMX;
 
-// EDMX part: the epsEntities1 ObjectContext, built by its connection-string name (Edmx.config, copied
+// EDMX part: the epsEntities1 ObjectContext, built by its connection-string name (App.config, copied
 // as Example.dll.config). Its database is SQL Server, which does not run here, so the job stops at
 // the SQL the query would send and at the context's change tracking.
 public static class EdmxExample

@@ -3,8 +3,8 @@ using Models;
 
 /// <summary>
 /// The webshop part: its classes read the connection strings LinkNetwork40Connection and Fulfillment
-/// from the configuration file (App.config, loaded into MariaDB by .ci/start-db). Creates a category
-/// with its English name and reads it back.
+/// from the configuration file (App.config; .ci/start-db loads their databases into MariaDB).
+/// Creates a category with its English name and reads it back.
 /// </summary>
 public static class WebshopExample
 {

@@ -60,7 +60,7 @@ namespace System.Data.SqlClient
                 case SqlDbType.BigInt: return Convert.ToInt64(value);
                 case SqlDbType.SmallInt: return Convert.ToInt16(value);
                 case SqlDbType.TinyInt: return Convert.ToByte(value);
-                case SqlDbType.Bit: return Convert.ToBoolean(value is string s ? (object)(s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase)) : value);
+                case SqlDbType.Bit: return Convert.ToBoolean(value is string s ? (s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase)) : value);
                 case SqlDbType.Decimal:
                 case SqlDbType.Money: return Convert.ToDecimal(value);
                 case SqlDbType.Float: return Convert.ToDouble(value);

@@ -155,7 +155,7 @@ namespace DataLayer.Tests.Credit
         public async Task CobroIntereses_suma_el_interes_del_mes_una_sola_vez_por_dia()
         {
             var credito = await F.NuevoCredito(CreditoFixtureC.CreditoAprobado);
-            var ayer = DateTimeOffset.UtcNow.AddDays(-2);
+            var anteayer = DateTimeOffset.UtcNow.AddDays(-2);
             CobroTrabajador variable, fijo;
             using (var context = await F.Contexto())
             {
@@ -173,7 +173,7 @@ namespace DataLayer.Tests.Credit
                     IdEstadoCredito = CreditoFixtureC.CuotaPendiente, NumCuota = 1, CobroFijo = cobroFijo,
                     MontoCuota = CreditoFixtureC.Cifrar(100_000m), MontoCuotaSinIntereses = CreditoFixtureC.Cifrar(100_000m),
                     ValorPendiente = CreditoFixtureC.Cifrar(100_000m), InicioCobro = Hoy.AddDays(-10), FechaCobro = Hoy.AddDays(20),
-                    FechaCreacion = ayer, FechaModificacion = ayer,
+                    FechaCreacion = anteayer, FechaModificacion = anteayer,
                 };
                 variable = Cuota(false);
                 fijo = Cuota(true);

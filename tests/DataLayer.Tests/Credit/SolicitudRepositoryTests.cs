@@ -146,7 +146,7 @@ namespace DataLayer.Tests.Credit
                 var consumo = await context.DetalleConsumos.SingleAsync(d => d.IdTrabajador == trabajador.Id);
                 Assert.Equal(credito.Id, consumo.IdCredito);
                 Assert.Equal(Guid.Parse("e626ea69-e995-4462-be9a-905326114708"), consumo.IdTipoConsumo);
-                Assert.Equal(Guid.Parse("e626ea69-e995-4462-be7a-901321784782"), consumo.IdEstadoCredito);
+                Assert.Equal(CreditoFixture.ConsumoAprobado, consumo.IdEstadoCredito);
                 Assert.Equal(empresa.Id, consumo.IdEmpresa);
                 Assert.True(consumo.Desembolso);
                 Assert.Equal(4, consumo.cantidadCuotas);

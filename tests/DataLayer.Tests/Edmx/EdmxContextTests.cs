@@ -6,15 +6,15 @@ using Xunit;
 namespace DataLayer.Tests.Edmx
 {
     /// <summary>
-    /// The four EDMX ObjectContexts, built by their connection-string names (Edmx.config, copied as
-    /// testhost.dll.config), with the models embedded in DataLayer. No SQL Server runs here: the
+    /// The four EDMX ObjectContexts, built by their connection-string names (testhost.dll.config),
+    /// with the models embedded in DataLayer. No SQL Server runs here: the
     /// tests stop at the SQL a query would send and at the context's change tracking.
     /// </summary>
     public class EdmxContextTests
     {
         static string Sql(IQueryable query) => ((ObjectQuery)query).ToTraceString();
 
-        // Job 1: each context, created by its name, turns a LINQ query into the SQL for its table.
+        // Each context, created by its name, turns a LINQ query into the SQL for its table.
         [Fact]
         public void EachContextGivesTheSqlOfAQueryOverItsTable()
         {
@@ -46,7 +46,7 @@ namespace DataLayer.Tests.Edmx
             }
         }
 
-        // Job 2: AddTo… queues a new entity as Added, and a navigation property links two entities
+        // AddTo… queues a new entity as Added, and a navigation property links two entities
         // through its relationship, both ways, taking the new one into the context too.
         [Fact]
         public void AddToMarksAddedAndANavigationPropertyLinksThroughItsRelationship()
