@@ -80,6 +80,7 @@ namespace DataLayer
                 DetalleConsumo.IdCuentaBancaria = idCuentaBancaria;
                 DetalleConsumo.CuentaDestino = cuenta;
                 DetalleConsumo.IdEstadoCredito = idEstado;
+                DetalleConsumo.Desembolso = true;
                 DetalleConsumo.FechaModificacion = DateTimeOffset.UtcNow;
                 _context.DetalleConsumos.Update(DetalleConsumo);
 
@@ -96,7 +97,7 @@ namespace DataLayer
 
                 if (detalleCon != null)
                 {
-                    CalularCobroFijo(detalleCon, Tpago, TokenInfo, credito);
+                    await CalularCobroFijo(detalleCon, Tpago, TokenInfo, credito);
                     detalleCon.IdEstadoCredito = Guid.Parse("e626ea69-e995-4462-be7a-901321784782");
                     _context.DetalleConsumos.Update(detalleCon);
                 }
@@ -261,7 +262,7 @@ namespace DataLayer
 
                     if (detalleCon != null)
                     {
-                        CalularCobroFijo(detalleCon, Tpago, TokenInfo, credito);
+                        await CalularCobroFijo(detalleCon, Tpago, TokenInfo, credito);
                         detalleCon.IdEstadoCredito = Guid.Parse("e626ea69-e995-4462-be7a-901321784782");
                         _context.DetalleConsumos.Update(detalleCon);
                     }
@@ -354,19 +355,19 @@ namespace DataLayer
 
                                 var Tpago = await _context.TipoPagos.FirstOrDefaultAsync(x => x.Id == credito.IdTipoPago);
                                 DetalleConsumo.FechaModificacion = DateTimeOffset.UtcNow;
-                                // The batch item takes the caller's state id. The fixed-charge
-                                // record found next, possibly the same row, is then forced to the
-                                // approval state after its schedule is built.
+                                // The batch item takes the caller's state id. It is then read
+                                // again as the pending fixed-charge record, gets its schedule and
+                                // is forced to the approval state.
                                 DetalleConsumo.IdEstadoCredito = idEstado;
                                 _context.DetalleConsumos.Update(DetalleConsumo);
 
                                 var detalleCobroFijo = await _context.DetalleConsumos.FirstOrDefaultAsync(x => x.IdTipoConsumo == Guid.Parse("e626ea69-e995-4462-be9a-905326114791")
                                 && x.IdEstadoCredito == Guid.Parse("e626ea69-e995-4462-be7a-905326784782")
-                                && x.IdTrabajador == credito.IdTrabajador);
+                                && x.IdTrabajador == credito.IdTrabajador && x.Id == DetalleConsumo.Id);
 
                                 if (detalleCobroFijo != null)
                                 {
-                                    CalularCobroFijo(detalleCobroFijo, Tpago, TokenInfo, credito);
+                                    await CalularCobroFijo(detalleCobroFijo, Tpago, TokenInfo, credito);
                                     detalleCobroFijo.IdEstadoCredito = Guid.Parse("e626ea69-e995-4462-be7a-901321784782");
                                     _context.DetalleConsumos.Update(detalleCobroFijo);
                                 }

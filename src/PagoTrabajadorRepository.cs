@@ -266,10 +266,10 @@ namespace DataLayer
                             out var ValorPagado
                         );
                         item.IdPagoTrabajador = pago.Id;
-                        // Unlike Add, the stored paid amount is replaced by the outstanding
-                        // balance rather than added to it.
+                        // As in Add, the outstanding balance is added to any amount already paid.
                         cobro.IdEstadoCredito = new Guid("E626EA69-E995-4462-BE2A-915326714790"); //PAGADO
-                        cobro.ValorPago = cobro.ValorPendiente;
+                        decimal.TryParse(AesEncryption.Decrypt(cobro.ValorPago), NumberStyles.Any, CultureInfo.InvariantCulture, out var ValorPago);
+                        cobro.ValorPago = AesEncryption.Encrypt((ValorPago + ValorPagado).ToString(CultureInfo.InvariantCulture));
                         item.ValorPago = ValorPagado;
                         totalPagoTrabajadores = totalPagoTrabajadores + item.ValorPago;
                         if (cobro.FechaCreacion <= FechaInicioMenor)
@@ -433,13 +433,13 @@ namespace DataLayer
                         capital.MontoUtilizado =
                             MontoUtilizado.HasValue ? MontoUtilizado - MontoPagado : null;
 
-                        // Available capital is capped at RubroInversion; when that cap applies, a
-                        // negative MontoUtilizado is not reset to zero in the same pass.
+                        // Available capital is capped at RubroInversion, and a negative
+                        // MontoUtilizado is reset to zero.
                         if (capital.MontoDisponible > capital.RubroInversion)
                         {
                             capital.MontoDisponible = capital.RubroInversion;
                         }
-                        else if (capital.MontoUtilizado < 0 && capital.MontoUtilizado.HasValue)
+                        if (capital.MontoUtilizado < 0 && capital.MontoUtilizado.HasValue)
                         {
                             capital.MontoUtilizado = 0;
                         }

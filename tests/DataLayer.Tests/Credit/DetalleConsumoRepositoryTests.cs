@@ -170,7 +170,7 @@ namespace DataLayer.Tests.Credit
         {
             var (_, trabajador, token) = await F.Trabajador();
             var (credito, capital) = await F.Credito(trabajador, aprobado: 1000m, consumido: 200m, capital: 5000m);
-            var consumo = await Consumo(credito, Prestamo, Aprobado, 200m, 2, desembolso: true);
+            var consumo = await Consumo(credito, Prestamo, Aprobado, 200m, 2);
             var cuenta = Guid.NewGuid();
 
             using (var context = await F.Contexto())
@@ -186,6 +186,7 @@ namespace DataLayer.Tests.Credit
                 Assert.Equal("F-001", leido.NumeroFactura);
                 Assert.Equal("0011223344", leido.CuentaDestino);
                 Assert.Equal(cuenta, leido.IdCuentaBancaria);
+                Assert.True(leido.Desembolso); // so approving it later does not draw on the capital again
                 var cc = await context.CapitalInversiones.SingleAsync(c => c.Id == capital.Id);
                 Assert.Equal(4800m, cc.MontoDisponible);
                 Assert.Equal(200m, cc.MontoUtilizado);
@@ -207,6 +208,7 @@ namespace DataLayer.Tests.Credit
             var (credito, _) = await F.Credito(trabajador, aprobado: 1000m, consumido: 0m, capital: 5000m);
             await Consumo(credito, Prestamo, Desembolsado, 300m, 3, desembolso: true);
             var fijo = await Consumo(credito, CobroFijo, Pendiente, 30m, 3);
+            var fijo2 = await Consumo(credito, CobroFijo, Pendiente, 20m, 2);
 
             // This worker's disbursement already has instalments: the fixed charge keeps waiting.
             var (_, otro, _) = await F.Trabajador();
@@ -231,9 +233,33 @@ namespace DataLayer.Tests.Credit
                 Assert.Equal(3, cuotas.Count);
                 Assert.All(cuotas, c => Assert.True(c.CobroFijo));
                 Assert.All(cuotas, c => Assert.Equal(10m, CreditoFixture.Descifrar(c.MontoCuota)));
+                // a second fixed charge of the same worker gets its own instalments, once
+                Assert.Equal(Aprobado, (await context.DetalleConsumos.SingleAsync(d => d.Id == fijo2.Id)).IdEstadoCredito);
+                Assert.Equal(2, (await Cuotas(context, fijo2.Id)).Count);
 
                 Assert.Equal(Pendiente, (await context.DetalleConsumos.SingleAsync(d => d.Id == fijoOtro.Id)).IdEstadoCredito);
                 Assert.Empty(await Cuotas(context, fijoOtro.Id));
+            }
+
+            // A credit with no cut-off date cannot date the fixed charges: the batch fails and saves nothing.
+            var (_, sinCorte, _) = await F.Trabajador();
+            var (creditoSinCorte, _) = await F.Credito(sinCorte, aprobado: 1000m, consumido: 0m, capital: 5000m);
+            using (var context = await F.Contexto())
+            {
+                creditoSinCorte.FechaCorte = null;
+                context.Creditos.Update(creditoSinCorte);
+                await context.SaveChangesAsync();
+            }
+            await Consumo(creditoSinCorte, Prestamo, Desembolsado, 100m, 1, desembolso: true);
+            var fijoSinCorte = await Consumo(creditoSinCorte, CobroFijo, Pendiente, 10m, 1);
+            using (var context = await F.Contexto())
+            {
+                Assert.False((await new DetalleConsumoRepository(context, CreditoFixture.Mapper).CobrosSinRealizar(Aprobado, token)).Item1);
+            }
+            using (var context = await F.Contexto())
+            {
+                Assert.Equal(Pendiente, (await context.DetalleConsumos.SingleAsync(d => d.Id == fijoSinCorte.Id)).IdEstadoCredito);
+                Assert.Empty(await Cuotas(context, fijoSinCorte.Id));
             }
         }
 

@@ -85,6 +85,7 @@ namespace DataLayer.Tests.Credit
             var (_, detalle) = await F.CreditoConConsumo(5000, 1000.50m);
             var (_, ajeno) = await F.CreditoConConsumo(5000, 1000);
             var cuota = Cuota(detalle, 1000.50m, 1050.75m);
+            cuota.ValorPago = Cifrar(200.25m); // paid in part before
             var cuotaAjena = Cuota(ajeno, 1000, 1050);
             using (var context = await F.Contexto())
             {
@@ -111,7 +112,7 @@ namespace DataLayer.Tests.Credit
                 var pago = await context.PagoTrabajadores.SingleAsync(p => p.Comprobante == "individual-1");
                 Assert.Equal(detalle.IdTrabajador, pago.IdTrabajador);
                 Assert.Equal((1050.75m, 50.25m), (pago.Total, pago.TotalInteresesGanado));
-                Assert.Equal(1050.75m, Descifrar((await context.CobroTrabajadores.SingleAsync(c => c.Id == cuota.Id)).ValorPago));
+                Assert.Equal(1251m, Descifrar((await context.CobroTrabajadores.SingleAsync(c => c.Id == cuota.Id)).ValorPago));
                 Assert.Equal(CuotaPendiente, (await context.CobroTrabajadores.SingleAsync(c => c.Id == cuotaAjena.Id)).IdEstadoCredito);
             }
         }
@@ -119,7 +120,7 @@ namespace DataLayer.Tests.Credit
         [Fact]
         public async Task Update_reversa_el_pago_y_devuelve_el_capital_de_las_cuotas_no_fijas()
         {
-            var capital = new CapitalInversion { IdEmpresa = Empresa, RubroInversion = 10000, MontoDisponible = 8000, MontoUtilizado = 2000 };
+            var capital = new CapitalInversion { IdEmpresa = Empresa, RubroInversion = 10000, MontoDisponible = 9500, MontoUtilizado = 500 };
             using (var context = await F.Contexto())
             {
                 context.CapitalInversiones.Add(capital);
@@ -149,7 +150,8 @@ namespace DataLayer.Tests.Credit
                 var leido = await context.Creditos.SingleAsync(c => c.Id == credito.Id);
                 Assert.Equal((4970m, 30m), (Descifrar(leido.CupoDisponible), Descifrar(leido.CupoConsumido)));
                 var capitalLeido = await context.CapitalInversiones.SingleAsync(c => c.Id == capital.Id);
-                Assert.Equal((9000m, 1000m), (capitalLeido.MontoDisponible, capitalLeido.MontoUtilizado));
+                // 9500 + 1000 is capped at 10000, and 500 - 1000 used becomes 0
+                Assert.Equal((10000m, 0m), (capitalLeido.MontoDisponible, capitalLeido.MontoUtilizado));
             }
         }
 
