@@ -134,14 +134,14 @@ namespace DataLayer.Repositorys
                 int pageSize = rows;
                 var queryable = _context.Doctors.Where(i => i.Status == true);
 
-                // The count is taken before the search filter, so totalRecords is all active
-                // doctors, not the number of matches.
-                resp.totalRecords = queryable.ToList().Count;
-
                 if (!string.IsNullOrEmpty(searchTerm))
                 {
                     queryable = queryable.Where(i => i.Filter_Column.Contains(searchTerm));
                 }
+
+                // Counted after the search and before paging, so totalRecords is the number of
+                // matches.
+                resp.totalRecords = queryable.ToList().Count;
 
                 // Page is 1-based: page 3 with 10 rows skips 20 and takes 10. With no ordering,
                 // rows on consecutive pages are not guaranteed to be disjoint.

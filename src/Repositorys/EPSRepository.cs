@@ -123,13 +123,14 @@ namespace DataLayer.Repositorys
                 int pageSize = rows;
                 var queryable = _context.Eps.Where(i => i.Status == true);
 
-                // totalRecords counts every active insurer before searchTerm is applied.
-                resp.totalRecords = queryable.ToList().Count;
-
                 if (!string.IsNullOrEmpty(searchTerm))
                 {
                     queryable = queryable.Where(i => i.Filter_Column.Contains(searchTerm));
                 }
+
+                // Counted after the search and before paging, so totalRecords is the number of
+                // matches.
+                resp.totalRecords = queryable.ToList().Count;
 
                 // Page is 1-based; page 2 with 10 rows returns items 11 to 20 of an unordered
                 // query.

@@ -101,14 +101,13 @@ namespace DataLayer.Repositorys
                 int pageSize = rows;
 
                 var query = _context.Ips.Where(i => i.Status == true);
-                // The total counts all active rows before the search filter, so it does not shrink
-                // when a search term is given.
-                resp.totalRecords = query.ToList().Count();
-
                 if (!string.IsNullOrEmpty(searchTerm))
                 {
                     query = query.Where(i => i.Filter_Column.Contains(searchTerm));
                 }
+                // Counted after the search and before paging, so totalRecords is the number of
+                // matches.
+                resp.totalRecords = query.ToList().Count();
 
 
                 // Page is 1-based: page 2 with 10 rows skips 10 and takes the next 10.

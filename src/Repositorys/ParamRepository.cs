@@ -89,8 +89,7 @@ namespace DataLayer.Repositorys
                     items = items.Where(e => filterColumn(e)?.ToString()?.Contains(searchTerm, StringComparison.OrdinalIgnoreCase) == true).ToList();
                 }
 
-                // Unlike the other repositories, totalRecords here counts rows after the search
-                // filter.
+                // As in the other repositories, totalRecords counts rows after the search filter.
                 var response = new ResponseGeneral<T>
                 {
                     totalRecords = items.Count,

@@ -154,8 +154,6 @@ namespace DataLayer.Repositorys
                 int pageSize = rows;
 
                 var qf = _context.Patients.Where(i => i.Status == true);
-                // The total counts every active patient, regardless of the search term.
-                resp.totalRecords = qf.ToList().Count();
                 long intSearchTerm;
                 long.TryParse(searchTerm, out intSearchTerm);
                 if (!string.IsNullOrEmpty(searchTerm))
@@ -164,6 +162,9 @@ namespace DataLayer.Repositorys
                     // match a single field.
                     qf = qf.Where(i => i.FirstName.Contains(searchTerm) || i.SecondLastname.Contains(searchTerm) || i.FirstLastname.Contains(searchTerm) || i.SecondName.Contains(searchTerm) || i.Dni.Contains(searchTerm));
                 }
+                // Counted after the search and before paging, so totalRecords is the number of
+                // matches.
+                resp.totalRecords = qf.ToList().Count();
 
                 // Paging is applied before the includes so the related records are loaded only for
                 // the returned page.

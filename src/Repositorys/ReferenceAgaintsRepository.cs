@@ -359,10 +359,6 @@ namespace DataLayer.Repositorys
                 // Consulta base
                 var query = _context.ReferenceAgaints.Where(i => i.Status == true);
 
-                // This count is taken from all active referrals before the search term is applied,
-                // so it does not shrink with the search.
-                resp.totalRecords = query.ToList().Count;
-
                 // Aplicar filtro de búsqueda si se proporciona
                 bool isNumeric = long.TryParse(searchTerm, out long searchId);
                 if (!string.IsNullOrEmpty(searchTerm))
@@ -371,6 +367,10 @@ namespace DataLayer.Repositorys
                     // a substring of the patient's names or DNI.
                     query = query.Where(i => (isNumeric && i.Id == searchId) || i.Patient.FirstName.Contains(searchTerm) || i.Patient.SecondLastname.Contains(searchTerm) || i.Patient.FirstLastname.Contains(searchTerm) || i.Patient.SecondName.Contains(searchTerm) || i.Patient.Dni.Contains(searchTerm));
                 }
+
+                // Counted after the search and before paging, so totalRecords is the number of
+                // matches.
+                resp.totalRecords = query.ToList().Count;
 
                 // Ordenar, saltar registros y tomar solo los necesarios para la página actual
                 query = query.OrderByDescending(r => r.EmissionDate)

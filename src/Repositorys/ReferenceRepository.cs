@@ -234,9 +234,6 @@ namespace DataLayer.Repositorys
                 
                 var pageSize = rows;
                 IQueryable<Reference> references = _context.References.Where(i => i.Status == true);
-                // totalRecords counts every active referral before the search filter, and ToList
-                // loads all those rows into memory to count them.
-                respREF.totalRecords = references.ToList().Count;
     
                 // Intentar convertir el searchTerm a long
                 bool isNumeric = long.TryParse(searchTerm, out long searchId);
@@ -249,6 +246,9 @@ namespace DataLayer.Repositorys
                                     i.Patient.SecondName.Contains(searchTerm) ||
                                     i.Patient.Dni.Contains(searchTerm));
                 }
+                // totalRecords counts the active referrals that match the search, and ToList loads
+                // all those rows into memory to count them.
+                respREF.totalRecords = references.ToList().Count;
     
                 // Ordering comes before Skip/Take so pages are stable. Example: page 3, rows 10
                 // skips 20 and takes 10.

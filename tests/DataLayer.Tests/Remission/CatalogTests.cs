@@ -31,7 +31,7 @@ namespace DataLayer.Tests.Remission
             Assert.Equal("Cedula de ciudadania", doctor.DocumentType.Name);
 
             var page = await repo.GetAllDoctors(1, 10, "Maria");
-            Assert.Equal(2, page.totalRecords);
+            Assert.Equal(1, page.totalRecords);
             Assert.Equal(first.doctor_id, Assert.Single(page.data).Id);
         }
     }
@@ -61,7 +61,7 @@ namespace DataLayer.Tests.Remission
             Assert.Equal("E01", ctx.Set<Ppna>().Include(p => p.Eps).Single().Eps.Code);
 
             var page = await repo.GetAllEPS(1, 10, "E01");
-            Assert.Equal(2, page.totalRecords);
+            Assert.Equal(1, page.totalRecords);
             Assert.Equal("E01 - Salud Total", Assert.Single(page.data).Filter_Column);
         }
     }
@@ -85,7 +85,7 @@ namespace DataLayer.Tests.Remission
             Assert.Equal("H1", ips.EnablingCode);
 
             var page = await repo.GetAllIPS(1, 10, "Norte");
-            Assert.Equal(2, page.totalRecords);
+            Assert.Equal(1, page.totalRecords);
             Assert.Equal("900123 - Clinica Norte", Assert.Single(page.data).Filter_Column);
         }
     }
@@ -115,7 +115,7 @@ namespace DataLayer.Tests.Remission
             Assert.Equal("Cedula de ciudadania", patient.DocumentType.Name);
 
             var page = await repo.GetAllPatients(1, 10, "Perez");
-            Assert.Equal(2, page.totalRecords);
+            Assert.Equal(1, page.totalRecords);
             Assert.Equal("Luz", Assert.Single(page.data).SecondName);
         }
     }

@@ -59,6 +59,7 @@ namespace DataLayer.Tests.Remission
             Assert.Single(await repo.GetAllReferencePending()); // accepted, admission not yet decided
             var page = await repo.GetAllReference(1, 10, "Perez");
             Assert.Equal(1, page.totalRecords);
+            Assert.Equal(0, (await repo.GetAllReference(1, 10, "Zapata")).totalRecords); // the count is of the matches
             var reference = await repo.GetReferenceById(id);
             Assert.Equal("Aceptada", reference.RemissionStatus.Name);
             Assert.Equal("Luis", reference.Doctor.Name);
@@ -105,6 +106,7 @@ namespace DataLayer.Tests.Remission
 
             Assert.Empty(await repo.GetAllReferencePending());
             Assert.Equal(1, (await repo.GetAllReference(1, 10, "555")).totalRecords);
+            Assert.Equal(0, (await repo.GetAllReference(1, 10, "Zapata")).totalRecords); // the count is of the matches
             var sent = await repo.GetReferenceById(id);
             Assert.Equal("Sin camas", sent.ReasonRefused.Name);
             Assert.Equal("Dr. Mora", sent.Medico);
