@@ -216,10 +216,10 @@ namespace WelveNo.Repositorys
 
                         }
                         report.total_cortesia = cortesia;
-                        // Both fields come from the order total less the barber's porc share. With
-                        // totalOrden 50000 and porc 40, each is 50000 - 20000 = 30000.
-                        report.total_ganado = (report.totalOrden - (report.totalOrden * (order.Barber.porc / 100 )));
-                        report.total_ganancia = report.totalOrden - (report.totalOrden * (order.Barber.porc / 100 ));
+                        // As in the washer report, the order keeps its per-line sums: the barber's
+                        // earning and the business share.
+                        report.total_ganado = total_ganado;
+                        report.total_ganancia = total_ganancia;
                         barberia.orders.Add(report);
                     }
 

@@ -49,7 +49,7 @@ namespace DataLayer.Tests.WelveNo
             Assert.Equal(wash, Assert.Single(reports.ReportServicios(day)).id);
 
             var barber = Assert.Single(reports.ReportBarberos(day));
-            Assert.Equal((shop.Barbero.id, 50000m, 30000m, 0m), (barber.Barber.id, barber.total_servicios, barber.total_ganado, barber.total_cortesia));
+            Assert.Equal((shop.Barbero.id, 50000m, 20000m, 30000m, 0m), (barber.Barber.id, barber.total_servicios, barber.total_ganado, barber.total_ganancia, barber.total_cortesia));
             var washer = Assert.Single(reports.ReportLavadores(day));
             Assert.Equal((shop.Lavador.id, 20000m, 7000m, 13000m), (washer.WashMan.id, washer.total_servicios, washer.total_ganado, washer.total_ganancia));
             Assert.Equal(Assert.Single(reports.ReportLavadores(new ReportDateDTO { startDate = day.startDate, endDate = day.endDate, placa = "abc123" })).orders.Single().numberOrder,
