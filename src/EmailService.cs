@@ -18,10 +18,11 @@ namespace DataLayer
         private readonly string SmtpServer = Environment.GetEnvironmentVariable("DATALAYER_SMTP_HOST") ?? "email-smtp.us-east-1.amazonaws.com";
         private readonly int SmtpPort = int.TryParse(Environment.GetEnvironmentVariable("DATALAYER_SMTP_PORT"), out var puerto) ? puerto : 587;
         /// <summary>
-        /// Credentials are constants, so changing them means rebuilding.
+        /// Credentials come from the settings DATALAYER_SMTP_USER and DATALAYER_SMTP_PASSWORD,
+        /// not from the build.
         /// </summary>
-        private const string SmtpUser = "YOUR_SMTP_USER"; // Reemplaza con tu usuario SMTP
-        private const string SmtpPass = "YOUR_SMTP_PASSWORD";
+        private readonly string SmtpUser = Environment.GetEnvironmentVariable("DATALAYER_SMTP_USER") ?? "YOUR_SMTP_USER"; // Reemplaza con tu usuario SMTP
+        private readonly string SmtpPass = Environment.GetEnvironmentVariable("DATALAYER_SMTP_PASSWORD") ?? "YOUR_SMTP_PASSWORD";
 
        
         public async Task<(bool Success, string Message)> SendEmailAsync(
