@@ -27,12 +27,12 @@ namespace DataLayer.Migrations
             migrationBuilder.RenameColumn(
                 name: "MaximumAmountDiscount",
                 table: "Discount",
-                newName: "MinAmount");
+                newName: "MaxAmount");
 
             migrationBuilder.RenameColumn(
                 name: "AmountMoreThan",
                 table: "Discount",
-                newName: "MaxAmount");
+                newName: "MinAmount");
 
             // Existing ShopProduct rows get 0 here, since the column is non-nullable and needs a
             // value for rows already present.
@@ -62,7 +62,7 @@ namespace DataLayer.Migrations
             migrationBuilder.RenameColumn(
                 name: "MinAmount",
                 table: "Discount",
-                newName: "MaximumAmountDiscount");
+                newName: "AmountMoreThan");
 
             migrationBuilder.RenameColumn(
                 name: "MaxNumber",
@@ -72,7 +72,7 @@ namespace DataLayer.Migrations
             migrationBuilder.RenameColumn(
                 name: "MaxAmount",
                 table: "Discount",
-                newName: "AmountMoreThan");
+                newName: "MaximumAmountDiscount");
         }
     }
 }
