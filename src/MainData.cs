@@ -76,8 +76,8 @@ namespace DataLayer
         private string m_szProtocolName = "";
 
         /// <summary>
-        /// This array is static and shared by all instances. Its entries start out null, so
-        /// CreateLabelTables expects each list to have been created elsewhere before it adds to it.
+        /// This array is static and shared by all instances. Its entries start out null, and
+        /// CreateLabelTables creates each list before it first adds to it.
         /// </summary>
         private static List<DataTable>[] m_LabelTables = new List<DataTable>[m_nMaxLabels];
         /// <summary>
@@ -146,6 +146,10 @@ namespace DataLayer
             DataSets.Add(ds1);
 
             AttributeSet.Tables.Add(CreateStatTable(MaxCols, MaxRows));
+            ResultSet.Tables.Add(CreateStringDataTable(MaxCols, MaxRows, "Result", ""));
+            AttributeSet.Tables.Add(CreateIntDataTable(MaxCols, MaxRows, "Status"));
+            AttributeSet.Tables.Add(CreateStringDataTable(MaxCols, MaxRows, "SampleId", Utilities.Properties.Resources.strNoIdent));
+            AttributeSet.Tables.Add(CreateStringDataTable(MaxCols, MaxRows, "Error", Utilities.Properties.Resources.strNoError));
         }
 
         public MainData(int nMaxCols, int nMaxRows)
@@ -2083,6 +2087,8 @@ namespace DataLayer
                     dr = dt.NewRow();
                     dt.Rows.Add(dr);
                 }
+                if (m_LabelTables[i] == null)
+                    m_LabelTables[i] = new List<DataTable>();
                 m_LabelTables[i].Add(dt);
             }
             return 0;
@@ -2112,7 +2118,7 @@ namespace DataLayer
             // Max Wells
             int nMax = MaxCols * MaxRows;
             // The outer loop over n emits wells grouped by their overlay number, which is the
-            // second name token. Names with no number are never emitted.
+            // second name token. Empty names are never emitted.
             for (int n = 1; n <= nMax; n++)
             {
                 x = 0;
@@ -2127,7 +2133,13 @@ namespace DataLayer
                         char[] tokens = new char[2] {' ', '/'};
                         string[] arrName = sName.Split(tokens);
                         if (!string.IsNullOrEmpty(sName))
-                            nRepeats = Convert.ToInt32(arrName[1]);
+                        {
+                            // A name with no separator counts as number 1.
+                            if(arrName.Length > 1)
+                                nRepeats = Convert.ToInt32(arrName[1]);
+                            else
+                                nRepeats = 1;
+                        }
 
                         if (nRepeats == n)
                         {
@@ -3371,12 +3383,18 @@ namespace DataLayer
                 mainPara.protocol = mainPara.Protocols[nCurrentAnalyte];
 
             if (mainPara.protocol.NoControls == 0)
+            {
+                mainPara.protocol = copy;
                 return;
+            }
 
 			// This fills rows that already exist from the QC pass of the sample report. Fewer rows
 			// than NoControls throws, and the catch stops the loop.
 			if(res.Rows.Count == 0)
+			{
+				mainPara.protocol = copy;
 				return;
+			}
 			try
 			{
 				
@@ -4045,7 +4063,8 @@ namespace DataLayer
         {
             DataTable source = DataSets[CurrentLabel].Tables[DataTablesIndex];
             DataTable overlay = mainPara.AttributeSet.Tables["Overlay"];
-            // The analyte's protocol is swapped in here and never restored in this method.
+            // The analyte's protocol is swapped in here and restored at the end of this method.
+            Protocol copy = mainPara.protocol;
             if (mainPara.MultipleAnalytes)
                 mainPara.protocol = mainPara.Protocols[nCurrentAnalyte];
             DataTable res;
@@ -4167,6 +4186,7 @@ namespace DataLayer
                 row = res.NewRow();
                 res.Rows.Add(row);
             }
+            mainPara.protocol = copy;
         }            
         #endregion
     }
