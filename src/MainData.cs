@@ -47,6 +47,8 @@ namespace DataLayer
 
         [OptionalField]
         private List<DataSet> m_DataSets = new List<DataSet>();
+        [NonSerialized]
+        private List<DataSet> m_LiveDataSets;
 
 		[OptionalField]
 		private float[,,,] m_TimeArr = null;
@@ -304,8 +306,9 @@ namespace DataLayer
                 return;
             }
             // The DataSets are replaced by an empty list during serialization. OnSerializedHandler
-            // rebuilds them from FloatArr afterwards, so both handlers must stay paired.
+            // puts the live list back afterwards, so both handlers must stay paired.
             FloatArr = DataSetsToFloatArray();
+            m_LiveDataSets = DataSets;
             DataSets = new List<DataSet>();
         }
 
@@ -316,9 +319,8 @@ namespace DataLayer
             {
                 if (Constants.Ident == LUMAT_IDENT)
                     return;
-                // This rebuild relies on mainPara and its Overlay table, because
-                // FloatArrayToDataSets reads them. Cells whose overlay is empty come back as null.
-                FloatArrayToDataSets(FloatArr);
+                // The live DataSets come back as they were; only a load rebuilds them from FloatArr.
+                DataSets = m_LiveDataSets;
             }
         }
 
@@ -2262,13 +2264,14 @@ namespace DataLayer
                         {
                             col = res.Columns["RLU"];
                             row = res.NewRow();
-                            int nRlu = 0;
+                            double dRlu = 0;
                             try
                             {
                                 row[col] = source.Rows[nRow][source.Columns[nCol]];
-                                // A non-numeric cell, such as the overload text, is logged and
-                                // leaves nRlu at 0 for the statistics.
-                                nRlu = Convert.ToInt32(row[col]);
+                                // Decimal cells (cps, or the fixed-decimal labels) are read in the
+                                // culture they were written in. A non-numeric cell, such as the
+                                // overload text, is logged and leaves dRlu at 0 for the statistics.
+                                dRlu = Convert.ToDouble(row[col], Constants.OSCultureInfo);
                             }
                             catch (Exception ex)
                             {
@@ -2299,7 +2302,7 @@ namespace DataLayer
                                     nRepeats2 = 1;
                                 }
                             }
-                            dSdRlu = Sdev(nRepeats2 - 1, ref dMeanRlu, dSdRlu, (double)nRlu);
+                            dSdRlu = Sdev(nRepeats2 - 1, ref dMeanRlu, dSdRlu, dRlu);
                             if (nRepeats2 > 1 && nRepeats2 == mainPara.protocol.SamplesRepl)
                             {
                                 // average
@@ -2470,6 +2473,7 @@ namespace DataLayer
 
 		public void CreateCalibratorReport(DataSet ds, int nCurrentAnalyte)
 		{
+            Protocol copy = mainPara.protocol;
             try
             {
                 if (UseLastCalibrators == true)
@@ -2530,6 +2534,7 @@ namespace DataLayer
             catch (Exception ex)
             {
                 Console.WriteLine("The process failed: {0}", ex.ToString());
+                mainPara.protocol = copy;
             }
 		}
 
@@ -2543,8 +2548,7 @@ namespace DataLayer
 			DataRow row;
 
             // With multiple analytes the protocol is swapped for this analyte and restored at the
-            // end. An exception escaping in between leaves the swap in place, because the catch is
-            // in the caller.
+            // end. An exception escaping in between is caught in the caller, which restores it.
             Protocol copy = mainPara.protocol;
             if (mainPara.MultipleAnalytes)
                 mainPara.protocol = mainPara.Protocols[nCurrentAnalyte];
@@ -4011,6 +4015,7 @@ namespace DataLayer
 			int nCol = 0;
             double dMeanRlu = 0;
             double dSdRlu = 0;
+            Protocol copy = mainPara.protocol;
 			try
 			{
 				if (mainPara.protocol.MeasMode == (int)Constants.MeasMode.Row)
@@ -4056,6 +4061,7 @@ namespace DataLayer
 			catch (Exception ex)
 			{
 				Console.WriteLine("The process failed: {0}", ex.ToString());
+				mainPara.protocol = copy;
 			}
 		}
 
@@ -4128,7 +4134,8 @@ namespace DataLayer
             {
                 this.SetPControl(s, n);
                 // DataReduction is rebuilt from the current NCtrl and PCtrl means at each positive
-                // control 1 well. Wells handled before this use the earlier cutoff, or a null one.
+                // control 1 well. Wells handled before this use the earlier cutoff, or get no result
+                // while there is none.
                 if (ActivePCtrl == 1 && this.PCtrl != 0)
                 {
                 cutoff = new DataReduction(mainPara.protocol.LowOffset, mainPara.protocol.HighOffset, mainPara.protocol.LowFactor, mainPara.protocol.HighFactor, mainPara.protocol.LowLposFactor, mainPara.protocol.HighLposFactor, this.NCtrl, this.PCtrl);
@@ -4148,7 +4155,7 @@ namespace DataLayer
                 // cutoff
                 col = res.Columns["Result"];
                 // The cut-off is judged on this well's value n, not on the replicate mean.
-                string sResult = cutoff.getCutOffResult(n);
+                string sResult = cutoff?.getCutOffResult(n);
                 row[col] = sResult;
                 // acceptable cv ?
                 col = res.Columns["Remarks"];
@@ -4173,7 +4180,7 @@ namespace DataLayer
             {
                 // single measurements
                 col = res.Columns["Result"];
-                string strCutOff = cutoff.getCutOffResult(n);
+                string strCutOff = cutoff?.getCutOffResult(n);
                 row[col] = strCutOff;
             }
 
